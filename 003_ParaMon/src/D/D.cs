@@ -1,0 +1,3 @@
+namespace ParaMon.Modules {
+    public delegate void ChangedValueDelegate(ushort[] addr, ushort[] value, bool slow = false);
+}
