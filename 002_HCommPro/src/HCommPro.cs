@@ -481,7 +481,7 @@ namespace HCommPro
                         {
                             for (int i = 0; i < ScanTools.Count; i++)
                             {
-                                var list = new System.Collections.Generic.List<byte>(values.Skip(2 + 35 * (i + 0)));
+                                var list = new System.Collections.Generic.List<byte>(values.Skip(2 + 35 * (i + 0)).Take(35));
                                 list.AddRange(new byte[33]); // Tool Setting Add
                                 if (ScanTools[i].Compare(list) == false)
                                 {
@@ -497,7 +497,7 @@ namespace HCommPro
                         ScanTools.Clear();
                         for (int i = 0; i < count; i++)
                         {
-                            var list = new System.Collections.Generic.List<byte>(values.Skip(2 + 35 * (i + 0)));
+                            var list = new System.Collections.Generic.List<byte>(values.Skip(2 + 35 * (i + 0)).Take(35));
                             list.AddRange(new byte[33]); // Tool Setting Add
                             ScanTools.Add(new ToolInfo(list));
                         }
@@ -695,10 +695,10 @@ namespace HCommPro
             try
             {
                 var msg = MsgQueue.Count > 0 ? MsgQueue[0] : null;
-                var addr = ((msg == null) || (cmd == Command.Graph) || (cmd == Command.GraphRes) || ((cmd == Command.Mor) && ((msg.Address < 3200) && (msg.Address > 3237)))) ? 0 : msg.Address;
+                var addr = ((msg == null) || (cmd == Command.Graph) || (cmd == Command.GraphRes) || ((cmd == Command.Mor) && ((msg.Address < 3200) || (msg.Address > 3237)))) ? 0 : msg.Address;
                 ReceivedModbusValues?.Invoke(cmd, addr, children);
 
-                if ((msg == null) || (MsgQueue.Count == 0) || ((cmd == Command.Graph) || (cmd == Command.GraphRes) || ((cmd == Command.Mor) && ((msg.Address < 3200) && (msg.Address > 3237)))))
+                if ((msg == null) || (MsgQueue.Count == 0) || ((cmd == Command.Graph) || (cmd == Command.GraphRes) || ((cmd == Command.Mor) && ((msg.Address < 3200) || (msg.Address > 3237)))))
                     return;
 
                 if (msg.Command == cmd)

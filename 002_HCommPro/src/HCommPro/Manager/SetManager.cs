@@ -4,8 +4,7 @@ using System.ComponentModel;
 using System.ComponentModel.DataAnnotations;
 using System.Linq;
 using System.Text;
-using HCommPro.Attribute;
-using HCommPro.Info.Fastening;
+using static HCommPro.Info.Fastening;
 using HCommPro.Resourece;
 
 namespace HCommPro.Manager
@@ -418,7 +417,7 @@ namespace HCommPro.Manager
             public enum InputTypes
             {
                 [Display(Description = "Disable", ResourceType = typeof(Localization))]
-                Disable, // 기능 사용안함
+                None, // 기능 사용안함
 
                 [Display(Description = "JobSel1", ResourceType = typeof(Localization))]
                 JobSelect1, // 잡 선택1
@@ -473,6 +472,12 @@ namespace HCommPro.Manager
 
                 [Display(Description = "IoToolFasteningNg", ResourceType = typeof(Localization))]
                 IoToolFasteningNg, // 체결 NG
+
+                [Display(Description = "IoToolFasteningOk", ResourceType = typeof(Localization))]
+                FasteningOkPort = IoToolFasteningOk,
+
+                [Display(Description = "IoToolFasteningNg", ResourceType = typeof(Localization))]
+                FasteningNgPort = IoToolFasteningNg,
             }
 
             public InputTypes GetInputType(int i)
@@ -543,6 +548,27 @@ namespace HCommPro.Manager
 
                 [Display(Description = "IoToolLock", ResourceType = typeof(Localization))]
                 IoToolLock, // 툴 잠김
+
+                [Display(Description = "Disable", ResourceType = typeof(Localization))]
+                None = Disable,
+
+                [Display(Description = "Disable", ResourceType = typeof(Localization))]
+                PortDisable = Disable,
+
+                [Display(Description = "Alarm", ResourceType = typeof(Localization))]
+                ErrorBuzzer = Alarm,
+
+                [Display(Description = "IoToolPreset1", ResourceType = typeof(Localization))]
+                Preset1OnOff = IoToolPreset1,
+
+                [Display(Description = "IoToolPreset2", ResourceType = typeof(Localization))]
+                Preset2OnOff = IoToolPreset2,
+
+                [Display(Description = "IoToolPreset3", ResourceType = typeof(Localization))]
+                Preset3OnOff = IoToolPreset3,
+
+                [Display(Description = "IoToolLock", ResourceType = typeof(Localization))]
+                LockPort = IoToolLock,
             }
 
             public OutputTypes GetOutputType(int i)
@@ -596,7 +622,7 @@ namespace HCommPro.Manager
             public enum GraphTypes
             {
                 [Display(Description = "Disable", ResourceType = typeof(Localization))]
-                Disable,
+                None,
 
                 [Display(Description = "Torque", ResourceType = typeof(Localization))]
                 Torque,
@@ -609,6 +635,9 @@ namespace HCommPro.Manager
 
                 [Display(Description = "TorqueAngle", ResourceType = typeof(Localization))]
                 TorqueAngle,
+
+                [Display(Description = "Crtnt", ResourceType = typeof(Localization))]
+                Crtnt,
             }
 
             public enum LogTypes
@@ -680,13 +709,25 @@ namespace HCommPro.Manager
             public enum SamplingTypes
             {
                 [Description("2 ms")]
-                Ms2,
+                ms2,
 
                 [Description("5 ms")]
-                Ms5,
+                ms5,
 
                 [Description("10 ms")]
                 Ms10,
+
+                [Description("1 ms")]
+                ms1,
+
+                [Description("100 us")]
+                us100,
+
+                [Description("200 us")]
+                us200,
+
+                [Description("500 us")]
+                us500,
             }
 
             public bool Storage
