@@ -1,0 +1,214 @@
+// Stand-in for DevExpress WinForms (not available from any registry): only the members ParaMon uses, with plain System.Windows.Forms behaviour.
+// The cell views (grid, vertical grid, tree list) show their cells in a virtual-mode DataGridView and edit a cell with the
+// editor that the cell's repository item makes, laid over the cell.
+using System;
+using System.ComponentModel;
+using System.Drawing;
+using System.Windows.Forms;
+using DevExpress.Utils;
+using DevExpress.XtraEditors.Controls;
+using DevExpress.XtraEditors.Repository;
+
+namespace DevExpress.XtraEditors.Container
+{
+    /// <summary>A control that edits its cells with in-place editors made from repository items.</summary>
+    public class EditorContainer : Control
+    {
+        public RepositoryItemCollection RepositoryItems { get; } = new RepositoryItemCollection();
+        public object MenuManager { get; set; }
+        public ToolTipController ToolTipController { get; set; }
+        public LookAndFeel.UserLookAndFeel LookAndFeel { get; } = new LookAndFeel.UserLookAndFeel();
+        public new BorderStyles BorderStyle { get; set; }
+    }
+
+    /// <summary>What a cell view tells the <see cref="CellGrid"/> about its cells.</summary>
+    internal interface ICellSource
+    {
+        object GetValue(int row, int column);
+        void SetValue(int row, int column, object value);
+        string GetText(int row, int column, object value);
+        RepositoryItem GetEditor(int row, int column);
+        bool CanEdit(int row, int column);
+        void Style(int row, int column, DataGridViewCellStyle style);
+        bool ShowingEditor(int row, int column);
+        BaseContainerValidateEditorEventArgs Validate(object value);
+        void FocusChanged(int row, int column);
+    }
+
+    /// <summary>A virtual-mode DataGridView over an <see cref="ICellSource"/>, with in-place editors over the cells.</summary>
+    internal class CellGrid : DataGridView
+    {
+        private readonly ICellSource source;
+        private readonly ToolTip errorTip = new ToolTip();
+        private int editRow = -1, editColumn = -1;
+        private bool closing;
+
+        public CellGrid(ICellSource source)
+        {
+            this.source = source;
+            Dock = DockStyle.Fill;
+            VirtualMode = true;
+            AllowUserToAddRows = false;
+            AllowUserToDeleteRows = false;
+            AllowUserToResizeRows = false;
+            RowHeadersVisible = false;
+            SelectionMode = DataGridViewSelectionMode.FullRowSelect;
+            MultiSelect = false;
+            EditMode = DataGridViewEditMode.EditProgrammatically;
+            BackgroundColor = SystemColors.Window;
+            BorderStyle = System.Windows.Forms.BorderStyle.None;
+            AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.Fill;
+            ColumnHeadersHeightSizeMode = DataGridViewColumnHeadersHeightSizeMode.AutoSize;
+        }
+
+        public BaseEdit ActiveEditor { get; private set; }
+        public RepositoryItem ActiveItem { get; private set; }
+
+        protected override void OnCellValueNeeded(DataGridViewCellValueEventArgs e)
+        {
+            e.Value = source.GetValue(e.RowIndex, e.ColumnIndex);
+            base.OnCellValueNeeded(e);
+        }
+
+        protected override void OnCellFormatting(DataGridViewCellFormattingEventArgs e)
+        {
+            if (e.RowIndex >= 0 && e.ColumnIndex >= 0)
+            {
+                e.Value = source.GetText(e.RowIndex, e.ColumnIndex, e.Value);
+                e.FormattingApplied = true;
+                source.Style(e.RowIndex, e.ColumnIndex, e.CellStyle);
+            }
+            base.OnCellFormatting(e);
+        }
+
+        /// <summary>Check boxes and progress bars are drawn; other cells show their text.</summary>
+        protected override void OnCellPainting(DataGridViewCellPaintingEventArgs e)
+        {
+            base.OnCellPainting(e);
+            if (e.Handled || e.RowIndex < 0 || e.ColumnIndex < 0) return;
+            var item = source.GetEditor(e.RowIndex, e.ColumnIndex);
+            if (item is RepositoryItemCheckEdit check)
+            {
+                e.PaintBackground(e.CellBounds, true);
+                var state = check.StateOf(source.GetValue(e.RowIndex, e.ColumnIndex));
+                var size = CheckBoxRenderer.GetGlyphSize(e.Graphics, System.Windows.Forms.VisualStyles.CheckBoxState.UncheckedNormal);
+                var point = new Point(e.CellBounds.X + (e.CellBounds.Width - size.Width) / 2, e.CellBounds.Y + (e.CellBounds.Height - size.Height) / 2);
+                CheckBoxRenderer.DrawCheckBox(e.Graphics, point, state == CheckState.Checked ? System.Windows.Forms.VisualStyles.CheckBoxState.CheckedNormal : state == CheckState.Indeterminate ? System.Windows.Forms.VisualStyles.CheckBoxState.MixedNormal : System.Windows.Forms.VisualStyles.CheckBoxState.UncheckedNormal);
+                e.Handled = true;
+            }
+            else if (item is RepositoryItemProgressBar bar)
+            {
+                e.PaintBackground(e.CellBounds, true);
+                var value = source.GetValue(e.RowIndex, e.ColumnIndex);
+                var position = value == null || value == DBNull.Value ? 0 : Convert.ToDouble(value);
+                var rect = Rectangle.Inflate(e.CellBounds, -2, -3);
+                var filled = new Rectangle(rect.X, rect.Y, (int)(rect.Width * Math.Max(0, Math.Min(1, (position - bar.Minimum) / Math.Max(1, bar.Maximum - bar.Minimum)))), rect.Height);
+                using (var brush = new SolidBrush(bar.StartColor.IsEmpty ? SystemColors.Highlight : bar.StartColor)) e.Graphics.FillRectangle(brush, filled);
+                e.Graphics.DrawRectangle(SystemPens.ControlDark, rect);
+                if (bar.ShowTitle) TextRenderer.DrawText(e.Graphics, Convert.ToString(e.FormattedValue), e.CellStyle.Font, rect, e.CellStyle.ForeColor);
+                e.Handled = true;
+            }
+        }
+
+        protected override void OnCurrentCellChanged(EventArgs e)
+        {
+            base.OnCurrentCellChanged(e);
+            if (!closing) CloseEditor(true);
+            if (CurrentCell != null) source.FocusChanged(CurrentCell.RowIndex, CurrentCell.ColumnIndex);
+        }
+
+        protected override void OnCellMouseClick(DataGridViewCellMouseEventArgs e)
+        {
+            base.OnCellMouseClick(e);
+            if (e.Button == MouseButtons.Left && e.RowIndex >= 0 && e.ColumnIndex >= 0) ShowEditor(e.RowIndex, e.ColumnIndex);
+        }
+
+        protected override bool ProcessDialogKey(Keys keyData)
+        {
+            if (ActiveEditor == null && (keyData == Keys.F2 || keyData == Keys.Enter) && CurrentCell != null)
+            {
+                ShowEditor(CurrentCell.RowIndex, CurrentCell.ColumnIndex);
+                return true;
+            }
+            return base.ProcessDialogKey(keyData);
+        }
+
+        /// <summary>Opens the cell's editor over the cell.</summary>
+        public void ShowEditor(int row, int column)
+        {
+            if (ActiveEditor != null && editRow == row && editColumn == column) return;
+            CloseEditor(true);
+            if (row < 0 || column < 0 || row >= RowCount || column >= ColumnCount || !source.CanEdit(row, column) || !source.ShowingEditor(row, column)) return;
+            var item = source.GetEditor(row, column) ?? new RepositoryItemTextEdit();
+            if (item.ReadOnly) return;
+            var editor = item.CreateEditor();
+            editor.EditValue = source.GetValue(row, column);
+            editor.IsModified = false;
+            editor.Bounds = GetCellDisplayRectangle(column, row, false);
+            editRow = row;
+            editColumn = column;
+            ActiveItem = item;
+            ActiveEditor = editor;
+            Controls.Add(editor);
+            editor.Focus();
+            editor.Leave += (s, e) => CloseEditor(true);
+            editor.KeyDown += (s, e) =>
+            {
+                if (e.KeyCode == Keys.Enter) { CloseEditor(true); e.Handled = true; }
+                else if (e.KeyCode == Keys.Escape) { CloseEditor(false); e.Handled = true; }
+            };
+            if (editor is CheckEdit checkEdit) checkEdit.Checked = !checkEdit.Checked;
+            if (editor is CheckEdit || editor is ComboBoxEdit || editor is RadioGroup || editor is ColorPickEdit || editor is DateEdit)
+                editor.EditValueChanged += (s, e) => PostEditor();
+            if (editor is ComboBoxEdit && !(editor is CheckedComboBoxEdit)) BeginInvoke(new Action(() => { if (ActiveEditor == editor) editor.ShowPopup(); }));
+        }
+
+        /// <summary>Validates the active editor's value and writes it to the cell; false when it is not valid.</summary>
+        public bool PostEditor()
+        {
+            var editor = ActiveEditor;
+            if (editor == null || !editor.IsModified) return true;
+            var e = source.Validate(editor.EditValue);
+            if (!e.Valid)
+            {
+                errorTip.Show(e.ErrorText ?? "Invalid value", editor, 0, editor.Height, 3000);
+                return false;
+            }
+            editor.IsModified = false;
+            source.SetValue(editRow, editColumn, e.Value);
+            InvalidateRow(editRow);
+            return true;
+        }
+
+        /// <summary>Posts (or drops) the active editor's value and removes the editor.</summary>
+        public bool CloseEditor(bool post)
+        {
+            var editor = ActiveEditor;
+            if (editor == null || closing) return true;
+            if (post && !PostEditor()) return false;
+            closing = true;
+            try
+            {
+                ActiveEditor = null;
+                ActiveItem = null;
+                Controls.Remove(editor);
+                editor.Dispose();
+                if (Focused == false && !IsDisposed && ContainsFocus == false && FindForm()?.ActiveControl == null) Focus();
+            }
+            finally { closing = false; }
+            return true;
+        }
+
+        protected override void OnScroll(ScrollEventArgs e)
+        {
+            CloseEditor(true);
+            base.OnScroll(e);
+        }
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing) errorTip.Dispose();
+            base.Dispose(disposing);
+        }
+    }
+}
