@@ -22,7 +22,7 @@ using XmlPageTypes = ParaMon.Manager.XmlManager.XmlCommon.XmlPageTypes;
 using ParaMon.Modules;
 using ParaMon.Utils;
 using static ParaMon.Manager.StateManager.OperationState;
-using static HComm.Common;
+using HComm.Common;
 using static HCommPro.Manager.SetManager;
 
 namespace ParaMon

@@ -33,7 +33,7 @@ using ParaMon.Modules;
 using ParaMon.Utils;
 using SkiaSharp;
 using SkiaSharp.Views.WindowsForms;
-using static HComm.Common;
+using HComm.Common;
 using TreeList = DevExpress.XtraTreeList.TreeList;
 using Message = ParaMon.Localization.Message.Message;
 
