@@ -2,7 +2,6 @@ using DevExpress.XtraEditors;
 using ParaMon.Localization;
 using ParaMon.Localization.Enums;
 using ParaMon.Modules;
-using ParaMon.Network;
 using ParaMon.Utils;
 using System;
 using System.Collections.Generic;
@@ -299,6 +298,12 @@ namespace ParaMon.Manager
 
                 [Display(Description = nameof(EnumRes.MorBackup), ResourceType = typeof(EnumRes))]
                 MorBackupPlus,
+
+                // 경계 값 (페이지 없음): 파라미터/모니터 페이지 <= ToolSet < FindInformation <= Pro X 페이지, Calendar/JigTimer 부터 Pro X
+                ToolSet,
+                FindInformation,
+                Calendar,
+                JigTimer,
 
                 [Display(Description = nameof(EnumRes.JobManager), ResourceType = typeof(EnumRes))]
                 JobManager,

@@ -344,7 +344,7 @@ namespace ParaMon.Forms
                             foreach (var file in item.Path)
                             {
                                 var wPath = Path.Combine(wLocal, Path.GetFileName(file));
-                                await Client.DownloadFile(wPath, file, FtpLocalExists.Resume, FtpVerify.OnlyChecksum, wPG, Token);
+                                await Client.DownloadFile(wPath, file, FtpLocalExists.Resume, FtpVerify.OnlyVerify, wPG, Token);
                             }
 
                             System.Diagnostics.Process.Start(Path.Combine(wLocal, "setup.exe"));
@@ -363,7 +363,7 @@ namespace ParaMon.Forms
                             if (wDlg.ShowDialog() != System.Windows.Forms.DialogResult.OK)
                                 return;
 
-                            await Client.DownloadFile(wDlg.FileName, item.Path[0], FtpLocalExists.Resume, FtpVerify.OnlyChecksum, wPG, Token);
+                            await Client.DownloadFile(wDlg.FileName, item.Path[0], FtpLocalExists.Resume, FtpVerify.OnlyVerify, wPG, Token);
                         }
                     }
                     break;

@@ -9,6 +9,7 @@ using HCommPro.Info;
 using ParaMon.Forms;
 using ParaMon.Localization.Caption;
 using ParaMon.Localization.Message;
+using Message = ParaMon.Localization.Message.Message;
 using ParaMon.Utils;
 using System;
 using System.Collections.Generic;
@@ -27,7 +28,8 @@ namespace ParaMon.Manager
             public enum Types
             {
                 Group,
-                Tool
+                Tool,
+                Controller
             }
             public Types Type { get; set; }
             public int Index { get; set; }
@@ -42,7 +44,8 @@ namespace ParaMon.Manager
                 Ok,
                 Error,
                 Connecting,
-                Selected
+                Selected,
+                Connection = Ok
             }
             public StateTypes State { get; set; }
 

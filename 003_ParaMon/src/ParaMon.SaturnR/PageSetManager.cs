@@ -10,9 +10,9 @@ using DevExpress.XtraVerticalGrid.Events;
 using DevExpress.XtraVerticalGrid.Rows;
 using HCommPro;
 using HCommPro.Info;
-using HCommPro.Info.Fastening;
-using HCommPro.Manager.SetManager;
-using ParaMon.Definitions;
+using static HCommPro.Info.Fastening;
+using static HCommPro.Manager.SetManager;
+using OperationSetItem = HCommPro.Manager.SetManager.OperationSet;
 using ParaMon.Forms;
 using ParaMon.Localization.Caption;
 using ParaMon.Manager;
@@ -210,7 +210,7 @@ namespace ParaMon.Modules
             byte[] sendData = OperationItems[0].GetValues().ToArray();
             ushort revision = (ushort)OperationItems[0].Revision;
             HComm.Set.Operation.SetValues(sendData, revision);
-            HComm.RequestMessage(MessageIdTypes.SetOperation, sendData.Take(OperationSet.Size), receive: true, (ushort)revision);
+            HComm.RequestMessage(MessageIdTypes.SetOperation, sendData.Take(OperationSet.Size), ack: true, (ushort)revision);
 
             catOperHeader4.Expanded = OperationItems[0].EnableIoTool;
             catOperHeader5.Expanded = OperationItems[0].EnableIoTool;
@@ -310,7 +310,7 @@ namespace ParaMon.Modules
             sendData.AddRange(HComm.Set.Input.GetValues().Take(InputSet.Size));
             sendData.AddRange(HComm.Set.Output.GetValues().Skip(InputSet.Size).Take(OutputSet.Size));
 
-            HComm.RequestMessage(MessageIdTypes.SetIo, sendData, receive: true);
+            HComm.RequestMessage(MessageIdTypes.SetIo, sendData, ack: true);
         }
 
         private void gvOutput_CustomRowCellEdit(object sender, CustomRowCellEditEventArgs e)
@@ -458,7 +458,7 @@ namespace ParaMon.Modules
             sendData.AddRange(HComm.Set.Input.GetValues().Take(InputSet.Size));
             sendData.AddRange(HComm.Set.Output.GetValues().Skip(InputSet.Size).Take(OutputSet.Size));
 
-            HComm.RequestMessage(MessageIdTypes.SetIo, sendData, receive: true);
+            HComm.RequestMessage(MessageIdTypes.SetIo, sendData, ack: true);
         }
 
         private void gvToolList_FocusedRowChanged(object sender, DevExpress.XtraGrid.Views.Base.FocusedRowChangedEventArgs e)

@@ -9,7 +9,7 @@ using ParaMon.Manager;
 using DevExpress.XtraEditors.Controls;
 using ParaMon.Utils;
 using ParaMon.Localization.Message;
-using ParaMon.Packet;
+using Message = ParaMon.Localization.Message.Message;
 using System.Diagnostics;
 using System.Drawing;
 using DevExpress.XtraBars.Docking;

@@ -10,6 +10,7 @@ namespace ParaMon
 	using System.Threading.Tasks;
 	using System.Windows.Forms;
 	using DevExpress.XtraBars;
+	using DevExpress.XtraBars.Docking2010;
 	using DevExpress.XtraBars.Docking2010.Views;
 	using DevExpress.XtraBars.Ribbon;
 	using DevExpress.XtraEditors;
@@ -17,19 +18,17 @@ namespace ParaMon
 	using DevExpress.XtraTreeList;
 	using HComm;
 	using HComm.Common;
-	using HComm.Parameter;
 	using HCommPro;
 	using HCommPro.Info;
 	using HCommPro.Manager;
 	using ParaMon.Forms;
 	using ParaMon.Localization.Caption;
 	using ParaMon.Localization.Message;
-	using ParaMon.Localization.Unit;
 	using ParaMon.Manager;
 	using ParaMon.Modules;
 	using ParaMon.Utils;
 	using Message = ParaMon.Localization.Message.Message;
-	using Parameter = HCommPro.Info.Parameter;
+	using JobManager = ParaMon.Manager.JobManager;
 
 	public partial class FormMain : RibbonForm
 	{
@@ -167,7 +166,7 @@ namespace ParaMon
 				return;
 			}
 
-			if (StateManager.WorkState.State != WorkState.Modes.None)
+			if (StateManager.WorkState.State != StateManager.OperationState.WorkTypes.None)
 			{
 				return;
 			}
@@ -506,7 +505,7 @@ namespace ParaMon
 
 				this.HPro.ChangedConnection += this.OnChangedConnection;
 				this.HPro.ReceivedModbusValues += this.OnReceivedModbusMsg;
-				this.HPro.ReceivedReplyValues += this.OnReceivedReplyValues;
+				this.HPro.ReceivedReplyValues += OnReceivedReplyValues;
 				this.HPro.ReceivedErrorValues += this.OnReceivedErrorValues;
 				this.HPro.ReceivedEventValues += this.OnReceivedEvent;
 

@@ -5,23 +5,19 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Columns;
 using HComm;
 using HComm.Common;
-using HComm.Order;
 using HCommPro;
 using HCommPro.Info;
 using ParaMon.Manager;
 using ParaMon.Modules;
-using ParaMon.Modules.Dialog;
 using ParaMon.Utils;
 using System;
 using System.Data.Common;
 using System.Data.SQLite;
 using System.IO;
 using System.Linq;
-using static ParaMon.Modules.JigTimer;
-using static ParaMon.Modules.JigTimerPlus;
-using static ParaMon.Modules.PageRestore;
+using Command = HComm.Common.Command;
 using ParaMon.Localization.Message;
-using ParaMon.Localization.commonName;
+using Message = ParaMon.Localization.Message.Message;
 
 namespace ParaMon
 {

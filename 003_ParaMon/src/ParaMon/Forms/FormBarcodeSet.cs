@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using DevExpress.XtraEditors;
 using ParaMon.Utils;
-using HCommPro.Info.Fastening;
+using static HCommPro.Info.Fastening;
 using HCommPro.Manager;
 
 namespace ParaMon.Forms;

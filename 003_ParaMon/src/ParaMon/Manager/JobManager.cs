@@ -21,7 +21,7 @@ namespace ParaMon.Manager
         /// <summary>
         /// Job 폴더를 획득하거나 설정한다.
         /// </summary>
-        public static readonly string JobFolder = Path.Combine(JobManager.RootFolder, Utils.UtilManager.GetDescFromEnum(HCommPro.Manager.FileManager.SystemPath.JOB).Substring(2));
+        public static readonly string JobFolder = Path.Combine(JobManager.RootFolder, Utils.UtilManager.GetDescFromEnum(HCommPro.Manager.FileManager.SystemPath.Job).Substring(2));
         #endregion
         #region SetFolder
         /// <summary>
@@ -33,7 +33,7 @@ namespace ParaMon.Manager
         /// <summary>
         /// Image 폴더를 획득하거나 설정한다.
         /// </summary>
-        public static readonly string ImgFolder = Path.Combine(JobManager.RootFolder, Utils.UtilManager.GetDescFromEnum(HCommPro.Manager.FileManager.SystemPath.IMAGE).Substring(2));
+        public static readonly string ImgFolder = Path.Combine(JobManager.RootFolder, Utils.UtilManager.GetDescFromEnum(HCommPro.Manager.FileManager.SystemPath.Image).Substring(2));
         #endregion
         #region ToolFolder
         /// <summary>

@@ -1,6 +1,6 @@
 using DevExpress.XtraEditors;
 using ParaMon.Manager;
-using ParaMon.Manager.XmlManager;
+using static ParaMon.Manager.XmlManager;
 using ParaMon.Properties;
 using System;
 using System.Collections.Generic;

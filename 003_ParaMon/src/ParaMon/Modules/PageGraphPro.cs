@@ -1,15 +1,22 @@
+using System;
+using System.Collections.Generic;
+using System.Drawing;
 using System.Drawing.Imaging;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
 using System.Reflection;
 using System.Text;
 using DevExpress.XtraBars;
 using DevExpress.XtraCharts;
 using DevExpress.XtraEditors;
 using HCommPro.Info;
-using HCommPro.Manager.SetManager;
+using static HCommPro.Manager.SetManager;
 using ParaMon.Localization.Caption;
 using ParaMon.Localization.Message;
+using Message = ParaMon.Localization.Message.Message;
 using ParaMon.Manager;
-using ParaMon.Manager.TreeManager;
+using static ParaMon.Manager.TreeManager;
 using ParaMon.Utils;
 using Timer = System.Windows.Forms.Timer;
 
@@ -495,7 +502,7 @@ namespace ParaMon.Modules
 
         public ChangedValueDelegate ChangedValue { get; set; }
 
-        public void UpdateItem(MonitorInfo info, List<Item> members = null)
+        public void UpdateItem(MonitorInfo info, List<TreeManager.Item> members = null)
         {
             var newItem = new MonitorInfo(info.GetValues());
 
@@ -507,7 +514,7 @@ namespace ParaMon.Modules
             if (members != null)
             {
                 // set selected model
-                if (members.Find(x => x.Index == newItem.ToolId).State == Item.StateTypes.Selected)
+                if (members.Find(x => x.Index == newItem.ToolId).State == TreeManager.Item.StateTypes.Selected)
                 {
                     if (SelectedToolId != newItem.ToolId)
                     {

@@ -5,21 +5,16 @@ using DevExpress.XtraEditors.ViewInfo;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraVerticalGrid.Rows;
 using HCommAir;
-using HCommAir.Info;
-using HCommAir.Info.Setting;
 using HCommAir.Manager;
 using HCommAir.Utils;
 using HCommAir.Utils.Extend;
 using HCommPro;
-using HCommPro.Info.Fastening;
-using HCommPro.Info.Fastening.Barcode;
-using HCommPro.Info.File.Multis;
+using static HCommPro.Info.Fastening;
 using HCommPro.Manager;
 using HCommPro.Utils;
 using ICSharpCode.SharpZipLib.Zip;
 using ParaMon.Forms;
 using ParaMon.Localization.Message;
-using ParaMon.Localization.Preset;
 using ParaMon.Manager;
 using ParaMon.Properties;
 using ParaMon.Utils;
@@ -30,8 +25,8 @@ using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using static HCommPro.Manager.SetManager;
+using JobManager = ParaMon.Manager.JobManager;
 using Message = ParaMon.Localization.Message.Message;
-using XtraStorageFile = HCommPro.Manager.FileManager.XtraStorageFile;
 
 namespace ParaMon.Modules
 {

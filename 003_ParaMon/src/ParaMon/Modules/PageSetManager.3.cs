@@ -2,9 +2,6 @@ using HComm;
 using HCommPro;
 using HCommPro.Info;
 using HCommPro.Manager;
-using HCommPro.Model;
-using ParaMon.Controls;
-using ParaMon.Info;
 using ParaMon.Manager;
 using ParaMon.Utils;
 using System;
@@ -51,7 +48,7 @@ namespace ParaMon.Modules
                 HComm.Set.Share.ServerPort = Convert.ToInt32(tbShareServerPort.Value);
                 HComm.Set.Share.RemoteJobEnable = (tbShareJob.SelectedIndex == 1);
                 HComm.Set.Share.RemoteJobPort = Convert.ToInt32(tbShareJobPort.Value);
-                HComm.RequestMessage(MessageIdTypes.Update_SetShare, HComm.Set.Share.GetValues().Take(SetManager.ShareSet.Size), block: true);
+                HComm.RequestMessage(MessageIdTypes.Update_SetShare, HComm.Set.Share.GetValues().Take(SetManager.ShareSet.Size), ack: true);
             }
         }
         private async void btSoundAction_Click(object sender, EventArgs e)

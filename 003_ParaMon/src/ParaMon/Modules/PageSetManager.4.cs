@@ -13,12 +13,9 @@ namespace ParaMon.Modules
     using DevExpress.XtraVerticalGrid.Rows;
     using DevExpress.XtraVerticalGrid.Events;
     using FluentFTP;
-    using HComm.Core;
     using DevExpress.XtraGrid;
     using DevExpress.XtraBars;
-    using HCommPro.Structures;
     using ICSharpCode.SharpZipLib.Zip;
-    using SkiaSharp;
     using System;
     using System.Collections.Concurrent;
     using System.Collections.Generic;

@@ -11,11 +11,11 @@ using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraVerticalGrid.Rows;
 using HCommPro;
 using HCommPro.Info;
-using HCommPro.Manager.SetManager;
+using static HCommPro.Manager.SetManager;
 using ParaMon.Forms;
 using ParaMon.Manager;
-using ParaMon.Manager.PageManager;
-using ParaMon.Manager.XmlManager;
+using static ParaMon.Manager.PageManager;
+using static ParaMon.Manager.XmlManager;
 using ParaMon.Utils;
 using Encoding = System.Text.Encoding;
 

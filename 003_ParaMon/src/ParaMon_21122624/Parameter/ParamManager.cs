@@ -16,7 +16,7 @@ using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
 using ParaMon.Forms;
 using ParaMon.Localization.Message;
-using ParaMon.Localization.Tooltip;
+using Message = ParaMon.Localization.Message.Message;
 using ParaMon.Utils;
 
 namespace ParaMon.Manager
@@ -510,6 +510,11 @@ namespace ParaMon.Manager
         public static OperationState WorkState { get; } = new OperationState();
         public static ParameterState ParamState { get; } = new ParameterState();
 
+        public static class StateTypes
+        {
+            public const OperationState.WorkTypes DisConnected = OperationState.WorkTypes.None;
+        }
+
         public class OperationState
         {
             public enum WorkTypes
@@ -523,6 +528,7 @@ namespace ParaMon.Manager
                 RestoreStart,
                 Restore,
                 RestoreComplete,
+                Ready = None,
             }
 
             public WorkTypes State { get; set; }

@@ -9,6 +9,7 @@ using System.Xml;
 using DevExpress.Utils.Extensions;
 using ParaMon.Localization.Caption;
 using ParaMon.Localization.Message;
+using Message = ParaMon.Localization.Message.Message;
 using ParaMon.Utils;
 using static ParaMon.Manager.XmlManager.XmlCommon;
 

@@ -35,7 +35,6 @@ namespace ParaMon
 {
     public partial class FormMain : RibbonForm
     {
-        private IContainer components;
         private RibbonControl ribbon;
         private RibbonPage rbpSystem;
         private RibbonPageGroup rbpgUserInterface;
