@@ -58,6 +58,36 @@ namespace ParaMon.Localization.Caption {
             }
         }
         
+        public static string AnalyzeResult {
+            get {
+                return ResourceManager.GetString("AnalyzeResult", resourceCulture);
+            }
+        }
+        
+        public static string Angle {
+            get {
+                return ResourceManager.GetString("Angle", resourceCulture);
+            }
+        }
+        
+        public static string AngleFreeSpeed {
+            get {
+                return ResourceManager.GetString("AngleFreeSpeed", resourceCulture);
+            }
+        }
+        
+        public static string Apply {
+            get {
+                return ResourceManager.GetString("Apply", resourceCulture);
+            }
+        }
+        
+        public static string AutoSave {
+            get {
+                return ResourceManager.GetString("AutoSave", resourceCulture);
+            }
+        }
+        
         public static string Backup {
             get {
                 return ResourceManager.GetString("Backup", resourceCulture);
@@ -82,9 +112,27 @@ namespace ParaMon.Localization.Caption {
             }
         }
         
+        public static string ClampTorque {
+            get {
+                return ResourceManager.GetString("ClampTorque", resourceCulture);
+            }
+        }
+        
+        public static string Clear {
+            get {
+                return ResourceManager.GetString("Clear", resourceCulture);
+            }
+        }
+        
         public static string Command {
             get {
                 return ResourceManager.GetString("Command", resourceCulture);
+            }
+        }
+        
+        public static string CompensationTorque {
+            get {
+                return ResourceManager.GetString("CompensationTorque", resourceCulture);
             }
         }
         
@@ -100,6 +148,12 @@ namespace ParaMon.Localization.Caption {
             }
         }
         
+        public static string CustomControl {
+            get {
+                return ResourceManager.GetString("CustomControl", resourceCulture);
+            }
+        }
+        
         public static string Desc {
             get {
                 return ResourceManager.GetString("Desc", resourceCulture);
@@ -112,15 +166,51 @@ namespace ParaMon.Localization.Caption {
             }
         }
         
+        public static string Editable {
+            get {
+                return ResourceManager.GetString("Editable", resourceCulture);
+            }
+        }
+        
         public static string Error {
             get {
                 return ResourceManager.GetString("Error", resourceCulture);
             }
         }
         
+        public static string ErrorCode {
+            get {
+                return ResourceManager.GetString("ErrorCode", resourceCulture);
+            }
+        }
+        
+        public static string FastenTime {
+            get {
+                return ResourceManager.GetString("FastenTime", resourceCulture);
+            }
+        }
+        
         public static string Fastening {
             get {
                 return ResourceManager.GetString("Fastening", resourceCulture);
+            }
+        }
+        
+        public static string FreeSpeed {
+            get {
+                return ResourceManager.GetString("FreeSpeed", resourceCulture);
+            }
+        }
+        
+        public static string HardJoint {
+            get {
+                return ResourceManager.GetString("HardJoint", resourceCulture);
+            }
+        }
+        
+        public static string Index {
+            get {
+                return ResourceManager.GetString("Index", resourceCulture);
             }
         }
         
@@ -166,6 +256,12 @@ namespace ParaMon.Localization.Caption {
             }
         }
         
+        public static string Open {
+            get {
+                return ResourceManager.GetString("Open", resourceCulture);
+            }
+        }
+        
         public static string Option {
             get {
                 return ResourceManager.GetString("Option", resourceCulture);
@@ -190,15 +286,45 @@ namespace ParaMon.Localization.Caption {
             }
         }
         
+        public static string PresetControl {
+            get {
+                return ResourceManager.GetString("PresetControl", resourceCulture);
+            }
+        }
+        
+        public static string PrevailingTorque {
+            get {
+                return ResourceManager.GetString("PrevailingTorque", resourceCulture);
+            }
+        }
+        
         public static string Ready {
             get {
                 return ResourceManager.GetString("Ready", resourceCulture);
             }
         }
         
+        public static string RemainScrew {
+            get {
+                return ResourceManager.GetString("RemainScrew", resourceCulture);
+            }
+        }
+        
+        public static string Rpm {
+            get {
+                return ResourceManager.GetString("Rpm", resourceCulture);
+            }
+        }
+        
         public static string Running {
             get {
                 return ResourceManager.GetString("Running", resourceCulture);
+            }
+        }
+        
+        public static string Sampling {
+            get {
+                return ResourceManager.GetString("Sampling", resourceCulture);
             }
         }
         
@@ -232,9 +358,45 @@ namespace ParaMon.Localization.Caption {
             }
         }
         
+        public static string SeatingPointTorque {
+            get {
+                return ResourceManager.GetString("SeatingPointTorque", resourceCulture);
+            }
+        }
+        
+        public static string SeatingTorque {
+            get {
+                return ResourceManager.GetString("SeatingTorque", resourceCulture);
+            }
+        }
+        
+        public static string SnugAngle {
+            get {
+                return ResourceManager.GetString("SnugAngle", resourceCulture);
+            }
+        }
+        
+        public static string SoftJoint {
+            get {
+                return ResourceManager.GetString("SoftJoint", resourceCulture);
+            }
+        }
+        
+        public static string Speed {
+            get {
+                return ResourceManager.GetString("Speed", resourceCulture);
+            }
+        }
+        
         public static string Start {
             get {
                 return ResourceManager.GetString("Start", resourceCulture);
+            }
+        }
+        
+        public static string Status {
+            get {
+                return ResourceManager.GetString("Status", resourceCulture);
             }
         }
         
@@ -247,6 +409,24 @@ namespace ParaMon.Localization.Caption {
         public static string Stop {
             get {
                 return ResourceManager.GetString("Stop", resourceCulture);
+            }
+        }
+        
+        public static string TTorque {
+            get {
+                return ResourceManager.GetString("TTorque", resourceCulture);
+            }
+        }
+        
+        public static string TargetSpeed {
+            get {
+                return ResourceManager.GetString("TargetSpeed", resourceCulture);
+            }
+        }
+        
+        public static string Time {
+            get {
+                return ResourceManager.GetString("Time", resourceCulture);
             }
         }
         
@@ -277,6 +457,12 @@ namespace ParaMon.Localization.Caption {
         public static string ToolStop {
             get {
                 return ResourceManager.GetString("ToolStop", resourceCulture);
+            }
+        }
+        
+        public static string Torque {
+            get {
+                return ResourceManager.GetString("Torque", resourceCulture);
             }
         }
         

@@ -184,6 +184,12 @@ namespace ParaMon.Localization.Enums {
             }
         }
         
+        public static string GraphBpt {
+            get {
+                return ResourceManager.GetString("GraphBpt", resourceCulture);
+            }
+        }
+        
         public static string GraphMdt {
             get {
                 return ResourceManager.GetString("GraphMdt", resourceCulture);
@@ -193,6 +199,12 @@ namespace ParaMon.Localization.Enums {
         public static string GraphPro {
             get {
                 return ResourceManager.GetString("GraphPro", resourceCulture);
+            }
+        }
+        
+        public static string GraphReal {
+            get {
+                return ResourceManager.GetString("GraphReal", resourceCulture);
             }
         }
         
