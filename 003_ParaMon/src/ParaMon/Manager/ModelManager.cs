@@ -51,6 +51,21 @@ namespace ParaMon.Manager
             /// </summary>
             [Description("MDT+")]
             MdtPlus = 150,
+            /// <summary>
+            /// MD+ 모델.
+            /// </summary>
+            [Description("MD+")]
+            MdPlus = 100,
+            /// <summary>
+            /// MDTS 모델.
+            /// </summary>
+            [Description("MDTS")]
+            MdtS = 16,
+            /// <summary>
+            /// MDTS+ 모델.
+            /// </summary>
+            [Description("MDTS+")]
+            MdtSPlus = 160,
         }
         #endregion
 
