@@ -695,10 +695,10 @@ namespace HCommPro
             try
             {
                 var msg = MsgQueue.Count > 0 ? MsgQueue[0] : null;
-                var addr = ((msg == null) || (cmd == Command.Graph) || (cmd == Command.GraphRes) || ((cmd == Command.Mor) && ((msg.Address < 3200) || (msg.Address > 3237)))) ? 0 : msg.Address;
+                var addr = ((msg == null) || (cmd == Command.Graph) || (cmd == Command.GraphRes) || ((cmd == Command.Mor) && ((msg.Address < 3200) && (msg.Address > 3237)))) ? 0 : msg.Address;
                 ReceivedModbusValues?.Invoke(cmd, addr, children);
 
-                if ((msg == null) || (MsgQueue.Count == 0) || ((cmd == Command.Graph) || (cmd == Command.GraphRes) || ((cmd == Command.Mor) && ((msg.Address < 3200) || (msg.Address > 3237)))))
+                if ((msg == null) || (MsgQueue.Count == 0) || ((cmd == Command.Graph) || (cmd == Command.GraphRes) || ((cmd == Command.Mor) && ((msg.Address < 3200) && (msg.Address > 3237)))))
                     return;
 
                 if (msg.Command == cmd)
