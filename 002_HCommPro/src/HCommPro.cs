@@ -1,3 +1,4 @@
+using HComm.Common;
 using HCommPro.Info;
 using HCommPro.Manager;
 using System;

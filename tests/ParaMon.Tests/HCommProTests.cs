@@ -4,6 +4,7 @@ using System.Linq;
 using System.Text;
 using System.Threading;
 using System.Threading.Tasks;
+using HComm.Common;
 using HCommPro.Info;
 using HCommPro.Manager;
 using Xunit;

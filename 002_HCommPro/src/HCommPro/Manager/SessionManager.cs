@@ -4,6 +4,7 @@ using System.Linq;
 using System.Net.Sockets;
 using System.Threading;
 using System.Threading.Tasks;
+using HComm.Common;
 using HCommPro.Info;
 
 namespace HCommPro.Manager
