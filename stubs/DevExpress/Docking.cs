@@ -24,11 +24,6 @@ namespace DevExpress.XtraBars.Docking
 
     public class DockPanelOptions
     {
-        public bool ShowCloseButton { get; set; } = true;
-        public bool ShowAutoHideButton { get; set; } = true;
-        public bool ShowMaximizeButton { get; set; } = true;
-        public bool AllowFloating { get; set; } = true;
-        public bool FloatOnDblClick { get; set; } = true;
     }
 
     /// <summary>A panel docked on an edge of the manager's form, with a caption bar whose × hides it.</summary>
@@ -141,7 +136,6 @@ namespace DevExpress.XtraBars.Docking
         public ContainerControl Form { get; set; }
         public object MenuManager { get; set; }
         public DockPanelCollection RootPanels { get; } = new DockPanelCollection();
-        public DockPanelCollection Panels => RootPanels;
         public List<string> TopZIndexControls { get; } = new List<string>();
         public DockingSerializationOptions SerializationOptions { get; } = new DockingSerializationOptions();
         public event DockPanelCancelEventHandler ClosingPanel;
@@ -149,17 +143,6 @@ namespace DevExpress.XtraBars.Docking
 
         internal void RaiseClosing(DockPanelCancelEventArgs e) => ClosingPanel?.Invoke(this, e);
         internal void RaiseClosed(DockPanel panel) => ClosedPanel?.Invoke(this, new DockPanelEventArgs(panel));
-
-        public DockPanel AddPanel(DockingStyle dock)
-        {
-            var panel = new DockPanel { Size = new Size(200, 200) };
-            panel.Controls.Add(new ControlContainer());
-            RootPanels.Add(panel);
-            Form?.Controls.Add(panel);
-            Arrange(panel);
-            panel.Dock = dock;
-            return panel;
-        }
 
         public void BeginInit() { }
 
@@ -234,7 +217,6 @@ namespace DevExpress.XtraBars.Docking2010
         public DocumentManager(IContainer container) { container?.Add(this); }
 
         public ContainerControl ContainerControl { get => container; set { container = value; view?.Attach(this); } }
-        public Form MdiParent { get => container as Form; set => ContainerControl = value; }
         public object MenuManager { get; set; }
         public RibbonAndBarsMergeStyle RibbonAndBarsMergeStyle { get; set; }
         public List<Views.BaseView> ViewCollection { get; } = new List<Views.BaseView>();
@@ -380,7 +362,8 @@ namespace DevExpress.XtraBars.Docking2010.Views.Tabbed
             if (ActiveDocument == document) ActiveDocument = null;
             tabs.Visible = tabs.TabCount > 0;
             OnClosed(document);
-            if (tabs.SelectedTab?.Tag is BaseDocument next) OnActivated(next);
+            document.Control.Dispose();
+            if (tabs.SelectedTab?.Tag is BaseDocument next && next != ActiveDocument) OnActivated(next);
             return true;
         }
     }

@@ -17,6 +17,12 @@ namespace DevExpress.XtraEditors.Container
         public RepositoryItemCollection RepositoryItems { get; } = new RepositoryItemCollection();
         public object MenuManager { get; set; }
         public ToolTipController ToolTipController { get; set; }
+
+        protected override void OnControlAdded(ControlEventArgs e)
+        {
+            base.OnControlAdded(e);
+            e.Control.MouseMove += (s, a) => ToolTipController?.ShowFor(this, e.Control, a.Location);
+        }
         public LookAndFeel.UserLookAndFeel LookAndFeel { get; } = new LookAndFeel.UserLookAndFeel();
         public new BorderStyles BorderStyle { get; set; }
     }
@@ -125,6 +131,7 @@ namespace DevExpress.XtraEditors.Container
 
         protected override bool ProcessDialogKey(Keys keyData)
         {
+            if (ActiveEditor != null && (keyData == Keys.Enter || keyData == Keys.Escape)) return CloseEditor(keyData == Keys.Enter) || true;
             if (ActiveEditor == null && (keyData == Keys.F2 || keyData == Keys.Enter) && CurrentCell != null)
             {
                 ShowEditor(CurrentCell.RowIndex, CurrentCell.ColumnIndex);

@@ -46,7 +46,6 @@ namespace DevExpress.Utils
         public bool UseBackColor { get; set; }
         public bool UseBorderColor { get; set; }
         public bool UseTextOptions { get; set; }
-        public bool UseImage { get; set; }
     }
 
     /// <summary>Colours, font and text options of an element; the control that shows it applies them (and again on Changed).</summary>
@@ -59,7 +58,6 @@ namespace DevExpress.Utils
         internal event Action Changed;
 
         public Color BackColor { get => backColor; set { backColor = value; Changed?.Invoke(); } }
-        public Color BackColor2 { get; set; }
         public Color ForeColor { get => foreColor; set { foreColor = value; Changed?.Invoke(); } }
         public Color BorderColor { get => borderColor; set { borderColor = value; Changed?.Invoke(); } }
         public Font Font { get => font; set { font = value; Changed?.Invoke(); } }
@@ -135,10 +133,11 @@ namespace DevExpress.Utils
         public Size ImageSize { get; set; } = new Size(16, 16);
         public void InsertGalleryImage(string name, string galleryName, Image image, int index)
         {
-            while (Images.Count < index) Images.Add(Images.Blank(ImageSize));
-            Images.Insert(Math.Min(index, Images.Count), image ?? Images.Blank(ImageSize));
+            while (Images.Count < index) Images.Add(Blank());
+            Images.Insert(Math.Min(index, Images.Count), image ?? Blank());
             Images.SetKeyName(index, name);
         }
+        private Image Blank() => new Bitmap(Math.Max(1, ImageSize.Width), Math.Max(1, ImageSize.Height));
         public void BeginInit() { }
         public void EndInit() { }
     }
@@ -155,11 +154,6 @@ namespace DevExpress.Utils
         public void Add(string name, string uri) => images.Add(new Svg.SvgImage());
         public void BeginInit() { }
         public void EndInit() { }
-    }
-
-    internal static class ImageExtensions
-    {
-        internal static Image Blank(this ImageCollectionImages images, Size size) => new Bitmap(Math.Max(1, size.Width), Math.Max(1, size.Height));
     }
 
     public class KeyShortcut
@@ -211,13 +205,13 @@ namespace DevExpress.Utils
         public void SetAllowHtmlText(Control control, DefaultBoolean allow) { }
         public void SetToolTipIconType(Control control, ToolTipIconType type) { }
 
-        /// <summary>Asks the handlers for the tip at a point of a control and shows it.</summary>
-        public void ShowFor(Control control, Point point)
+        /// <summary>Asks the GetActiveObjectInfo handlers for the tip at a point of a control and shows it on the hovered part.</summary>
+        internal void ShowFor(Control control, Control hovered, Point point)
         {
             var e = new ToolTipControllerGetActiveObjectInfoEventArgs(control, point);
             GetActiveObjectInfo?.Invoke(this, e);
             var text = e.Info?.Text;
-            if (text != toolTip.GetToolTip(control)) toolTip.SetToolTip(control, text);
+            if (text != toolTip.GetToolTip(hovered)) { toolTip.ToolTipTitle = e.Info?.Title; toolTip.SetToolTip(hovered, text); }
         }
 
         protected override void Dispose(bool disposing) { if (disposing) toolTip.Dispose(); base.Dispose(disposing); }
@@ -227,7 +221,6 @@ namespace DevExpress.Utils
     {
         public DXMouseEventArgs(MouseButtons button, int clicks, int x, int y, int delta) : base(button, clicks, x, y, delta) { }
         public bool Handled { get; set; }
-        public static DXMouseEventArgs GetMouseArgs(MouseEventArgs e) => e as DXMouseEventArgs ?? new DXMouseEventArgs(e.Button, e.Clicks, e.X, e.Y, e.Delta);
     }
 
     public class ContextItemImageOptions
@@ -249,7 +242,6 @@ namespace DevExpress.Utils
         public string Caption { get; set; }
         public ContextItemVisibility Visibility { get; set; }
         public Image Glyph { get; set; }
-        public ContentAlignment AlignmentOptions { get; set; }
     }
 
     public class ContextItemClickEventArgs : EventArgs
@@ -297,16 +289,12 @@ namespace DevExpress.Utils
     public class FlyoutButtonAppearances
     {
         public AppearanceObject Normal { get; } = new AppearanceObject();
-        public AppearanceObject Hovered { get; } = new AppearanceObject();
-        public AppearanceObject Pressed { get; } = new AppearanceObject();
     }
 
     public class FlyoutPanelOptions
     {
         public Win.PopupToolWindowAnchor AnchorType { get; set; }
         public bool CloseOnOuterClick { get; set; }
-        public int HorzIndent { get; set; }
-        public int VertIndent { get; set; }
     }
 
     /// <summary>A panel that drops out over its owner: a hidden panel shown by ShowPopup, with a bar of buttons.</summary>
@@ -450,7 +438,6 @@ namespace DevExpress.LookAndFeel
         public LookAndFeelStyle Style { get; set; }
         public bool UseDefaultLookAndFeel { get; set; } = true;
         public string SkinName { get; set; }
-        public void SetSkinStyle(string skinName) => SkinName = skinName;
     }
 
     public class DefaultLookAndFeel : Component
@@ -465,7 +452,6 @@ namespace DevExpress.Skins
 {
     public static class SkinManager
     {
-        public static void EnableFormSkins() { }
     }
 }
 

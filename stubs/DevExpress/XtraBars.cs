@@ -22,15 +22,11 @@ namespace DevExpress.XtraBars
     public class BarItemAppearances
     {
         public AppearanceObject Normal { get; } = new AppearanceObject();
-        public AppearanceObject Hovered { get; } = new AppearanceObject();
-        public AppearanceObject Pressed { get; } = new AppearanceObject();
-        public AppearanceObject Disabled { get; } = new AppearanceObject();
     }
 
     public class BarItemImageOptions : ImageOptionsBase
     {
         public int LargeImageIndex { get; set; } = -1;
-        public Utils.Svg.SvgImage LargeSvgImage { get; set; }
     }
 
     public class ItemClickEventArgs : EventArgs
@@ -75,7 +71,6 @@ namespace DevExpress.XtraBars
         public AppearanceObject Appearance => ItemAppearance.Normal;
         public SuperToolTip SuperTip { get; set; }
         public bool VisibleInSearchMenu { get; set; } = true;
-        public BarShortcut ItemShortcut { get; set; }
         public int Width { get; set; }
         public BarManager Manager { get; set; }
         public List<BarItemLink> Links { get; } = new List<BarItemLink>();
@@ -148,12 +143,6 @@ namespace DevExpress.XtraBars
         object LargeImages { get; }
     }
 
-    public class BarShortcut
-    {
-        public BarShortcut(Keys key) { Key = key; }
-        public Keys Key { get; }
-    }
-
     public class BarItemLink
     {
         internal BarItemLink(BarItem item) { Item = item; }
@@ -222,14 +211,9 @@ namespace DevExpress.XtraBars
     {
         public LinkPersistInfo(BarItem item) { Item = item; }
         public LinkPersistInfo(BarItem item, bool beginGroup) { Item = item; BeginGroup = beginGroup; }
-        public LinkPersistInfo(BarLinkUserDefines userDefine, BarItem item, bool beginGroup) : this(item, beginGroup) { }
-        public LinkPersistInfo(BarLinkUserDefines userDefine, BarItem item, string caption, bool beginGroup, bool visible, bool mostRecentlyUsed, int width, string keyTip, BarItemPaintStyle paintStyle, bool isDefault = false) : this(item, beginGroup) { }
         public BarItem Item { get; }
         public bool BeginGroup { get; }
     }
-
-    [Flags]
-    public enum BarLinkUserDefines { None = 0, Caption = 1, Width = 2, PaintStyle = 4 }
 
     public class LinksInfo : List<LinkPersistInfo>
     {
@@ -252,7 +236,6 @@ namespace DevExpress.XtraBars
         public Image GlyphDisabled { get; set; }
         public bool DropDownEnabled { get; set; } = true;
         public int GroupIndex { get; set; }
-        public bool AllowAllUp { get; set; }
         public bool Down { get => down; set { down = value; Update(); } }
         public event EventHandler DownChanged;
 
@@ -302,8 +285,6 @@ namespace DevExpress.XtraBars
         public BarCheckItem(BarManager manager, bool isChecked) { Manager = manager; this.isChecked = isChecked; }
         public bool Checked { get => isChecked; set { if (isChecked == value) return; isChecked = value; Update(); CheckedChanged?.Invoke(this, new ItemClickEventArgs(this, Links.FirstOrDefault())); } }
         public int GroupIndex { get; set; }
-        public BarCheckStyles CheckStyle { get; set; }
-        public DefaultBoolean CheckBoxVisibility { get; set; }
         public event ItemClickEventHandler CheckedChanged;
 
         internal override BarItemLink CreateLink() => new BarCheckItemLink(this);
@@ -328,14 +309,9 @@ namespace DevExpress.XtraBars
         }
     }
 
-    public enum BarCheckStyles { Standard, Radio }
-
     public class BarStaticItem : BarItem
     {
         public bool AutoSize { get; set; } = true;
-        public StringAlignment TextAlignment { get; set; }
-        public int LeftIndent { get; set; }
-        public int RightIndent { get; set; }
         internal override BarItemLink CreateLink() => new BarStaticItemLink(this);
         internal override ToolStripItem CreateView(BarItemLink link, bool large)
         {
@@ -368,7 +344,6 @@ namespace DevExpress.XtraBars
         public event CancelEventHandler ShowingEditor;
         public event EventHandler EditValueChanged;
         public event EventHandler ShownEditor;
-        public event EventHandler HiddenEditor;
 
         public object EditValue
         {
@@ -408,7 +383,8 @@ namespace DevExpress.XtraBars
                 var caption = panel.Controls.OfType<Label>().First();
                 caption.Text = Caption;
                 caption.Visible = !string.IsNullOrEmpty(Caption);
-                host.Width = EditWidth + (caption.Visible ? TextRenderer.MeasureText(Caption, caption.Font).Width + 6 : 0) + 4;
+                panel.MinimumSize = new Size(EditWidth + (caption.Visible ? TextRenderer.MeasureText(Caption, caption.Font).Width + 6 : 0) + 4, panel.Height);
+                host.Size = panel.MinimumSize;
                 var editor = panel.Controls.OfType<BaseEdit>().First();
                 if (editor.Properties != edit && edit != null) editor.SetProperties(edit);
             }
@@ -421,7 +397,6 @@ namespace DevExpress.XtraBars
         public List<string> Strings { get; } = new List<string>();
         public bool ShowChecks { get; set; }
         public int DataIndex { get; set; } = -1;
-        public int ItemIndex { get => DataIndex; set => DataIndex = value; }
         public event ListItemClickEventHandler ListItemClick;
 
         internal override ToolStripItem CreateView(BarItemLink link, bool large)
@@ -451,21 +426,6 @@ namespace DevExpress.XtraBars
 
     public delegate void ListItemClickEventHandler(object sender, ListItemClickEventArgs e);
 
-    public class BarSubItem : BarItem
-    {
-        public BarItemLinkCollection ItemLinks { get; } = new BarItemLinkCollection();
-        public LinksInfo LinksPersistInfo { get; }
-        public BarSubItem() { LinksPersistInfo = new LinksInfo(ItemLinks); }
-
-        internal override ToolStripItem CreateView(BarItemLink link, bool large)
-        {
-            var view = new ToolStripDropDownButton();
-            view.DropDownOpening += (s, e) => { view.DropDownItems.Clear(); ItemLinks.Fill(view.DropDownItems); };
-            view.DropDownItems.Add(new ToolStripMenuItem());
-            return view;
-        }
-    }
-
     public class RibbonGalleryBarItem : BarItem
     {
         public Gallery Gallery { get; } = new Gallery();
@@ -484,9 +444,6 @@ namespace DevExpress.XtraBars
         public bool DrawDragBorder { get; set; } = true;
         public bool MultiLine { get; set; }
         public bool UseWholeRow { get; set; }
-        public bool AllowRename { get; set; }
-        public bool DisableClose { get; set; }
-        public bool DrawSizeGrip { get; set; }
     }
 
     /// <summary>A toolbar of a BarManager: a ToolStrip docked on the manager's form.</summary>
@@ -509,7 +466,6 @@ namespace DevExpress.XtraBars
         public int DockRow { get; set; }
         public int BarItemHorzIndent { get; set; }
         public int BarItemVertIndent { get; set; }
-        public Point FloatLocation { get; set; }
         public int Offset { get; set; }
         public Control StandaloneBarDockControl { get; set; }
         public BarOptions OptionsBar { get; } = new BarOptions();
@@ -517,7 +473,6 @@ namespace DevExpress.XtraBars
         public LinksInfo LinksPersistInfo { get; }
         public BarManager Manager { get; set; }
         public bool Visible { get => Strip?.Visible ?? true; set { if (Strip != null) Strip.Visible = value; } }
-        public void AddItem(BarItem item) => ItemLinks.Add(item);
     }
 
     /// <summary>A zero-size placeholder the designer adds for each edge of a bar manager's form.</summary>
@@ -549,9 +504,7 @@ namespace DevExpress.XtraBars
         public Bar StatusBar { get; set; }
         public int MaxItemId { get; set; }
         public bool AllowShowToolbarsPopup { get; set; } = true;
-        public bool AllowCustomization { get; set; } = true;
         public bool AllowQuickCustomization { get; set; } = true;
-        public bool ShowScreenTipsInToolbars { get; set; } = true;
         public Docking.DockManager DockManager { get; set; }
         public object Images { get; set; }
         public object LargeImages { get; set; }
@@ -568,8 +521,6 @@ namespace DevExpress.XtraBars
             foreach (var item in Items) { item.Owner = this; item.Manager = this; }
             foreach (var bar in Bars) Rebuild(bar);
         }
-
-        public void ForceInitialize() => EndInit();
 
         /// <summary>(Re)builds a bar's ToolStrip and docks it on the form.</summary>
         internal void Rebuild(Bar bar)
@@ -589,7 +540,7 @@ namespace DevExpress.XtraBars
             bar.Strip.Items.Clear();
             bar.ItemLinks.Fill(bar.Strip, false);
             foreach (var item in bar.ItemLinks.Select(l => l.Item).OfType<BarEditItem>().Where(i => i.AutoFillWidth))
-                foreach (var host in item.Views.OfType<ToolStripControlHost>()) host.Width = Math.Max(host.Width, Form.Width - 20);
+                foreach (var host in item.Views.OfType<ToolStripControlHost>()) { host.Control.MinimumSize = new Size(Math.Max(host.Width, Form.Width - 20), host.Height); host.Size = host.Control.MinimumSize; }
         }
     }
 
@@ -604,7 +555,6 @@ namespace DevExpress.XtraBars
 
     public class BarItemsCollection : List<BarItem>
     {
-        public BarItem FindById(int id) => Find(i => i.Id == id);
     }
 
     /// <summary>A menu of item links, opened as a WinForms ContextMenuStrip.</summary>
@@ -624,10 +574,6 @@ namespace DevExpress.XtraBars
         public bool Visible => menu != null && menu.Visible;
         public event CancelEventHandler BeforePopup;
         public event EventHandler CloseUp;
-
-        public void AddItem(BarItem item) => ItemLinks.Add(item);
-        public void AddItems(BarItem[] items) { foreach (var i in items) ItemLinks.Add(i); }
-        public void ClearLinks() => ItemLinks.Clear();
 
         public void ShowPopup(Point screenPoint)
         {
@@ -665,9 +611,10 @@ namespace DevExpress.XtraBars.Ribbon
         public string Text { get; set; }
         public string Name { get; set; }
         public bool AllowTextClipping { get; set; } = true;
-        public bool ShowCaptionButton { get; set; } = true;
-        public bool Visible { get; set; } = true;
-        public bool Enabled { get; set; } = true;
+        private bool visible = true, enabled = true;
+        public bool Visible { get => visible; set { visible = value; if (View != null) View.Visible = value; } }
+        public bool Enabled { get => enabled; set { enabled = value; if (View != null) View.Enabled = value; } }
+        internal Control View { get; set; }
         public RibbonPageGroupItemsLayout ItemsLayout { get; set; }
         public object Tag { get; set; }
         public BarItemLinkCollection ItemLinks { get; } = new BarItemLinkCollection();
@@ -763,18 +710,12 @@ namespace DevExpress.XtraBars.Ribbon
         public DefaultBoolean ShowApplicationButton { get; set; }
         public DefaultBoolean ShowDisplayOptionsMenuButton { get; set; }
         public bool ShowToolbarCustomizeItem { get; set; }
-        public bool ShowPageHeadersMode { get; set; }
         public DefaultBoolean ShowExpandCollapseButton { get; set; }
         public BarItem SearchEditItem { get; } = new BarStaticItem { Visibility = BarItemVisibility.Never };
         public RibbonMdiMergeStyle MdiMergeStyle { get; set; }
         public bool AutoSizeItems { get; set; }
-        public DefaultBoolean ShowQatLocationSelector { get; set; }
         public RibbonQuickAccessToolbarLocation ToolbarLocation { get; set; }
         public RibbonControlStyle RibbonStyle { get; set; }
-        public DefaultBoolean ShowMoreCommandsButton { get; set; }
-        public DefaultBoolean ShowSearchItem { get; set; }
-        public bool ShowCategoryInCaption { get; set; }
-        public bool Minimized { get; set; }
         public event ItemClickEventHandler ItemClick;
         public event EventHandler SelectedPageChanged;
 
@@ -812,7 +753,7 @@ namespace DevExpress.XtraBars.Ribbon
                 if (!page.Visible || (page.Category != null && !page.Category.Visible)) continue;
                 var tab = new TabPage(page.Text ?? page.Name) { Tag = page };
                 var flow = new FlowLayoutPanel { Dock = DockStyle.Fill, WrapContents = false, AutoScroll = true };
-                foreach (var group in page.Groups.Where(g => g.Visible)) flow.Controls.Add(CreateGroup(group));
+                foreach (var group in page.Groups) flow.Controls.Add(group.View = CreateGroup(group));
                 tab.Controls.Add(flow);
                 tabs.TabPages.Add(tab);
             }
@@ -826,7 +767,8 @@ namespace DevExpress.XtraBars.Ribbon
             var strip = new ToolStrip { GripStyle = ToolStripGripStyle.Hidden, Dock = DockStyle.Top, AutoSize = true, CanOverflow = false, RenderMode = ToolStripRenderMode.System };
             foreach (var link in group.ItemLinks) link.Item.Owner = this;
             group.ItemLinks.Fill(strip, true);
-            strip.Enabled = group.Enabled;
+            panel.Enabled = group.Enabled;
+            panel.Visible = group.Visible;
             var caption = new Label { Text = group.Text, Dock = DockStyle.Bottom, TextAlign = ContentAlignment.MiddleCenter, Height = 16, ForeColor = SystemColors.GrayText };
             panel.Controls.Add(strip);
             panel.Controls.Add(caption);
@@ -878,7 +820,6 @@ namespace DevExpress.XtraBars.Ribbon
     {
         public RibbonControl Ribbon { get; set; }
         public RibbonStatusBar StatusBar { get; set; }
-        public bool AllowDisplayRibbon { get; set; } = true;
     }
 }
 
@@ -887,7 +828,6 @@ namespace DevExpress.XtraBars.Navigation
     public class NavigationPageBase : XtraEditors.PanelControl
     {
         public string Caption { get; set; }
-        public string PageText { get; set; }
         public ImageOptionsBase ImageOptions { get; } = new ImageOptionsBase();
     }
 
@@ -914,7 +854,6 @@ namespace DevExpress.XtraBars.Navigation
 
         public NavigationPageCollection Pages { get; }
         public TransitionAnimationProperties TransitionAnimationProperties { get; } = new TransitionAnimationProperties();
-        public DefaultBoolean AllowTransitionAnimation { get; set; }
         public event EventHandler SelectedPageChanged;
 
         public NavigationPageBase SelectedPage
@@ -956,12 +895,6 @@ namespace DevExpress.XtraBars.Alerter
 {
     public enum AlertFormShowingEffect { FadeIn, MoveHorizontal, MoveVertical, SlideHorizontal, SlideVertical }
     public enum AlertFormDisplaySpeed { Fast, Moderate, Slow }
-    public enum AlertFormLocation { TopLeft, TopRight, BottomLeft, BottomRight }
-
-    public class AlertFormOptions
-    {
-        public AlertFormLocation FormLocation { get; set; } = AlertFormLocation.BottomRight;
-    }
 
     /// <summary>Shows a small borderless form with a caption and text at the corner of the screen for AutoFormDelay ms.</summary>
     public class AlertControl : Component
@@ -973,9 +906,6 @@ namespace DevExpress.XtraBars.Alerter
         public AlertFormDisplaySpeed FormDisplaySpeed { get; set; }
         public AppearanceObject AppearanceCaption { get; } = new AppearanceObject();
         public AppearanceObject AppearanceText { get; } = new AppearanceObject();
-        public bool ShowPinButton { get; set; } = true;
-        public bool ShowCloseButton { get; set; } = true;
-        public AlertFormOptions FormLocation { get; } = new AlertFormOptions();
         public PopupMenu PopupMenu { get; set; }
         public int FormMaxCount { get; set; }
         public bool AutoHeight { get; set; }

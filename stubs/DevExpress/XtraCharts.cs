@@ -19,7 +19,6 @@ namespace DevExpress.XtraCharts
     public enum DashStyle { Empty, Solid, Dash, Dot, DashDot, DashDotDot }
     public enum ConstantLineTitleAlignment { Near, Far, Center }
     public enum LegendAlignmentHorizontal { Left, LeftOutside, Center, Right, RightOutside }
-    public enum LegendAlignmentVertical { Top, TopOutside, Center, Bottom, BottomOutside }
     public enum LegendMarkerMode { Marker, CheckBox, CheckBoxAndMarker, None }
     public enum LegendDirection { TopToBottom, BottomToTop, LeftToRight, RightToLeft }
     public enum FillMode { Empty, Solid, Gradient, Hatch }
@@ -27,17 +26,14 @@ namespace DevExpress.XtraCharts
     public enum ScaleMode { Automatic, Manual, Continuous, Interval }
     public enum PaneAutoLayoutMode { Linear, Grid }
     public enum MarkerKind { Square, Diamond, Triangle, InvertedTriangle, Circle, Plus, Cross, Star, Pentagon, Hexagon }
-    public enum LayoutDirection { Vertical, Horizontal }
 
     public class ChartTitle
     {
         public string Text { get; set; }
         public bool Visible { get; set; } = true;
         public Font Font { get; set; }
-        public Color TextColor { get; set; }
         public DefaultBoolean Visibility { get; set; }
         public ConstantLineTitleAlignment Alignment { get; set; }
-        public bool ShowBelowLine { get; set; }
         public StringAlignment Alignment2 { get; set; }
     }
 
@@ -61,7 +57,6 @@ namespace DevExpress.XtraCharts
         public LineStyle LineStyle { get; } = new LineStyle();
         public ChartTitle Title { get; } = new ChartTitle();
         public bool ShowInLegend { get; set; }
-        public bool ShowBehind { get; set; }
         public bool Visible { get; set; } = true;
         public string LegendText { get; set; }
         public int ConstantLineID { get; set; }
@@ -96,8 +91,6 @@ namespace DevExpress.XtraCharts
         public object MaxValue { get => max; set { max = ToDouble(value); auto = false; } }
         public string MinValueSerializable { get => Convert.ToString(min, System.Globalization.CultureInfo.InvariantCulture); set => MinValue = value; }
         public string MaxValueSerializable { get => Convert.ToString(max, System.Globalization.CultureInfo.InvariantCulture); set => MaxValue = value; }
-        public double MinValueInternal { get => min ?? 0; set => MinValue = value; }
-        public double MaxValueInternal { get => max ?? 0; set => MaxValue = value; }
         public void SetMinMaxValues(object minValue, object maxValue) { MinValue = minValue; MaxValue = maxValue; }
         internal double? Min => auto ? null : min;
         internal double? Max => auto ? null : max;
@@ -115,31 +108,26 @@ namespace DevExpress.XtraCharts
     public class NumericScaleOptions
     {
         public bool AutoGrid { get; set; } = true;
-        public double GridSpacing { get; set; } = 1;
         public ScaleMode ScaleMode { get; set; }
     }
 
     public class DateTimeScaleOptions
     {
         public DateTimeMeasureUnit MeasureUnit { get; set; } = DateTimeMeasureUnit.Day;
-        public DateTimeMeasureUnit GridAlignment { get; set; } = DateTimeMeasureUnit.Day;
         public ScaleMode ScaleMode { get; set; }
         public bool AutoGrid { get; set; } = true;
     }
 
     public class AxisLabel
     {
-        public string TextPattern { get; set; }
         public bool Visible { get; set; } = true;
         public Font Font { get; set; }
-        public Color TextColor { get; set; }
         public int Angle { get; set; }
     }
 
     public class GridLines
     {
         public bool Visible { get; set; }
-        public bool MinorVisible { get; set; }
         public Color Color { get; set; }
         public LineStyle LineStyle { get; } = new LineStyle();
     }
@@ -162,16 +150,12 @@ namespace DevExpress.XtraCharts
         public GridLines GridLines { get; } = new GridLines();
         public DefaultBoolean Visibility { get; set; }
         public bool Visible { get => Visibility != DefaultBoolean.False; set => Visibility = value ? DefaultBoolean.True : DefaultBoolean.False; }
-        public List<XYDiagramPane> VisibleInPanesSerializable2 { get; } = new List<XYDiagramPane>();
         public string VisibleInPanesSerializable { get; set; }
         public int MinorCount { get; set; } = 2;
         public bool Reverse { get; set; }
-        public bool Interlaced { get; set; }
         public Color Color { get; set; }
         public int Thickness { get; set; } = 1;
         public int AxisID { get; set; }
-        public AxisAlignment Alignment { get; set; }
-        public bool ShowBehind { get; set; }
 
         /// <summary>The range to draw: VisualRange, else WholeRange, else the data's.</summary>
         internal (double min, double max) Range(double dataMin, double dataMax)
@@ -182,8 +166,6 @@ namespace DevExpress.XtraCharts
             return (min, max);
         }
     }
-
-    public enum AxisAlignment { Near, Far, Zero }
 
     public class AxisX : AxisBase { }
     public class AxisY : AxisBase { }
@@ -215,9 +197,7 @@ namespace DevExpress.XtraCharts
     public class PaneLayout
     {
         public PaneAutoLayoutMode AutoLayoutMode { get; set; }
-        public LayoutDirection Direction { get; set; }
         public List<LayoutDefinition> RowDefinitions { get; } = new List<LayoutDefinition>();
-        public List<LayoutDefinition> ColumnDefinitions { get; } = new List<LayoutDefinition>();
     }
 
     public class ScrollingOptions
@@ -225,10 +205,7 @@ namespace DevExpress.XtraCharts
         public bool UseTouchDevice { get; set; } = true;
         public bool UseScrollBars { get; set; } = true;
         public bool UseKeyboard { get; set; } = true;
-        public bool UseMouse { get; set; } = true;
     }
-
-    public class ZoomingOptions { public bool UseMouseWheel { get; set; } = true; }
 
     public abstract class Diagram
     {
@@ -246,16 +223,12 @@ namespace DevExpress.XtraCharts
         public List<XYDiagramPane> Panes { get; } = new List<XYDiagramPane>();
         public XYDiagramPane DefaultPane { get; }
         public PaneLayout PaneLayout { get; } = new PaneLayout();
-        public LayoutDirection PaneLayoutDirection { get; set; }
         public int PaneDistance { get; set; } = 10;
         public bool EnableAxisXZooming { get; set; }
         public bool EnableAxisXScrolling { get; set; }
         public bool EnableAxisYZooming { get; set; }
         public bool EnableAxisYScrolling { get; set; }
-        public bool Rotated { get; set; }
         public ScrollingOptions ScrollingOptions { get; } = new ScrollingOptions();
-        public ZoomingOptions ZoomingOptions { get; } = new ZoomingOptions();
-        public Padding Margins { get; set; }
 
         /// <summary>Shows the whole ranges again (the stand-in does not zoom).</summary>
         public void ResetZoom() => Chart?.Invalidate();
@@ -327,8 +300,6 @@ namespace DevExpress.XtraCharts
     {
         public LineStyle LineStyle { get; } = new LineStyle();
         public LineMarkerOptions LineMarkerOptions { get; } = new LineMarkerOptions();
-        public DefaultBoolean MarkerVisibility { get; set; }
-        public bool EnableAntialiasing { get; set; }
     }
 
     public class SplineSeriesView : LineSeriesView
@@ -338,7 +309,6 @@ namespace DevExpress.XtraCharts
 
     public class StepLineSeriesView : LineSeriesView
     {
-        public bool InvertedStep { get; set; }
         internal override bool Steps => true;
     }
 
@@ -347,7 +317,6 @@ namespace DevExpress.XtraCharts
     public class SwiftPlotSeriesView : SwiftPlotSeriesViewBase
     {
         public LineStyle LineStyle { get; } = new LineStyle();
-        public bool Antialiasing { get; set; }
     }
 
     public class SideBySideBarSeriesView : XYDiagram2DSeriesViewBase
@@ -356,20 +325,14 @@ namespace DevExpress.XtraCharts
         internal override bool Bars => true;
     }
 
-    public class PointSeriesView : XYDiagram2DSeriesViewBase { }
-
     public class RegressionLine
     {
         public RegressionLine() { }
-        public RegressionLine(ValueLevel valueLevel) { ValueLevel = valueLevel; }
-        public ValueLevel ValueLevel { get; set; }
         public Color Color { get; set; }
         public bool Visible { get; set; } = true;
         public LineStyle LineStyle { get; } = new LineStyle();
         public string Name { get; set; }
     }
-
-    public enum ValueLevel { Value, Value_1, Value_2, Low, High, Open, Close }
 
     public class Series : ChartElementNamed
     {
@@ -377,26 +340,18 @@ namespace DevExpress.XtraCharts
         private XYDiagram2DSeriesViewBase view = new LineSeriesView();
 
         public Series() { Points.Owner = this; }
-        public Series(string name, ViewType viewType) : this() { Name = name; }
         public SeriesPointCollection Points { get; } = new SeriesPointCollection();
         public SeriesViewBase View { get => view; set => view = value as XYDiagram2DSeriesViewBase ?? new LineSeriesView(); }
         public ScaleType ArgumentScaleType { get; set; }
-        public ScaleType ValueScaleType { get; set; } = ScaleType.Numerical;
         public string LegendText { get; set; }
         public string LegendName { get; set; }
         public bool ShowInLegend { get; set; } = true;
-        public bool CheckedInLegend { get; set; } = true;
-        public bool CheckableInLegend { get; set; } = true;
         public DefaultBoolean LabelsVisibility { get; set; }
         public int SeriesID { get; set; }
-        public string ArgumentDataMember { get; set; }
-        public List<RegressionLine> Indicators { get; } = new List<RegressionLine>();
         public bool Visible { get => visible; set { visible = value; Changed(); } }
         internal ChartControl Chart { get; set; }
         internal void Changed() => Chart?.Invalidate();
     }
-
-    public enum ViewType { Line, Spline, StepLine, SwiftPlot, Bar, Point }
 
     public class SeriesCollection : List<Series>
     {
@@ -414,7 +369,6 @@ namespace DevExpress.XtraCharts
         public Legend() { }
         public Legend(string name) : base(name) { }
         public LegendAlignmentHorizontal AlignmentHorizontal { get; set; } = LegendAlignmentHorizontal.RightOutside;
-        public LegendAlignmentVertical AlignmentVertical { get; set; }
         public LegendMarkerMode MarkerMode { get; set; }
         public LegendDirection Direction { get; set; }
         public DefaultBoolean Visibility { get; set; }
@@ -443,18 +397,11 @@ namespace DevExpress.XtraCharts
         public Diagram Diagram { get => diagram; set { diagram = value ?? new XYDiagram(); diagram.Chart = this; Invalidate(); } }
         public Legend Legend { get; } = new Legend("Default Legend");
         public List<Legend> Legends { get; } = new List<Legend>();
-        public List<ChartTitle> Titles { get; } = new List<ChartTitle>();
         public new BorderStyles BorderStyle { get; set; }
-        public string PaletteName { get; set; }
-        public bool RuntimeHitTesting { get; set; }
-        public DefaultBoolean CrosshairEnabled { get; set; }
-        public DefaultBoolean ToolTipEnabled { get; set; }
-        public string AppearanceNameSerializable { get; set; }
         public new object DataBindings { get; set; }
         public void BeginInit() { }
         public void EndInit() { diagram.Chart = this; foreach (var s in Series) s.Chart = this; Invalidate(); }
         public void RefreshData() => Invalidate();
-        public void ClearCache() { }
 
         /// <summary>Saves what the chart shows as an image file.</summary>
         public void ExportToImage(string path, ImageFormat format)
@@ -629,6 +576,5 @@ namespace DevExpress.XtraCharts.ViewInfo
     {
         public Series Series { get; internal set; }
         public SeriesPoint SeriesPoint { get; internal set; }
-        public bool InSeries => Series != null;
     }
 }

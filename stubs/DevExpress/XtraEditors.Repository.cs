@@ -22,7 +22,6 @@ namespace DevExpress.XtraEditors.Controls
     public enum PictureSizeMode { Clip, Stretch, Zoom, Squeeze, StretchHorizontal, StretchVertical }
     public enum ProgressViewStyle { Broken, Solid }
     public enum PaintStyles { Default, Light }
-    public enum PopupCloseMode { Normal, Cancel, Immediate, CloseUpKey, ButtonClick }
 
     public class EditorButtonImageOptions : ImageOptionsBase { }
 
@@ -91,6 +90,17 @@ namespace DevExpress.XtraEditors.Controls
 
     public delegate void ChangingEventHandler(object sender, ChangingEventArgs e);
 
+    public class LookUpCustomDrawEventArgs : EventArgs
+    {
+        public LookUpCustomDrawEventArgs(Graphics graphics, Rectangle bounds, int rowIndex) { Graphics = graphics; Bounds = bounds; RowIndex = rowIndex; }
+        public Graphics Graphics { get; }
+        public Rectangle Bounds { get; }
+        public int RowIndex { get; }
+        public bool Handled { get; set; }
+    }
+
+    public delegate void LookUpCustomDrawEventHandler(object sender, LookUpCustomDrawEventArgs e);
+
     public class ConvertEditValueEventArgs : EventArgs
     {
         public ConvertEditValueEventArgs(object value) { Value = value; }
@@ -120,8 +130,6 @@ namespace DevExpress.XtraEditors.Controls
 
     public class ClosedEventArgs : EventArgs
     {
-        public ClosedEventArgs(PopupCloseMode closeMode) { CloseMode = closeMode; }
-        public PopupCloseMode CloseMode { get; }
     }
 
     public delegate void ClosedEventHandler(object sender, ClosedEventArgs e);
@@ -286,7 +294,6 @@ namespace DevExpress.XtraEditors.Repository
         public BorderStyles BorderStyle { get; set; }
         public AppearanceObject Appearance { get; } = new AppearanceObject();
         public AppearanceObject AppearanceDisabled { get; } = new AppearanceObject();
-        public AppearanceObject AppearanceFocused { get; } = new AppearanceObject();
         public AppearanceObject AppearanceReadOnly { get; } = new AppearanceObject();
         public FormatInfo DisplayFormat { get; } = new FormatInfo();
         public FormatInfo EditFormat { get; } = new FormatInfo();
@@ -296,7 +303,6 @@ namespace DevExpress.XtraEditors.Repository
         public Padding Padding { get; set; }
         public object Tag { get; set; }
         public LookAndFeel.UserLookAndFeel LookAndFeel { get; } = new LookAndFeel.UserLookAndFeel();
-        public DefaultBoolean ExportMode { get; set; }
         public event EventHandler EditValueChanged;
         public event ChangingEventHandler EditValueChanging;
         public event CustomDisplayTextEventHandler CustomDisplayText;
@@ -364,11 +370,8 @@ namespace DevExpress.XtraEditors.Repository
         public bool NullValuePromptShowForEmptyValue { get; set; }
         public bool UseSystemPasswordChar { get; set; }
         public char PasswordChar { get; set; }
-        public CharacterCasing CharacterCasing { get; set; }
-        public bool ValidateOnEnterKey { get; set; }
         public DefaultBoolean AllowNullInput { get; set; }
         public TextEditStyles TextEditStyle { get; set; }
-        public HorzAlignment HideSelection { get; set; }
         protected override BaseEdit CreateEditorCore() => new TextEdit();
 
         public override string GetDisplayText(object value)
@@ -400,7 +403,6 @@ namespace DevExpress.XtraEditors.Repository
         public decimal MaxValue { get => maxValue; set { maxValue = value; Changed(); } }
         public decimal Increment { get => increment; set { increment = value; Changed(); } }
         public bool IsFloatValue { get => isFloatValue; set { isFloatValue = value; Changed(); } }
-        public bool AllowNullValue { get; set; }
         protected override BaseEdit CreateEditorCore() => new SpinEdit();
 
         public override string GetDisplayText(object value)
@@ -417,10 +419,7 @@ namespace DevExpress.XtraEditors.Repository
         public int DropDownItemHeight { get; set; }
         public int DropDownRows { get; set; } = 7;
         public bool Sorted { get; set; }
-        public bool ImmediatePopup { get; set; }
-        public bool HighlightedItemStyle { get; set; }
         public AppearanceObject AppearanceDropDown { get; } = new AppearanceObject();
-        public bool ShowDropDown { get; set; } = true;
         public bool AutoComplete { get; set; } = true;
         public event CancelEventHandler QueryPopUp;
         public event EventHandler SelectedIndexChanged;
@@ -465,10 +464,6 @@ namespace DevExpress.XtraEditors.Repository
         public BestFitMode BestFitMode { get; set; }
         public SearchMode SearchMode { get; set; }
         public int AutoSearchColumnIndex { get; set; }
-        public bool ShowHeader { get; set; } = true;
-        public bool ShowFooter { get; set; } = true;
-        public bool ShowLines { get; set; } = true;
-        public bool ImmediatePopup { get; set; }
         public AppearanceObject AppearanceDropDown { get; } = new AppearanceObject();
         public AppearanceObject AppearanceDropDownHeader { get; } = new AppearanceObject();
         public event CancelEventHandler QueryPopUp;
@@ -505,16 +500,6 @@ namespace DevExpress.XtraEditors.Repository
             return -1;
         }
 
-        /// <summary>The row whose value member equals a value.</summary>
-        public object GetDataSourceRowByKeyValue(object value)
-        {
-            var i = IndexOfValue(value);
-            return i >= 0 ? Rows[i] : null;
-        }
-
-        public object GetDataSourceValue(string fieldName, int rowIndex) => rowIndex >= 0 && rowIndex < Rows.Count ? GetValue(Rows[rowIndex], fieldName) : null;
-        public object GetKeyValueByDisplayText(string text) { foreach (var row in Rows) if (Convert.ToString(GetValue(row, DisplayMember)) == text) return GetValue(row, ValueMember); return null; }
-
         public override string GetDisplayText(object value)
         {
             var i = IndexOfValue(value);
@@ -527,6 +512,8 @@ namespace DevExpress.XtraEditors.Repository
     public class RepositoryItemLookUpEdit : RepositoryItemLookUpEditBase
     {
         public LookUpColumnInfoCollection Columns { get; } = new LookUpColumnInfoCollection();
+        public event LookUpCustomDrawEventHandler CustomDrawRow;
+        internal void RaiseCustomDrawRow(object sender, LookUpCustomDrawEventArgs e) => CustomDrawRow?.Invoke(sender, e);
     }
 
     public class RepositoryItemGridLookUpEdit : RepositoryItemLookUpEditBase
@@ -547,7 +534,6 @@ namespace DevExpress.XtraEditors.Repository
     {
         public new CheckedListBoxItemCollection Items { get; } = new CheckedListBoxItemCollection();
         public char SeparatorChar { get; set; } = ',';
-        public bool SelectAllItemVisible { get; set; } = true;
         public bool ShowButtons { get; set; } = true;
         public event Controls.MeasureItemEventHandler MeasureListBoxItem;
         public object DataSource { get; set; }
@@ -568,9 +554,6 @@ namespace DevExpress.XtraEditors.Repository
     {
         public PopupContainerControl PopupControl { get; set; }
         public PopupWidthMode PopupWidthMode { get; set; }
-        public bool ShowPopupCloseButton { get; set; }
-        public bool CloseOnOuterMouseClick { get; set; } = true;
-        public Size PopupFormMinSize { get; set; }
         public event CancelEventHandler QueryPopUp;
         public event QueryResultValueEventHandler QueryResultValue;
         internal void RaiseQueryPopUp(object sender, CancelEventArgs e) => QueryPopUp?.Invoke(sender, e);
@@ -599,8 +582,6 @@ namespace DevExpress.XtraEditors.Repository
         public VertAlignment GlyphVerticalAlignment { get; set; }
         public CheckBoxOptions CheckBoxOptions { get; } = new CheckBoxOptions();
         public int RadioGroupIndex { get; set; } = -1;
-        public bool FullFocusRect { get; set; }
-        public CheckStyles CheckStyle { get; set; }
         public event EventHandler CheckedChanged { add => EditValueChanged += value; remove => EditValueChanged -= value; }
 
         public CheckState StateOf(object value)
@@ -623,8 +604,6 @@ namespace DevExpress.XtraEditors.Repository
         protected override BaseEdit CreateEditorCore() => new CheckEdit();
     }
 
-    public enum CheckStyles { Standard, Radio, Style1, Style2, UserDefined }
-
     public class RepositoryItemRadioGroup : RepositoryItem
     {
         private int columns;
@@ -634,7 +613,6 @@ namespace DevExpress.XtraEditors.Repository
         public bool EnableFocusRect { get; set; }
         public RadioGroupItemsLayout ItemsLayout { get; set; }
         public HorzAlignment GlyphAlignment { get; set; }
-        public int ItemHorzAlignment { get; set; }
 
         /// <summary>Adds an item for each value of an enum.</summary>
         public void AddEnum(Type enumType) { foreach (var v in Enum.GetValues(enumType)) Items.Add(new RadioGroupItem(v, v.ToString())); Changed(); }
@@ -654,8 +632,6 @@ namespace DevExpress.XtraEditors.Repository
         public RepositoryItemDateEdit CalendarTimeProperties => this;
         public DateTime MinValue { get; set; }
         public DateTime MaxValue { get; set; }
-        public DefaultBoolean CalendarTimeEditing { get; set; }
-        public bool ShowToday { get; set; } = true;
         protected override BaseEdit CreateEditorCore() => new DateEdit();
     }
 
@@ -663,7 +639,6 @@ namespace DevExpress.XtraEditors.Repository
     {
         public ScrollBars ScrollBars { get; set; } = ScrollBars.Vertical;
         public bool WordWrap { get; set; } = true;
-        public int LinesCount { get; set; }
         protected override BaseEdit CreateEditorCore() => new MemoEdit();
     }
 
@@ -678,9 +653,6 @@ namespace DevExpress.XtraEditors.Repository
         public bool ShowMenu { get; set; } = true;
         public CameraMenuItemVisibility ShowCameraMenuItem { get; set; }
         public float ZoomAccelerationFactor { get; set; } = 1;
-        public bool ShowZoomSubMenu { get; set; }
-        public bool ShowEditMenuItem { get; set; }
-        public ContentAlignment PictureAlignment { get; set; } = ContentAlignment.MiddleCenter;
         public List<ContextButton> ContextButtons { get; } = new List<ContextButton>();
         public ContextButtonOptions ContextButtonOptions { get; } = new ContextButtonOptions();
         protected override BaseEdit CreateEditorCore() => new PictureEdit();
@@ -689,15 +661,12 @@ namespace DevExpress.XtraEditors.Repository
     public class ColorDialogOptions
     {
         public bool AllowTransparency { get; set; } = true;
-        public bool ShowPreview { get; set; }
     }
 
     public class RepositoryItemColorPickEdit : RepositoryItemButtonEdit
     {
         public Color AutomaticColor { get; set; } = Color.Black;
         public ColorDialogOptions ColorDialogOptions { get; } = new ColorDialogOptions();
-        public bool ShowSystemColors { get; set; }
-        public bool ShowWebColors { get; set; }
         protected override BaseEdit CreateEditorCore() => new ColorPickEdit();
     }
 
@@ -718,12 +687,10 @@ namespace DevExpress.XtraEditors.Repository
         public int TickFrequency { get; set; } = 1;
         public int SmallChange { get; set; } = 1;
         public int LargeChange { get; set; } = 5;
-        public TickStyle TickStyle { get; set; }
         public bool ShowLabels { get; set; }
         public bool ShowLabelsForHiddenTicks { get; set; }
         public List<TrackBarLabel> Labels { get; } = new List<TrackBarLabel>();
         public AppearanceObject LabelAppearance { get; } = new AppearanceObject();
-        public bool ShowValueToolTip { get; set; }
         protected override BaseEdit CreateEditorCore() => new TrackBarControl();
     }
 

@@ -61,7 +61,6 @@ namespace DevExpress.XtraEditors
         public object Images { get => ImageList; set => ImageList = value; }
         public ImageLocation Location { get; set; }
         public ImageAlignToText ImageToTextAlignment { get; set; }
-        public int ImageToTextIndent { get; set; }
         public StringAlignment Alignment { get; set; }
         public ImageAlignToText ImageAlignToText { get; set; }
 
@@ -79,14 +78,12 @@ namespace DevExpress.XtraEditors
 
         public AppearanceObject Appearance { get; } = new AppearanceObject();
         public AppearanceObject AppearanceDisabled { get; } = new AppearanceObject();
-        public AppearanceObject AppearanceHovered { get; } = new AppearanceObject();
         public AppearanceObject AppearancePressed { get; } = new AppearanceObject();
         public LabelAutoSizeMode AutoSizeMode { get => AutoSize ? LabelAutoSizeMode.Horizontal : LabelAutoSizeMode.None; set => AutoSize = value != LabelAutoSizeMode.None && value != LabelAutoSizeMode.Vertical; }
         public ImageOptionsBase ImageOptions { get; } = new ImageOptionsBase();
         public ImageAlignToText ImageAlignToText { get; set; }
         public BorderStyles BorderStyle { get; set; }
         public LineOrientation LineOrientation { get; set; }
-        public bool LineVisible { get; set; }
         public bool AllowHtmlString { get; set; }
         public int IndentBetweenImageAndText { get; set; }
         public IStyleController StyleController { get; set; }
@@ -124,13 +121,9 @@ namespace DevExpress.XtraEditors
         public BaseButton() { Appearance.Changed += () => Appearance.ApplyTo(this); }
         public AppearanceObject Appearance { get; } = new AppearanceObject();
         public AppearanceObject AppearanceDisabled { get; } = new AppearanceObject();
-        public AppearanceObject AppearanceHovered { get; } = new AppearanceObject();
         public AppearanceObject AppearancePressed { get; } = new AppearanceObject();
         public BorderStyles ButtonStyle { get; set; }
         public bool AllowFocus { get; set; } = true;
-        public bool AllowHtmlDraw { get; set; }
-        public DefaultBoolean AllowGlyphSkinning { get; set; }
-        public bool ShowFocusRectangle { get; set; }
         public IStyleController StyleController { get; set; }
         public LookAndFeel.UserLookAndFeel LookAndFeel { get; } = new LookAndFeel.UserLookAndFeel();
         public PaintStyles PaintStyle { get; set; }
@@ -165,7 +158,6 @@ namespace DevExpress.XtraEditors
         public new AppearanceObject Appearance { get; } = new AppearanceObject();
         public AppearanceObject AppearancePressed { get; } = new AppearanceObject();
         public AppearanceObject AppearanceDisabled { get; } = new AppearanceObject();
-        public AppearanceObject AppearanceHovered { get; } = new AppearanceObject();
         public BorderStyles ButtonStyle { get; set; }
         public int GroupIndex { get; set; } = -1;
         public bool AllowFocus { get; set; } = true;
@@ -200,7 +192,6 @@ namespace DevExpress.XtraEditors
         public object MenuManager { get; set; }
         public DropDownArrowStyle DropDownArrowStyle { get; set; }
         public bool ActAsDropDown { get; set; }
-        public bool ShowArrowButton { get; set; }
 
         protected override void OnClick(EventArgs e)
         {
@@ -228,14 +219,10 @@ namespace DevExpress.XtraEditors
         public AppearanceObject AppearanceCaption { get; } = new AppearanceObject();
         public BorderStyles BorderStyle { get; set; }
         public bool ShowCaption { get; set; } = true;
-        public GroupElementLocation CaptionImageLocation { get; set; }
-        public ImageOptionsBase CaptionImageOptions { get; } = new ImageOptionsBase();
-        public Locations CaptionLocation { get; set; }
         public List<ButtonPanel.IBaseButton> CustomHeaderButtons { get; } = new List<ButtonPanel.IBaseButton>();
         public GroupElementLocation CustomHeaderButtonsLocation { get; set; }
         public LookAndFeel.UserLookAndFeel LookAndFeel { get; } = new LookAndFeel.UserLookAndFeel();
         public event XtraBars.Docking2010.BaseButtonEventHandler CustomButtonClick;
-        public void PerformButtonClick(ButtonPanel.IBaseButton button) => CustomButtonClick?.Invoke(this, new XtraBars.Docking2010.BaseButtonEventArgs(button));
         protected override void OnCreateControl() { Appearance.ApplyTo(this); base.OnCreateControl(); }
     }
 
@@ -286,7 +273,6 @@ namespace DevExpress.XtraEditors
         public int SplitterPosition { get => position; set { position = value; Arrange(); } }
         public bool IsSplitterFixed { get => !splitter.Enabled; set => splitter.Enabled = !value; }
         public DefaultBoolean ShowSplitGlyph { get; set; }
-        public SplitPanelVisibility PanelVisibility { get => !Panel1.Visible ? SplitPanelVisibility.Panel2 : !Panel2.Visible ? SplitPanelVisibility.Panel1 : SplitPanelVisibility.Both; set { Panel1.Visible = value != SplitPanelVisibility.Panel2; Panel2.Visible = value != SplitPanelVisibility.Panel1; splitter.Visible = value == SplitPanelVisibility.Both; } }
 
         private void Arrange()
         {
@@ -298,8 +284,6 @@ namespace DevExpress.XtraEditors
         public void BeginInit() { }
         public void EndInit() => Arrange();
     }
-
-    public enum SplitPanelVisibility { Both, Panel1, Panel2 }
 
     /// <summary>A WinForms CheckedListBox of CheckedListBoxItems; an item's CheckState and the box's check marks follow each other.</summary>
     public class CheckedListBoxControl : Base.BaseCheckedListBoxControl, ISupportInitialize
@@ -360,14 +344,12 @@ namespace DevExpress.XtraEditors
         public string[] FileNames => Open.FileNames;
         public string SafeFileName => System.IO.Path.GetFileName(Open.FileName);
         public bool Multiselect { get => Open.Multiselect; set => Open.Multiselect = value; }
-        public bool CheckFileExists { get => Open.CheckFileExists; set => Open.CheckFileExists = value; }
     }
 
     /// <summary>The WinForms save file dialog.</summary>
     public class XtraSaveFileDialog : XtraDialogs.FileDialogBase
     {
         public XtraSaveFileDialog() : base(new SaveFileDialog()) { }
-        public bool OverwritePrompt { get => ((SaveFileDialog)Dialog).OverwritePrompt; set => ((SaveFileDialog)Dialog).OverwritePrompt = value; }
     }
 
     public class XtraFolderBrowserDialog : Component
@@ -377,7 +359,6 @@ namespace DevExpress.XtraEditors
         public string SelectedPath { get => dialog.SelectedPath; set => dialog.SelectedPath = value; }
         public string Description { get => dialog.Description; set => dialog.Description = value; }
         public string Title { get => dialog.Description; set => dialog.Description = value; }
-        public bool ShowNewFolderButton { get => dialog.ShowNewFolderButton; set => dialog.ShowNewFolderButton = value; }
         public Environment.SpecialFolder RootFolder { get => dialog.RootFolder; set => dialog.RootFolder = value; }
         public DialogResult ShowDialog() => dialog.ShowDialog();
         public DialogResult ShowDialog(IWin32Window owner) => dialog.ShowDialog(owner);
@@ -466,17 +447,14 @@ namespace DevExpress.XtraEditors
         public object OldEditValue { get; private set; }
         public bool IsModified { get; set; }
         public string ErrorText { get; set; }
-        public ErrorIconAlignment ErrorIconAlignment { get; set; }
         public bool ReadOnly { get => Properties.ReadOnly; set => Properties.ReadOnly = value; }
         public BorderStyles BorderStyle { get; set; }
         public IStyleController StyleController { get; set; }
         public object MenuManager { get; set; }
-        public bool EnterMoveNextControl { get; set; }
         public ToolTipController ToolTipController { get; set; }
         public string ToolTip { get; set; }
         public bool AllowHtmlTextInToolTip { get; set; }
         public LookAndFeel.UserLookAndFeel LookAndFeel { get; } = new LookAndFeel.UserLookAndFeel();
-        public bool IsEditorActive => ContainsFocus;
         public event EventHandler EditValueChanged;
         public event ChangingEventHandler EditValueChanging;
         public event CustomDisplayTextEventHandler CustomDisplayText;
@@ -528,19 +506,8 @@ namespace DevExpress.XtraEditors
 
         public override string Text { get => Inner != null ? Inner.Text : base.Text; set { if (Inner != null) Inner.Text = value; else base.Text = value; } }
 
-        public bool DoValidate()
-        {
-            var e = new CancelEventArgs();
-            OnValidating(e);
-            if (!e.Cancel) OnValidated(EventArgs.Empty);
-            return !e.Cancel;
-        }
-
-        public void SelectAll() { if (Inner is TextBoxBase box) box.SelectAll(); }
         public virtual void ShowPopup() { }
-        public virtual void ClosePopup() { }
         public void Reset() => EditValue = null;
-        public void RefreshEditValue() => ShowValue();
 
         protected override void OnCreateControl()
         {
@@ -576,11 +543,6 @@ namespace DevExpress.XtraEditors
 
         protected override RepositoryItem CreateProperties() => new RepositoryItemTextEdit();
         public new RepositoryItemTextEdit Properties => (RepositoryItemTextEdit)base.Properties;
-        public int SelectionStart { get => Box.SelectionStart; set => Box.SelectionStart = value; }
-        public int SelectionLength { get => Box.SelectionLength; set => Box.SelectionLength = value; }
-        public string SelectedText { get => Box.SelectedText; set => Box.SelectedText = value; }
-        public void DeselectAll() => Box.DeselectAll();
-        public void ScrollToCaret() => Box.ScrollToCaret();
 
         /// <summary>Turns typed text into the value (a number for numeric masks).</summary>
         protected virtual object ParseText(string text)
@@ -723,7 +685,9 @@ namespace DevExpress.XtraEditors
             Combo.DropDown += (s, e) => { FillItems(); OnDropDown(); };
             Combo.SelectionChangeCommitted += (s, e) => { SetFromUser(ValueOf(Combo.SelectedIndex)); OnSelectedIndexChanged(); };
             Combo.TextChanged += (s, e) => { if (Combo.DropDownStyle == ComboBoxStyle.DropDown && Combo.Focused && Combo.SelectedIndex < 0) SetFromUser(Combo.Text); };
-            Combo.DropDownClosed += (s, e) => Closed?.Invoke(this, new ClosedEventArgs(PopupCloseMode.Normal));
+            Combo.DropDownClosed += (s, e) => Closed?.Invoke(this, new ClosedEventArgs());
+            Combo.DrawMode = DrawMode.OwnerDrawFixed;
+            Combo.DrawItem += (s, e) => OnDrawItem(e);
             Host(Combo);
             Height = Combo.PreferredHeight;
         }
@@ -742,6 +706,18 @@ namespace DevExpress.XtraEditors
         protected virtual object ValueOf(int index) => index >= 0 && index < Items.Count ? Items[index] : null;
         protected virtual int IndexOf(object value) { for (var i = 0; i < Items.Count; i++) if (Equals(Items[i], value) || Equals(Convert.ToString(Items[i]), value as string)) return i; return -1; }
         protected virtual string ItemText(int index) => Properties.GetDisplayText(Items[index]);
+
+        /// <summary>Draws a list entry, letting the DrawItem handlers paint over it.</summary>
+        protected virtual void OnDrawItem(DrawItemEventArgs e)
+        {
+            e.DrawBackground();
+            if (e.Index < 0) return;
+            var args = new ListBoxDrawItemEventArgs(e, Combo.Items[e.Index]);
+            DrawItem?.Invoke(this, args);
+            if (args.Handled) return;
+            using (var brush = new SolidBrush(args.Appearance.ForeColor.IsEmpty ? e.ForeColor : args.Appearance.ForeColor))
+                e.Graphics.DrawString(Convert.ToString(Combo.Items[e.Index]), e.Font, brush, e.Bounds);
+        }
 
         protected virtual void OnDropDown()
         {
@@ -797,7 +773,6 @@ namespace DevExpress.XtraEditors
         }
 
         public override void ShowPopup() { FillItems(); Combo.DroppedDown = true; }
-        public override void ClosePopup() => Combo.DroppedDown = false;
     }
 
     public class ImageComboBoxEdit : ComboBoxEdit
@@ -819,9 +794,12 @@ namespace DevExpress.XtraEditors
         protected override object ValueOf(int index) => index >= 0 && index < Items.Count ? Properties.GetValue(Items[index], Properties.ValueMember) : null;
         protected override int IndexOf(object value) => Properties.IndexOfValue(value);
         protected override string ItemText(int index) => Convert.ToString(Properties.GetValue(Items[index], Properties.DisplayMember));
-        public object GetSelectedDataRow() => SelectedIndex >= 0 ? Items[SelectedIndex] : null;
-        public int ItemIndex { get => SelectedIndex; set => SelectedIndex = value; }
-        public object GetColumnValue(string fieldName) => SelectedIndex >= 0 ? Properties.GetValue(Items[SelectedIndex], fieldName) : null;
+
+        protected override void OnDrawItem(DrawItemEventArgs e)
+        {
+            base.OnDrawItem(e);
+            if (e.Index >= 0 && e.Index < Items.Count && Properties is RepositoryItemLookUpEdit lookUp) lookUp.RaiseCustomDrawRow(this, new LookUpCustomDrawEventArgs(e.Graphics, e.Bounds, e.Index));
+        }
     }
 
     public class LookUpEdit : LookUpEditBase
@@ -884,8 +862,6 @@ namespace DevExpress.XtraEditors
             popup.Visible = true;
             dropDown.Show(this, new Point(0, Height));
         }
-
-        public override void ClosePopup() => dropDown?.Close();
 
         private void OnPopupClosed()
         {
@@ -994,6 +970,7 @@ namespace DevExpress.XtraEditors
 
         protected override void ShowValueCore()
         {
+            if (panel.Controls.Count != Properties.Items.Count) OnPropertiesChanged();
             var index = SelectedIndex;
             for (var i = 0; i < panel.Controls.Count; i++) ((RadioButton)panel.Controls[i]).Checked = i == index;
         }
@@ -1034,8 +1011,6 @@ namespace DevExpress.XtraEditors
         }
     }
 
-    public class TimeEdit : DateEdit { }
-
     public class MemoEdit : TextEdit
     {
         public MemoEdit()
@@ -1047,8 +1022,6 @@ namespace DevExpress.XtraEditors
 
         protected override RepositoryItem CreateProperties() => new RepositoryItemMemoEdit();
         public new RepositoryItemMemoEdit Properties => (RepositoryItemMemoEdit)base.Properties;
-        public string[] Lines { get => Box.Lines; set => EditValue = string.Join(Environment.NewLine, value); }
-        public void AppendText(string text) { Box.AppendText(text); }
     }
 
     public class PictureEdit : BaseEdit
@@ -1162,7 +1135,6 @@ namespace DevExpress.XtraEditors
         protected override RepositoryItem CreateProperties() => new RepositoryItemProgressBar();
         public new RepositoryItemProgressBar Properties => (RepositoryItemProgressBar)base.Properties;
         public int Position { get => EditValue == null ? 0 : Convert.ToInt32(EditValue); set => EditValue = value; }
-        public void PerformStep() => Position = Math.Min(Properties.Maximum, Position + Properties.Step);
         public void Increment(int value) => Position = Math.Min(Properties.Maximum, Position + value);
 
         protected override void ShowValueCore()
@@ -1171,12 +1143,6 @@ namespace DevExpress.XtraEditors
             bar.Maximum = Math.Max(Properties.Minimum, Properties.Maximum);
             bar.Value = Math.Max(bar.Minimum, Math.Min(bar.Maximum, Position));
         }
-    }
-
-    public class ToggleSwitch : CheckEdit
-    {
-        public bool IsOn { get => Checked; set => Checked = value; }
-        public event EventHandler Toggled { add => CheckedChanged += value; remove => CheckedChanged -= value; }
     }
 }
 
@@ -1190,12 +1156,8 @@ namespace DevExpress.XtraDialogs
         public FormStartPosition StartPosition { get; set; }
         public string FileName { get => Dialog.FileName; set => Dialog.FileName = value; }
         public string Filter { get => Dialog.Filter; set => Dialog.Filter = value; }
-        public int FilterIndex { get => Dialog.FilterIndex; set => Dialog.FilterIndex = value; }
         public string InitialDirectory { get => Dialog.InitialDirectory; set => Dialog.InitialDirectory = value; }
         public string Title { get => Dialog.Title; set => Dialog.Title = value; }
-        public string DefaultExt { get => Dialog.DefaultExt; set => Dialog.DefaultExt = value; }
-        public bool AddExtension { get => Dialog.AddExtension; set => Dialog.AddExtension = value; }
-        public bool RestoreDirectory { get => Dialog.RestoreDirectory; set => Dialog.RestoreDirectory = value; }
         public DialogResult ShowDialog() => Dialog.ShowDialog();
         public DialogResult ShowDialog(IWin32Window owner) => Dialog.ShowDialog(owner);
         protected override void Dispose(bool disposing) { if (disposing) Dialog.Dispose(); base.Dispose(disposing); }
@@ -1329,8 +1291,6 @@ namespace DevExpress.XtraSplashScreen
             Default = null;
         }
 
-        public bool IsSplashFormVisible => form != null && form.Visible;
-
         /// <summary>Hands a command to the shown form (a <see cref="SplashScreen"/> or <see cref="XtraWaitForm.WaitForm"/>).</summary>
         public void SendCommand(Enum cmd, object arg)
         {
@@ -1338,9 +1298,6 @@ namespace DevExpress.XtraSplashScreen
             else if (form is XtraWaitForm.WaitForm wait) wait.ProcessCommand(cmd, arg);
             form?.Refresh();
         }
-
-        public void SetWaitFormCaption(string caption) { if (form is XtraWaitForm.WaitForm wait) wait.SetCaption(caption); }
-        public void SetWaitFormDescription(string description) { if (form is XtraWaitForm.WaitForm wait) wait.SetDescription(description); }
     }
 
     public class SplashScreen : XtraEditors.XtraForm
@@ -1355,8 +1312,6 @@ namespace DevExpress.XtraWaitForm
     public class WaitForm : XtraEditors.XtraForm
     {
         public WaitForm() { FormBorderStyle = FormBorderStyle.None; }
-        public virtual void SetCaption(string caption) { }
-        public virtual void SetDescription(string description) { }
         public virtual void ProcessCommand(Enum cmd, object arg) { }
     }
 
@@ -1377,14 +1332,11 @@ namespace DevExpress.XtraWaitForm
         public string Description { get => description.Text; set => description.Text = value; }
         public AppearanceObject Appearance { get; } = new AppearanceObject();
         public AppearanceObject AppearanceCaption { get; } = new AppearanceObject();
-        public AppearanceObject AppearanceDescription { get; } = new AppearanceObject();
         public bool ShowCaption { get => caption.Visible; set => caption.Visible = value; }
         public bool ShowDescription { get => description.Visible; set => description.Visible = value; }
         public Utils.Animation.WaitingAnimatorType WaitAnimationType { get; set; }
         public ContentAlignment ContentAlignment { get; set; }
         public Size ImageSize { get; set; }
-        public int AnimationToTextDistance { get; set; }
-        public int LineAnimationElementHeight { get; set; }
         public BorderStyles BorderStyle { get; set; }
     }
 }

@@ -74,7 +74,6 @@ namespace DevExpress.XtraGrid
     public class GridControl : EditorContainer, ISupportInitialize, IPaintSink
     {
         public const int InvalidRowHandle = int.MinValue;
-        public const int NewItemRowHandle = int.MinValue + 1;
         private object dataSource;
         private BaseView mainView;
 
@@ -94,13 +93,10 @@ namespace DevExpress.XtraGrid
         }
 
         public event EventHandler DataSourceChanged;
-        public string DataMember { get; set; }
         public List<BaseView> ViewCollection { get; } = new List<BaseView>();
         public EmbeddedNavigator EmbeddedNavigator { get; } = new EmbeddedNavigator();
-        public bool UseEmbeddedNavigator { get; set; }
         public bool ShowOnlyPredefinedDetails { get; set; }
         public BaseView FocusedView => mainView;
-        public BaseView DefaultView => mainView;
 
         public BaseView MainView
         {
@@ -140,12 +136,8 @@ namespace DevExpress.XtraGrid
         public void EndInit() => mainView?.OnDataSourceChanged();
         public void BeginUpdate() => mainView?.BeginUpdate();
         public void EndUpdate() => mainView?.EndUpdate();
-        public void ForceInitialize() => mainView?.OnDataSourceChanged();
 
         /// <summary>Writes the main view as CSV (the stand-in's export for every file type).</summary>
-        public void ExportToXlsx(string path) => (mainView as ColumnView)?.ExportToCsv(path);
-        public void ExportToXls(string path) => (mainView as ColumnView)?.ExportToCsv(path);
-        public void ExportToCsv(string path) => (mainView as ColumnView)?.ExportToCsv(path);
     }
 }
 
@@ -160,20 +152,15 @@ namespace DevExpress.XtraGrid.Columns
         public bool AllowMove { get; set; } = true;
         public bool AllowSize { get; set; } = true;
         public DefaultBoolean AllowGroup { get; set; }
-        public DefaultBoolean AllowMerge { get; set; }
         public bool FixedWidth { get; set; }
         public bool ShowCaption { get; set; } = true;
         public bool AllowShowHide { get; set; } = true;
-        public bool ShowInCustomizationForm { get; set; } = true;
         public bool TabStop { get; set; } = true;
-        public bool AllowIncrementalSearch { get; set; } = true;
-        public bool Printable { get; set; } = true;
     }
 
     public class OptionsColumnFilter
     {
         public bool AllowFilter { get; set; } = true;
-        public bool AllowAutoFilter { get; set; } = true;
     }
 
     /// <summary>A column of a grid view: a field of the rows (or unbound), shown with its repository item and display format.</summary>
@@ -192,17 +179,14 @@ namespace DevExpress.XtraGrid.Columns
         public object Tag { get; set; }
         public int Width { get; set; } = 75;
         public int MinWidth { get; set; }
-        public int MaxWidth { get; set; }
         public RepositoryItem ColumnEdit { get; set; }
         public FormatInfo DisplayFormat { get; } = new FormatInfo();
         public UnboundColumnType UnboundType { get; set; }
-        public string UnboundExpression { get; set; }
         public OptionsColumn OptionsColumn { get; } = new OptionsColumn();
         public OptionsColumnFilter OptionsFilter { get; } = new OptionsColumnFilter();
         public AppearanceObject AppearanceCell { get; } = new AppearanceObject();
         public AppearanceObject AppearanceHeader { get; } = new AppearanceObject();
         public ColumnSortOrder SortOrder { get; set; }
-        public int SortIndex { get; set; } = -1;
         public ColumnSortMode SortMode { get; set; }
         public int GroupIndex { get; set; } = -1;
         public ColumnGroupInterval GroupInterval { get; set; }
@@ -211,9 +195,7 @@ namespace DevExpress.XtraGrid.Columns
         public Image Image { get => ImageOptions.Image; set => ImageOptions.Image = value; }
         public ShowButtonModeEnum ShowButtonMode { get; set; }
         public GridSummaryItemCollection Summary { get; } = new GridSummaryItemCollection();
-        public GridColumnSummaryItem SummaryItem { get; } = new GridColumnSummaryItem();
         public ColumnView View { get; internal set; }
-        public int AbsoluteIndex => View?.Columns.IndexOf(this) ?? -1;
         public bool Visible { get => visible; set { visible = value; if (value && visibleIndex < 0) visibleIndex = View?.Columns.Count(c => c.visibleIndex >= 0) ?? 0; if (!value) visibleIndex = -1; View?.LayoutChanged(); } }
         public int VisibleIndex { get => visibleIndex; set { visibleIndex = value; visible = value >= 0; View?.LayoutChanged(); } }
         public void BestFit() { }
@@ -235,8 +217,6 @@ namespace DevExpress.XtraGrid.Columns
         private readonly ColumnView view;
         internal GridColumnCollection(ColumnView view) { this.view = view; }
         public GridColumn this[string fieldName] => Find(c => c.FieldName == fieldName) ?? Find(c => c.Name == fieldName);
-        public GridColumn ColumnByFieldName(string fieldName) => Find(c => c.FieldName == fieldName);
-        public GridColumn ColumnByName(string name) => Find(c => c.Name == name);
         public new void Add(GridColumn column) { column.View = view; base.Add(column); view.LayoutChanged(); }
         public new void AddRange(IEnumerable<GridColumn> columns) { foreach (var c in columns) { c.View = view; base.Add(c); } view.LayoutChanged(); }
         public GridColumn AddField(string fieldName) { var c = new GridColumn { FieldName = fieldName }; Add(c); return c; }
@@ -316,7 +296,6 @@ namespace DevExpress.XtraGrid.Views.Base
         public int ListSourceRowIndex { get; }
         public object Value { get; }
         public string DisplayText { get; set; }
-        public bool IsForGroupRow => false;
     }
 
     public delegate void CustomColumnDisplayTextEventHandler(object sender, CustomColumnDisplayTextEventArgs e);
@@ -335,54 +314,20 @@ namespace DevExpress.XtraGrid.Views.Base
         public bool Editable { get; set; } = true;
         public bool ReadOnly { get; set; }
         public bool AutoExpandAllGroups { get; set; }
-        public bool AllowIncrementalSearch { get; set; }
         public bool AutoPopulateColumns { get; set; } = true;
-        public bool AllowAddRows { get; set; }
-        public DefaultBoolean AllowDeleteRows { get; set; }
-        public bool ImmediateUpdateRowPosition { get; set; } = true;
-        public bool SmartVertScrollBar { get; set; } = true;
-        public bool AutoSelectAllInEditor { get; set; } = true;
-        public bool KeepFocusedRowOnUpdate { get; set; } = true;
-        public DevExpress.XtraGrid.Views.Base.EditorShowMode EditorShowMode { get; set; }
-        public bool AllowPartialRedrawOnScrolling { get; set; }
-        public bool AllowFixedGroups { get; set; }
-        public bool CopyToClipboardWithColumnHeaders { get; set; } = true;
-        public bool AllowSortAnimation { get; set; }
     }
-
-    public enum EditorShowMode { Default, MouseDown, MouseUp, Click, MouseDownFocused }
 
     public class ColumnViewOptionsView
     {
         public bool ShowGroupPanel { get; set; } = true;
         public bool ShowIndicator { get; set; } = true;
         public bool ShowColumnHeaders { get; set; } = true;
-        public bool ShowHorizontalLines { get; set; } = true;
-        public bool ShowVerticalLines { get; set; } = true;
-        public DefaultBoolean ShowHorizontalLinesEx { get; set; }
         public bool ShowDetailButtons { get; set; } = true;
-        public bool ShowGroupExpandCollapseButtons { get; set; } = true;
-        public bool ShowFooter { get; set; }
-        public bool ShowAutoFilterRow { get; set; }
-        public bool ShowViewCaption { get; set; }
         public bool ShowButtonMode { get; set; }
         public bool ColumnAutoWidth { get; set; } = true;
-        public bool RowAutoHeight { get; set; }
-        public bool EnableAppearanceEvenRow { get; set; }
-        public bool EnableAppearanceOddRow { get; set; }
-        public bool AllowCellMerge { get; set; }
-        public bool ShowPreview { get; set; }
-        public bool ShowGroupedColumns { get; set; }
         public ShowFilterPanelMode ShowFilterPanelMode { get; set; }
-        public GridShowButtonModeEnum ShowButtonModeEnum { get; set; }
-        public bool BestFitMaxRowCount { get; set; }
-        public DefaultBoolean AllowHtmlDrawHeaders { get; set; }
         public DefaultBoolean ColumnHeaderAutoHeight { get; set; }
-        public DefaultBoolean GroupDrawMode { get; set; }
-        public bool ShowEmbeddedDetailIndent { get; set; }
     }
-
-    public enum GridShowButtonModeEnum { Default, ShowAlways, ShowForFocusedRow, ShowForFocusedCell, ShowOnlyInEditor }
 
     public class ColumnViewOptionsCustomization
     {
@@ -392,9 +337,6 @@ namespace DevExpress.XtraGrid.Views.Base
         public bool AllowColumnMoving { get; set; } = true;
         public bool AllowColumnResizing { get; set; } = true;
         public bool AllowQuickHideColumns { get; set; } = true;
-        public bool AllowRowSizing { get; set; }
-        public bool AllowChangeColumnParent { get; set; }
-        public bool AllowBandMoving { get; set; } = true;
     }
 
     public class ColumnViewOptionsSelection
@@ -402,12 +344,8 @@ namespace DevExpress.XtraGrid.Views.Base
         public bool MultiSelect { get; set; }
         public GridMultiSelectMode MultiSelectMode { get; set; }
         public bool EnableAppearanceFocusedCell { get; set; } = true;
-        public bool EnableAppearanceFocusedRow { get; set; } = true;
-        public bool EnableAppearanceHideSelection { get; set; } = true;
         public int CheckBoxSelectorColumnWidth { get; set; }
-        public bool InvertSelection { get; set; }
         public DefaultBoolean ShowCheckBoxSelectorInColumnHeader { get; set; }
-        public bool UseIndicatorForSelection { get; set; } = true;
     }
 
     public class ColumnViewOptionsDetail
@@ -415,8 +353,6 @@ namespace DevExpress.XtraGrid.Views.Base
         public DetailMode DetailMode { get; set; }
         public bool ShowDetailTabs { get; set; } = true;
         public bool EnableMasterViewMode { get; set; } = true;
-        public bool AllowExpandEmptyDetails { get; set; }
-        public bool ShowEmbeddedDetailIndent { get; set; }
     }
 
     public class ColumnViewOptionsMenu
@@ -424,35 +360,21 @@ namespace DevExpress.XtraGrid.Views.Base
         public bool EnableColumnMenu { get; set; } = true;
         public bool EnableFooterMenu { get; set; } = true;
         public bool EnableGroupPanelMenu { get; set; } = true;
-        public bool ShowAutoFilterRowItem { get; set; } = true;
-        public bool ShowGroupSortSummaryItems { get; set; } = true;
-        public bool ShowAddNewSummaryItem { get; set; }
-        public bool ShowSplitItem { get; set; } = true;
         public bool EnableContextMenu { get; set; } = true;
     }
 
     public class ColumnViewOptionsFilter
     {
-        public bool AllowFilterEditor { get; set; } = true;
-        public bool AllowColumnMRUFilterList { get; set; } = true;
-        public bool AllowMRUFilterList { get; set; } = true;
         public bool AllowFilter { get; set; } = true;
     }
 
     public class ColumnViewOptionsPrint
     {
-        public bool PrintHeader { get; set; } = true;
-        public bool AutoWidth { get; set; } = true;
-        public bool PrintHorzLines { get; set; } = true;
-        public bool PrintVertLines { get; set; } = true;
-        public bool EnableAppearanceEvenRow { get; set; }
-        public bool AllowMultilineHeaders { get; set; }
     }
 
     public class ColumnViewOptionsFind
     {
         public bool AlwaysVisible { get; set; }
-        public bool ShowCloseButton { get; set; } = true;
         public bool AllowFindPanel { get; set; } = true;
     }
 
@@ -463,7 +385,6 @@ namespace DevExpress.XtraGrid.Views.Base
         internal abstract Control Grid { get; }
         public GridControl GridControl { get; set; }
         public string Name { get; set; }
-        public string ViewCaption { get; set; }
         public BorderStyles BorderStyle { get; set; }
         public object Tag { get; set; }
         public bool IsDisposing { get; private set; }
@@ -471,8 +392,6 @@ namespace DevExpress.XtraGrid.Views.Base
         internal abstract void OnDataSourceChanged();
         public void BeginUpdate() => updates++;
         public void EndUpdate() { if (--updates <= 0) { updates = 0; RefreshData(); } }
-        public void BeginDataUpdate() => BeginUpdate();
-        public void EndDataUpdate() => EndUpdate();
         protected bool Updating => updates > 0;
         public void BeginInit() => updates++;
         public void EndInit() { updates = 0; OnDataSourceChanged(); }
@@ -531,7 +450,6 @@ namespace DevExpress.XtraGrid.Views.Base
         public int RowCount => order.Length;
         public int DataRowCount => order.Length;
         public BaseEdit ActiveEditor => grid.ActiveEditor;
-        public object EditingValue { get => grid.ActiveEditor?.EditValue; set { if (grid.ActiveEditor != null) grid.ActiveEditor.EditValue = value; } }
         public bool IsEditing => grid.ActiveEditor != null;
         public object DataSource => GridControl?.DataSource;
 
@@ -543,7 +461,6 @@ namespace DevExpress.XtraGrid.Views.Base
         public event CustomColumnDisplayTextEventHandler CustomColumnDisplayText;
         public event CancelEventHandler ShowingEditor;
         public event EventHandler ShownEditor;
-        public event EventHandler HiddenEditor;
         public event BaseContainerValidateEditorEventHandler ValidatingEditor;
         public event EventHandler SelectionChanged;
         public event RowClickEventHandler RowClick;
@@ -552,7 +469,6 @@ namespace DevExpress.XtraGrid.Views.Base
         public event EventHandler Click;
         public event EventHandler DoubleClick;
         public event KeyEventHandler KeyDown;
-        public event RowAllowEventHandler ShowingPopupEditForm;
 
         /// <summary>Raised for a right click; the grid view shows its PopupMenuShowing menu.</summary>
         protected virtual void OnRightClick(MouseEventArgs e) { }
@@ -573,7 +489,10 @@ namespace DevExpress.XtraGrid.Views.Base
             if (rows == null) return;
             PropertyDescriptorCollection properties = rows is ITypedList typed ? typed.GetItemProperties(null) : rows.Count > 0 && rows[0] != null ? TypeDescriptor.GetProperties(rows[0]) : ListItemProperties(rows);
             if (properties == null) return;
+            BeginUpdate();
             foreach (PropertyDescriptor p in properties) if (Columns[p.Name] == null) Columns.AddVisible(p.Name);
+            layoutDirty = true;
+            EndUpdate();
         }
 
         private static PropertyDescriptorCollection ListItemProperties(IList rows)
@@ -608,7 +527,7 @@ namespace DevExpress.XtraGrid.Views.Base
             if (layoutDirty) BuildColumns();
             grid.CloseEditor(false);
             grid.RowCount = 0;
-            grid.RowCount = order.Length;
+            if (grid.ColumnCount > 0) grid.RowCount = order.Length;
             var previous = focusedRowHandle;
             focusedRowHandle = order.Length == 0 ? GridControl.InvalidRowHandle : Math.Max(0, Math.Min(previous < 0 ? 0 : previous, order.Length - 1));
             SelectGridRow(focusedRowHandle);
@@ -711,19 +630,15 @@ namespace DevExpress.XtraGrid.Views.Base
         public int GetDataSourceRowIndex(int rowHandle) => rowHandle >= 0 && rowHandle < order.Length ? order[rowHandle] : GridControl.InvalidRowHandle;
         public int GetRowHandle(int dataSourceIndex) { var i = Array.IndexOf(order, dataSourceIndex); return i >= 0 ? i : GridControl.InvalidRowHandle; }
         public bool IsValidRowHandle(int rowHandle) => rowHandle >= 0 && rowHandle < order.Length;
-        public bool IsDataRow(int rowHandle) => IsValidRowHandle(rowHandle);
         public bool IsGroupRow(int rowHandle) => false;
         public object GetRow(int rowHandle) => IsValidRowHandle(rowHandle) ? list[order[rowHandle]] : null;
         public object GetFocusedRow() => GetRow(focusedRowHandle);
-        public System.Data.DataRow GetDataRow(int rowHandle) => (GetRow(rowHandle) as DataRowView)?.Row;
-        public System.Data.DataRow GetFocusedDataRow() => GetDataRow(focusedRowHandle);
         public object GetRowCellValue(int rowHandle, GridColumn column) => column == null || !IsValidRowHandle(rowHandle) ? null : GetListValue(order[rowHandle], column);
         public object GetRowCellValue(int rowHandle, string fieldName) => GetRowCellValue(rowHandle, Columns[fieldName] ?? new GridColumn { FieldName = fieldName });
         public object GetFocusedRowCellValue(GridColumn column) => GetRowCellValue(focusedRowHandle, column);
         public object GetFocusedRowCellValue(string fieldName) => GetRowCellValue(focusedRowHandle, fieldName);
         public string GetRowCellDisplayText(int rowHandle, GridColumn column) => IsValidRowHandle(rowHandle) && column != null ? DisplayText(rowHandle, column, GetRowCellValue(rowHandle, column)) : "";
         public string GetRowCellDisplayText(int rowHandle, string fieldName) => GetRowCellDisplayText(rowHandle, Columns[fieldName]);
-        public string GetFocusedRowCellDisplayText(GridColumn column) => GetRowCellDisplayText(focusedRowHandle, column);
 
         /// <summary>Writes a cell and raises CellValueChanged.</summary>
         public void SetRowCellValue(int rowHandle, GridColumn column, object value)
@@ -736,10 +651,6 @@ namespace DevExpress.XtraGrid.Views.Base
         }
 
         public void SetRowCellValue(int rowHandle, string fieldName, object value) => SetRowCellValue(rowHandle, Columns[fieldName], value);
-        public void SetFocusedRowCellValue(GridColumn column, object value) => SetRowCellValue(focusedRowHandle, column, value);
-        public void SetFocusedRowCellValue(string fieldName, object value) => SetRowCellValue(focusedRowHandle, fieldName, value);
-        public void SetFocusedValue(object value) => SetRowCellValue(focusedRowHandle, focusedColumn, value);
-        public object FocusedValue => GetRowCellValue(focusedRowHandle, focusedColumn);
 
         public int FocusedRowHandle
         {
@@ -803,44 +714,18 @@ namespace DevExpress.XtraGrid.Views.Base
             }
         }
 
-        public void MoveFirst() => FocusedRowHandle = 0;
         public void MoveLast() { FocusedRowHandle = order.Length - 1; if (IsValidRowHandle(focusedRowHandle)) grid.FirstDisplayedScrollingRowIndex = focusedRowHandle; }
-        public void MoveNext() => FocusedRowHandle = focusedRowHandle + 1;
-        public void MovePrev() => FocusedRowHandle = Math.Max(0, focusedRowHandle - 1);
-        public void MoveBy(int delta) => FocusedRowHandle = Math.Max(0, focusedRowHandle + delta);
-        public void MakeRowVisible(int rowHandle) { if (IsValidRowHandle(rowHandle)) grid.FirstDisplayedScrollingRowIndex = rowHandle; }
-        public void RefreshRow(int rowHandle) { if (IsValidRowHandle(rowHandle)) grid.InvalidateRow(rowHandle); }
-        public void LayoutChangedPublic() => LayoutChanged();
-        public void InvalidateRows() => grid.Invalidate();
         public void Invalidate() => grid.Invalidate();
         public int[] GetSelectedRows() => grid.SelectedRows.Cast<DataGridViewRow>().Select(r => r.Index).OrderBy(i => i).DefaultIfEmpty(focusedRowHandle).Where(IsValidRowHandle).ToArray();
         public void SelectRow(int rowHandle) { if (IsValidRowHandle(rowHandle)) grid.Rows[rowHandle].Selected = true; }
         public void UnselectRow(int rowHandle) { if (IsValidRowHandle(rowHandle)) grid.Rows[rowHandle].Selected = false; }
-        public void SelectAll() => grid.SelectAll();
         public void ClearSelection() => grid.ClearSelection();
-        public int SelectedRowsCount => GetSelectedRows().Length;
-        public void BestFitColumns() { }
-        public void ClearSorting() { SortInfo.Clear(); foreach (var c in Columns) c.SortOrder = ColumnSortOrder.None; layoutDirty = true; RefreshData(); }
-        public void ClearColumnsFilter() { }
-
-        /// <summary>Deletes a row from the data source list.</summary>
-        public void DeleteRow(int rowHandle)
-        {
-            if (!IsValidRowHandle(rowHandle) || list.IsReadOnly || list.IsFixedSize) return;
-            list.RemoveAt(order[rowHandle]);
-            RefreshData();
-        }
-
-        public void DeleteSelectedRows() { foreach (var handle in GetSelectedRows().OrderByDescending(h => order[h]).ToList()) DeleteRow(handle); }
 
         // ----- editing -----
 
         public void ShowEditor() { if (IsValidRowHandle(focusedRowHandle)) grid.ShowEditor(focusedRowHandle, Math.Max(0, shown.IndexOf(focusedColumn))); }
-        public void HideEditor() => grid.CloseEditor(false);
         public void CloseEditor() => grid.CloseEditor(true);
         public bool PostEditor() => grid.PostEditor();
-        public bool UpdateCurrentRow() => grid.PostEditor();
-        public void CancelUpdateCurrentRow() => grid.CloseEditor(false);
 
         /// <summary>The repository item of a cell (the column's, or one a CustomRowCellEdit handler hands).</summary>
         protected internal virtual RepositoryItem GetCellEditor(int rowHandle, GridColumn column) => column.ColumnEdit;
@@ -894,20 +779,6 @@ namespace DevExpress.XtraGrid.Views.Base
             ValidatingEditor?.Invoke(this, e);
             return e;
         }
-
-        /// <summary>Writes the visible columns and rows as comma-separated display text.</summary>
-        public void ExportToCsv(string path)
-        {
-            var text = new StringBuilder();
-            text.AppendLine(string.Join(",", shown.Select(c => Quote(c.Caption))));
-            for (var r = 0; r < order.Length; r++) text.AppendLine(string.Join(",", shown.Select(c => Quote(GetRowCellDisplayText(r, c)))));
-            File.WriteAllText(path, text.ToString(), Encoding.UTF8);
-        }
-
-        private static string Quote(string s) => s != null && (s.Contains(",") || s.Contains("\"")) ? "\"" + s.Replace("\"", "\"\"") + "\"" : s;
-
-        public void ExportToXlsx(string path) => ExportToCsv(path);
-        public void ExportToXls(string path) => ExportToCsv(path);
     }
 
     public class ViewFilter
@@ -949,7 +820,6 @@ namespace DevExpress.XtraGrid.Views.Grid
         internal RowStyleEventArgs(int rowHandle) { RowHandle = rowHandle; }
         public int RowHandle { get; }
         public AppearanceObject Appearance { get; } = new AppearanceObject();
-        public bool HighPriority { get; set; }
     }
 
     public delegate void RowStyleEventHandler(object sender, RowStyleEventArgs e);
@@ -972,29 +842,16 @@ namespace DevExpress.XtraGrid.Views.Grid
         public ViewInfo.GridHitInfo HitInfo { get; }
         public Point Point { get; }
         public bool Allow { get; set; } = true;
-        public GridMenuType MenuType => HitInfo.InRow ? GridMenuType.Row : GridMenuType.User;
     }
-
-    public enum GridMenuType { User, Summary, Column, Group, Row }
 
     public delegate void PopupMenuShowingEventHandler(object sender, PopupMenuShowingEventArgs e);
 
     public class GridViewAppearances
     {
-        public AppearanceObject HeaderPanel { get; } = new AppearanceObject();
         public AppearanceObject Row { get; } = new AppearanceObject();
         public AppearanceObject FocusedRow { get; } = new AppearanceObject();
-        public AppearanceObject FocusedCell { get; } = new AppearanceObject();
         public AppearanceObject SelectedRow { get; } = new AppearanceObject();
-        public AppearanceObject HideSelectionRow { get; } = new AppearanceObject();
-        public AppearanceObject GroupRow { get; } = new AppearanceObject();
-        public AppearanceObject EvenRow { get; } = new AppearanceObject();
-        public AppearanceObject OddRow { get; } = new AppearanceObject();
         public AppearanceObject Empty { get; } = new AppearanceObject();
-        public AppearanceObject ViewCaption { get; } = new AppearanceObject();
-        public AppearanceObject GroupPanel { get; } = new AppearanceObject();
-        public AppearanceObject FooterPanel { get; } = new AppearanceObject();
-        public AppearanceObject Preview { get; } = new AppearanceObject();
     }
 
     /// <summary>The grid view: rows and columns with the row/cell style, cell editor and pop-up menu events.</summary>
@@ -1010,16 +867,8 @@ namespace DevExpress.XtraGrid.Views.Grid
         public int ColumnPanelRowHeight { get; set; }
         public int DetailHeight { get; set; }
         public int GroupCount { get; set; }
-        public int IndicatorWidth { get; set; }
-        public int HorzScrollStep { get; set; }
         public int FixedLineWidth { get; set; }
-        public string GroupFormat { get; set; }
-        public int LevelIndent { get; set; }
-        public int PreviewIndent { get; set; }
-        public int TopRowIndex { get => CellGrid.FirstDisplayedScrollingRowIndex; set { if (value >= 0 && value < RowCount) CellGrid.FirstDisplayedScrollingRowIndex = value; } }
         public DrawFocusRectStyle FocusRectStyle { get; set; }
-        public ScrollVisibility VertScrollVisibility { get; set; }
-        public ScrollVisibility HorzScrollVisibility { get; set; }
         public Rectangle CustomizationFormBounds { get; set; }
         public event CustomRowCellEditEventHandler CustomRowCellEdit;
         public event CustomRowCellEditEventHandler CustomRowCellEditForEditing;
@@ -1030,8 +879,6 @@ namespace DevExpress.XtraGrid.Views.Grid
 
         public Form CustomizationForm { get; private set; }
         public void SetRowExpanded(int rowHandle, bool expanded) { }
-        public void ExpandAllGroups() { }
-        public void CollapseAllGroups() { }
         public void ExpandGroupRow(int rowHandle) { }
         public void ShowCustomization() { }
         public void HideCustomization() { }
@@ -1107,8 +954,6 @@ namespace DevExpress.XtraGrid.Views.Grid
             return info;
         }
     }
-
-    public enum ScrollVisibility { Auto, Always, Never }
 }
 
 namespace DevExpress.XtraGrid.Menu
@@ -1132,10 +977,6 @@ namespace DevExpress.XtraGrid.Views.Grid.ViewInfo
         public bool InRow => RowHandle >= 0;
         public bool InRowCell => RowHandle >= 0 && Column != null;
         public bool InColumn { get; }
-        public bool InColumnPanel => InColumn;
-        public bool InDataRow => InRow;
-        public bool InGroupRow => false;
-        public bool IsValid => true;
     }
 
     public class GridColumnInfoArgs

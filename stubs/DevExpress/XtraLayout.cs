@@ -16,7 +16,6 @@ namespace DevExpress.XtraLayout
     {
         public string Name { get; set; }
         public string Text { get; set; }
-        public string CustomizationFormText { get; set; }
         public Point Location { get; set; }
         public Size Size { get; set; }
         public Size MinSize { get; set; }
@@ -29,21 +28,15 @@ namespace DevExpress.XtraLayout
         public Locations TextLocation { get; set; }
         public bool AllowHotTrack { get; set; }
         public AppearanceObject AppearanceItemCaption { get; } = new AppearanceObject();
-        public LayoutVisibility Visibility { get; set; }
         public object Tag { get; set; }
         public void BeginInit() { }
         public void EndInit() { }
     }
 
-    public enum LayoutVisibility { Always, Never, OnlyInCustomization, OnlyInRuntime }
-
     public class LayoutControlItem : BaseLayoutItem
     {
         public Control Control { get; set; }
-        public ContentVisibility ContentVisible { get; set; }
     }
-
-    public enum ContentVisibility { Default, Visible, Hidden }
 
     public class EmptySpaceItem : BaseLayoutItem { public EmptySpaceItem() { TextVisible = false; } }
     public class SimpleSeparator : BaseLayoutItem { public SimpleSeparator() { TextVisible = false; } }
@@ -53,14 +46,11 @@ namespace DevExpress.XtraLayout
         public LayoutGroupItemCollection Items { get; } = new LayoutGroupItemCollection();
         public DefaultBoolean EnableIndentsWithoutBorders { get; set; }
         public bool GroupBordersVisible { get; set; } = true;
-        public bool TextVisibleGroup { get; set; }
-        public LayoutControlItem AddItem(string text, Control control) { var item = new LayoutControlItem { Text = text, Control = control }; Items.Add(item); return item; }
         internal IEnumerable<BaseLayoutItem> AllItems => Items.SelectMany(i => i is LayoutControlGroup g ? new[] { i }.Concat(g.AllItems) : new[] { i });
     }
 
     public class LayoutGroupItemCollection : List<BaseLayoutItem>
     {
-        public BaseLayoutItem FindByName(string name) => Find(i => i.Name == name);
     }
 
     public class OptionsPrint
@@ -72,8 +62,6 @@ namespace DevExpress.XtraLayout
     public class OptionsCustomizationForm
     {
         public Rectangle DesignTimeCustomizationFormPositionAndSize { get; set; }
-        public bool ShowPropertyGrid { get; set; }
-        public bool EnableUndoManager { get; set; } = true;
     }
 
     /// <summary>Puts each item's control where the designer laid the item out, after the item's caption.</summary>
@@ -86,7 +74,6 @@ namespace DevExpress.XtraLayout
         public Rectangle CustomizationFormBounds { get; set; }
         public OptionsCustomizationForm OptionsCustomizationForm { get; } = new OptionsCustomizationForm();
         public OptionsPrint OptionsPrint { get; } = new OptionsPrint();
-        public bool AllowCustomization { get; set; }
         public void BeginInit() { }
         public void EndInit() => PerformLayout();
         public void BeginUpdate() => SuspendLayout();
@@ -156,7 +143,6 @@ namespace DevExpress.Utils.Layout
 
         public new TablePanelEntities<TablePanelColumn> Columns { get; }
         public new TablePanelEntities<TablePanelRow> Rows { get; }
-        public bool UseSkinIndents { get; set; }
         private static SizeType Size(TablePanelEntityStyle style) => style == TablePanelEntityStyle.Absolute ? SizeType.Absolute : style == TablePanelEntityStyle.AutoSize ? SizeType.AutoSize : SizeType.Percent;
     }
 

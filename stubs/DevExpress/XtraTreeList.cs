@@ -28,8 +28,6 @@ namespace DevExpress.XtraTreeList
     {
         public bool Editable { get; set; } = true;
         public bool ReadOnly { get; set; }
-        public bool PopulateServiceColumns { get; set; }
-        public bool EnableFiltering { get; set; }
     }
 
     public class TreeListOptionsView
@@ -38,12 +36,6 @@ namespace DevExpress.XtraTreeList
         public DrawFocusRectStyle FocusRectStyle { get; set; }
         public bool ShowIndicator { get; set; } = true;
         public bool ShowColumns { get; set; } = true;
-        public bool ShowHorzLines { get; set; } = true;
-        public bool ShowVertLines { get; set; } = true;
-        public bool ShowCheckBoxes { get; set; }
-        public bool ShowRoot { get; set; } = true;
-        public bool AutoWidth { get; set; } = true;
-        public bool ShowAutoFilterRow { get; set; }
     }
 
     public class TreeListOptionsCustomization { public bool AllowFilter { get; set; } = true; public bool AllowSort { get; set; } = true; public bool AllowColumnMoving { get; set; } = true; }
@@ -173,7 +165,6 @@ namespace DevExpress.XtraTreeList
         public string ParentFieldName { get; set; } = "ParentID";
         public string ImageIndexFieldName { get; set; }
         public object StateImageList { get; set; }
-        public object SelectImageList { get; set; }
         public int TreeLevelWidth { get; set; } = 18;
         public TreeListViewStyle ViewStyle { get; set; }
         public bool FindPanelVisible { get; set; }
@@ -256,7 +247,7 @@ namespace DevExpress.XtraTreeList
             grid.ColumnHeadersVisible = OptionsView.ShowColumns;
             shown = Nodes.Flatten().Where(n => n.Visible && AncestorsExpanded(n)).ToList();
             grid.RowCount = 0;
-            grid.RowCount = shown.Count;
+            if (grid.ColumnCount > 0) grid.RowCount = shown.Count;
             var index = shown.IndexOf(focusedNode);
             if (index >= 0 && grid.ColumnCount > 0) grid.CurrentCell = grid.Rows[index].Cells[0];
             grid.Invalidate();
@@ -269,22 +260,16 @@ namespace DevExpress.XtraTreeList
         }
 
         public void ExpandAll() { foreach (var n in Nodes.Flatten()) n.Expanded = true; Layout(); }
-        public void CollapseAll() { foreach (var n in Nodes.Flatten()) n.Expanded = false; Layout(); }
         public object GetDataRecordByNode(TreeListNode node) => node?.Record;
         public bool IsAutoFilterNode(TreeListNode node) => false;
         public TreeListNode FindNode(Predicate<TreeListNode> match) => Nodes.Flatten().FirstOrDefault(n => match(n));
-        public TreeListNode FindNodeByKeyID(object key) => FindNode(n => Equals(Convert.ToString(n.GetValue(KeyFieldName)), Convert.ToString(key)));
-        public TreeListNode FindNodeByFieldValue(string fieldName, object value) => FindNode(n => Equals(Convert.ToString(n.GetValue(fieldName)), Convert.ToString(value)));
         public void BeginUpdate() => updates++;
         public void EndUpdate() { if (--updates <= 0) { updates = 0; Layout(); } }
-        public void BeginUnboundLoad() => BeginUpdate();
-        public void EndUnboundLoad() => EndUpdate();
         public void BeginInit() => updates++;
         public void EndInit() { updates = 0; RefreshDataSource(); }
         public void CloseEditor() => grid.CloseEditor(true);
         public bool PostEditor() => grid.PostEditor();
         public void RefreshNode(TreeListNode node) => grid.Invalidate();
-        public void ForceInitialize() => RefreshDataSource();
         public override void Refresh() { grid.Invalidate(); base.Refresh(); }
 
         public TreeListHitInfo CalcHitInfo(Point point)
@@ -426,7 +411,6 @@ namespace DevExpress.XtraTreeList.Nodes
         public int Count => nodes.Count;
         public TreeListNode this[int index] => nodes[index];
         public TreeListNode FirstNode => nodes.FirstOrDefault();
-        public TreeListNode LastNode => nodes.LastOrDefault();
         public TreeListNode ParentNode => parent;
         internal void AddNode(TreeListNode node) { node.ParentNode = parent; nodes.Add(node); }
         internal void ClearNodes() => nodes.Clear();
@@ -475,7 +459,6 @@ namespace DevExpress.XtraTreeList.Columns
         private readonly TreeList tree;
         internal TreeListColumnCollection(TreeList tree) { this.tree = tree; }
         public TreeListColumn this[string fieldName] => Find(c => c.FieldName == fieldName) ?? Find(c => c.Name == fieldName);
-        public TreeListColumn ColumnByFieldName(string fieldName) => Find(c => c.FieldName == fieldName);
         public new void AddRange(IEnumerable<TreeListColumn> columns) => base.AddRange(columns);
         public TreeListColumn AddField(string fieldName) { var c = new TreeListColumn { FieldName = fieldName, Caption = fieldName }; Add(c); return c; }
         public TreeListColumn AddVisible(string fieldName) { var c = AddField(fieldName); c.Visible = true; return c; }

@@ -31,43 +31,28 @@ namespace DevExpress.XtraVerticalGrid
         public bool ResizeRowHeaders { get; set; } = true;
         public bool ResizeRowValues { get; set; } = true;
         public bool ResizeHeaderPanel { get; set; } = true;
-        public bool UseEnterAsTab { get; set; }
-        public bool AllowSortRecords { get; set; }
     }
 
     public class VGridOptionsView
     {
-        public bool ShowRootCategories { get; set; } = true;
         public bool ShowButtons { get; set; } = true;
-        public bool ShowFocusedFrame { get; set; } = true;
-        public bool ShowHorzLines { get; set; } = true;
-        public bool ShowVertLines { get; set; } = true;
-        public bool AutoScaleBands { get; set; }
         public int MinRowAutoHeight { get; set; }
         public DefaultBoolean ShowCaption { get; set; }
     }
 
     public class VGridOptionsPrint
     {
-        public bool PrintRecordHeaders { get; set; } = true;
-        public bool UsePrintStyles { get; set; }
     }
 
     public class VGridOptionsCustomizationForm
     {
-        public bool AllowRowResizing { get; set; }
-        public bool ShowCategoryPanel { get; set; } = true;
     }
 
     public class VGridAppearances
     {
-        public AppearanceObject RowHeaderPanel { get; } = new AppearanceObject();
-        public AppearanceObject RecordValue { get; } = new AppearanceObject();
         public AppearanceObject Category { get; } = new AppearanceObject();
         public AppearanceObject FocusedRecord { get; } = new AppearanceObject();
         public AppearanceObject FocusedRow { get; } = new AppearanceObject();
-        public AppearanceObject ReadOnlyRecordValue { get; } = new AppearanceObject();
-        public AppearanceObject ModifiedRecordValue { get; } = new AppearanceObject();
         public AppearanceObject Empty { get; } = new AppearanceObject();
     }
 
@@ -108,11 +93,9 @@ namespace DevExpress.XtraVerticalGrid
         public LayoutViewStyle LayoutStyle { get; set; } = LayoutViewStyle.MultiRecordView;
         public int RowHeaderWidth { get => grid.RowHeadersWidth; set => grid.RowHeadersWidth = Math.Max(4, value); }
         public int RecordWidth { get; set; } = 100;
-        public int RecordsInterval { get; set; }
         public Rectangle CustomizationFormBounds { get; set; }
         public BaseEdit ActiveEditor => grid.ActiveEditor;
         public BaseEditViewInfo ActiveEditorViewInfo => new BaseEditViewInfo(grid.ActiveItem);
-        public int RecordCount => Records.Count;
         public event CellValueChangedEventHandler CellValueChanged;
         public event CellValueChangedEventHandler CellValueChanging;
         public event CustomDataEventHandler CustomUnboundData;
@@ -185,8 +168,8 @@ namespace DevExpress.XtraVerticalGrid
             grid.AutoSizeColumnsMode = LayoutStyle == LayoutViewStyle.MultiRecordView && records > 1 ? DataGridViewAutoSizeColumnsMode.None : DataGridViewAutoSizeColumnsMode.Fill;
             if (grid.AutoSizeColumnsMode == DataGridViewAutoSizeColumnsMode.None) foreach (DataGridViewColumn c in grid.Columns) c.Width = RecordWidth;
             grid.RowCount = 0;
-            grid.RowCount = shown.Count;
-            for (var i = 0; i < shown.Count; i++)
+            if (grid.ColumnCount > 0) grid.RowCount = shown.Count;
+            for (var i = 0; i < grid.RowCount; i++)
             {
                 var row = grid.Rows[i];
                 row.Height = shown[i].Height > 0 ? shown[i].Height : grid.RowTemplate.Height;
@@ -200,18 +183,17 @@ namespace DevExpress.XtraVerticalGrid
                 else if (shown[i].Appearance.FontStyleDelta != FontStyle.Regular) row.HeaderCell.Style.Font = shown[i].Appearance.GetFont(grid.Font);
             }
             if (focusedRecord >= records) focusedRecord = Math.Max(0, records - 1);
+            if (focusedRow == null || !shown.Contains(focusedRow)) focusedRow = shown.FirstOrDefault(r => !(r is CategoryRow));
             grid.Invalidate();
         }
 
         public void Refresh(bool refreshData) => RefreshDataSource();
-        public void UpdateRows() => grid.Invalidate();
         public void BeginUpdate() => updates++;
         public void EndUpdate() { if (--updates <= 0) { updates = 0; RefreshDataSource(); } }
         public void BeginInit() => updates++;
         public void EndInit() { updates = 0; RefreshDataSource(); }
         public void CloseEditor() => grid.CloseEditor(true);
         public bool PostEditor() => grid.PostEditor();
-        public void HideEditor() => grid.CloseEditor(false);
         public void ShowEditor() { var i = shown.IndexOf(focusedRow); if (i >= 0) grid.ShowEditor(i, focusedRecord); }
 
         internal void OnRowsChanged()
@@ -263,7 +245,6 @@ namespace DevExpress.XtraVerticalGrid
         }
 
         public void SetCellValue(string fieldName, int recordIndex, object value) => SetCellValue(Rows.Flatten().FirstOrDefault(r => r.Properties.FieldName == fieldName), recordIndex, value);
-        public object GetRecordObject(int recordIndex) { var r = Records; return recordIndex >= 0 && recordIndex < r.Count ? r[recordIndex] : null; }
         internal void InvalidateGrid() { if (IsHandleCreated) grid.Invalidate(); }
 
         private RepositoryItem CellEditor(BaseRow row, int record)
@@ -349,7 +330,6 @@ namespace DevExpress.XtraVerticalGrid
         public new void Remove(BaseRow row) { base.Remove(row); Grid?.OnRowsChanged(); }
         public new void Clear() { base.Clear(); Grid?.OnRowsChanged(); }
         public BaseRow this[string name] => Flatten().FirstOrDefault(r => r.Name == name);
-        public BaseRow GetRowByFieldName(string fieldName) => Flatten().FirstOrDefault(r => r.Properties.FieldName == fieldName);
 
         private void Attach(BaseRow row) { row.Owner = this; row.ParentRow = parent; }
 
@@ -368,8 +348,6 @@ namespace DevExpress.XtraVerticalGrid.Rows
         public bool AllowSize { get; set; } = true;
         public bool AllowFocus { get; set; } = true;
         public bool DblClickExpanding { get; set; } = true;
-        public bool ShowInCustomizationForm { get; set; } = true;
-        public bool AllowMoveToCustomizationForm { get; set; } = true;
     }
 
     /// <summary>The settings of a row: caption, field, editor and (without a data source) its value.</summary>
@@ -437,7 +415,6 @@ namespace DevExpress.XtraVerticalGrid.Events
         public CellValueChangedEventArgs(BaseRow row, int recordIndex, int cellIndex, object value) : this(row, recordIndex, value) { }
         public BaseRow Row { get; }
         public int RecordIndex { get; }
-        public int CellIndex => 0;
         public object Value { get; }
     }
 
@@ -460,7 +437,6 @@ namespace DevExpress.XtraVerticalGrid.Events
         public GetCustomRowCellEditEventArgs(BaseRow row, int recordIndex, RepositoryItem item) { Row = row; RecordIndex = recordIndex; RepositoryItem = item; }
         public BaseRow Row { get; }
         public int RecordIndex { get; }
-        public int CellIndex => 0;
         public RepositoryItem RepositoryItem { get; set; }
     }
 
@@ -471,7 +447,6 @@ namespace DevExpress.XtraVerticalGrid.Events
         public GetCustomRowCellStyleEventArgs(BaseRow row, int recordIndex) { Row = row; RecordIndex = recordIndex; }
         public BaseRow Row { get; }
         public int RecordIndex { get; }
-        public int CellIndex => 0;
         public AppearanceObject Appearance { get; } = new AppearanceObject();
     }
 
