@@ -76,7 +76,7 @@ namespace DevExpress.XtraBars.Docking
             {
                 visibility = value;
                 Visible = value != DockVisibility.Hidden;
-                if (Splitter != null) Splitter.Visible = Visible;
+                if (Splitter != null) Splitter.Visible = value != DockVisibility.Hidden;
                 VisibilityChanged?.Invoke(this, EventArgs.Empty);
             }
         }
@@ -163,7 +163,7 @@ namespace DevExpress.XtraBars.Docking
                 host.Controls.Add(panel.Splitter);
             }
             panel.Splitter.Dock = panel.Dock == DockingStyle.Right ? DockStyle.Right : panel.Dock == DockingStyle.Top ? DockStyle.Top : panel.Dock == DockingStyle.Bottom ? DockStyle.Bottom : DockStyle.Left;
-            panel.Splitter.Visible = panel.Visible && panel.Dock != DockingStyle.Fill && panel.Dock != DockingStyle.Float;
+            panel.Splitter.Visible = panel.Visibility != DockVisibility.Hidden && panel.Dock != DockingStyle.Fill && panel.Dock != DockingStyle.Float;
             host.Controls.SetChildIndex(panel.Splitter, host.Controls.GetChildIndex(panel));
         }
 
