@@ -34,8 +34,6 @@ namespace ParaMon.Forms
         {
             DisplayMember = display;
             ValueMember = nameof(ListItem.Value);
-            ShowHeader = false;
-            ShowFooter = false;
             NullText = string.Empty;
             Columns.Add(new LookUpColumnInfo(display));
             DataSource = Items;

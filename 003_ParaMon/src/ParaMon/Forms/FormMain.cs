@@ -21,7 +21,6 @@ using XmlCommon = ParaMon.Manager.XmlManager.XmlCommon;
 using XmlPageTypes = ParaMon.Manager.XmlManager.XmlCommon.XmlPageTypes;
 using ParaMon.Modules;
 using ParaMon.Utils;
-using Command = HCommPro.Info.Command;
 using static ParaMon.Manager.StateManager.OperationState;
 using HComm.Common;
 using static HCommPro.Manager.SetManager;
@@ -304,7 +303,7 @@ namespace ParaMon
 
         private void OnReceivedModbusMsg(Command cmd, int addr, int[] values)
         {
-            OnReceivedMsg((global::HComm.Common.Command)Enum.Parse(typeof(global::HComm.Common.Command), $"{cmd}"), addr, values);
+            OnReceivedMsg(cmd, addr, values);
         }
     }
 }
