@@ -227,24 +227,25 @@ namespace DevExpress.XtraBars.Docking2010
         public void EndInit() => view?.Attach(this);
     }
 
-    public class DocumentEventArgs : EventArgs
-    {
-        public DocumentEventArgs(Views.BaseDocument document) { Document = document; }
-        public Views.BaseDocument Document { get; }
-    }
-
-    public class DocumentCancelEventArgs : CancelEventArgs
-    {
-        public DocumentCancelEventArgs(Views.BaseDocument document) { Document = document; }
-        public Views.BaseDocument Document { get; }
-    }
-
-    public delegate void DocumentEventHandler(object sender, DocumentEventArgs e);
-    public delegate void DocumentCancelEventHandler(object sender, DocumentCancelEventArgs e);
 }
 
 namespace DevExpress.XtraBars.Docking2010.Views
 {
+    public class DocumentEventArgs : EventArgs
+    {
+        public DocumentEventArgs(BaseDocument document) { Document = document; }
+        public BaseDocument Document { get; }
+    }
+
+    public class DocumentCancelEventArgs : CancelEventArgs
+    {
+        public DocumentCancelEventArgs(BaseDocument document) { Document = document; }
+        public BaseDocument Document { get; }
+    }
+
+    public delegate void DocumentEventHandler(object sender, DocumentEventArgs e);
+    public delegate void DocumentCancelEventHandler(object sender, DocumentCancelEventArgs e);
+
     public class BaseDocument
     {
         internal BaseDocument(Control control) { Control = control; Caption = control.Text; }

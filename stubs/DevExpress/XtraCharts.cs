@@ -62,8 +62,10 @@ namespace DevExpress.XtraCharts
         public int ConstantLineID { get; set; }
     }
 
-    public class ChartElementNamed
+    public class ChartElementNamed : ISupportInitialize
     {
+        public void BeginInit() { }
+        public void EndInit() { }
         public ChartElementNamed() { }
         public ChartElementNamed(string name) { Name = name; }
         public string Name { get; set; }
@@ -207,8 +209,10 @@ namespace DevExpress.XtraCharts
         public bool UseKeyboard { get; set; } = true;
     }
 
-    public abstract class Diagram
+    public abstract class Diagram : ISupportInitialize
     {
+        public void BeginInit() { }
+        public void EndInit() { }
         internal ChartControl Chart { get; set; }
     }
 
@@ -277,8 +281,10 @@ namespace DevExpress.XtraCharts
     }
 
     /// <summary>How a series is drawn, and against which axes and pane.</summary>
-    public class SeriesViewBase
+    public class SeriesViewBase : ISupportInitialize
     {
+        public void BeginInit() { }
+        public void EndInit() { }
         public Color Color { get; set; }
         public FillStyle2D FillStyle { get; } = new FillStyle2D();
         public bool ColorEach { get; set; }

@@ -68,8 +68,10 @@ namespace DevExpress.XtraEditors
         internal Image Pick() => Image ?? (ImageList is ImageCollection c && ImageIndex >= 0 && ImageIndex < c.Images.Count ? c.Images[ImageIndex] : null);
     }
 
-    public class LabelControl : Label
+    public class LabelControl : Label, ISupportInitialize
     {
+        public void BeginInit() { }
+        public void EndInit() { }
         public LabelControl()
         {
             AutoSize = true;
@@ -200,8 +202,10 @@ namespace DevExpress.XtraEditors
         }
     }
 
-    public class PanelControl : Panel
+    public class PanelControl : Panel, ISupportInitialize
     {
+        public void BeginInit() { }
+        public void EndInit() { }
         public PanelControl() { Appearance.Changed += () => Appearance.ApplyTo(this); }
         public AppearanceObject Appearance { get; } = new AppearanceObject();
         public new BorderStyles BorderStyle { get; set; }
@@ -212,8 +216,10 @@ namespace DevExpress.XtraEditors
     }
 
     /// <summary>A panel with a caption: a WinForms GroupBox.</summary>
-    public class GroupControl : GroupBox
+    public class GroupControl : GroupBox, ISupportInitialize
     {
+        public void BeginInit() { }
+        public void EndInit() { }
         public GroupControl() { Appearance.Changed += () => Appearance.ApplyTo(this); }
         public AppearanceObject Appearance { get; } = new AppearanceObject();
         public AppearanceObject AppearanceCaption { get; } = new AppearanceObject();
@@ -226,13 +232,15 @@ namespace DevExpress.XtraEditors
         protected override void OnCreateControl() { Appearance.ApplyTo(this); base.OnCreateControl(); }
     }
 
-    public class SeparatorControl : Control
+    public class SeparatorControl : Control, ISupportInitialize
     {
+        public void BeginInit() { }
+        public void EndInit() { }
         public SeparatorControl() { Height = 20; }
         public Color LineColor { get; set; } = SystemColors.ControlDark;
         public int LineThickness { get; set; } = 1;
         public Alignment LineAlignment { get; set; }
-        public AutoSizeMode AutoSizeMode { get; set; }
+        public bool AutoSizeMode { get; set; }
         public Orientation LineOrientation { get; set; }
         protected override void OnPaint(PaintEventArgs e)
         {
@@ -385,8 +393,10 @@ namespace DevExpress.XtraEditors
     /// An editor: a Control that hosts a WinForms control and holds <see cref="EditValue"/>. The value is shown by the hosted
     /// control; a change by the user sets EditValue, which raises EditValueChanging (cancellable) and EditValueChanged.
     /// </summary>
-    public class BaseEdit : Control
+    public class BaseEdit : Control, ISupportInitialize
     {
+        public void BeginInit() { }
+        public void EndInit() { }
         private object editValue;
         private RepositoryItem properties;
         private bool showing;
@@ -767,7 +777,7 @@ namespace DevExpress.XtraEditors
             else
             {
                 // a value that is not in the list: show it as the only entry
-                Combo.Items.Add(DisplayText);
+                Combo.Items.Add(DisplayText ?? "");
                 Combo.SelectedIndex = Combo.Items.Count - 1;
             }
         }

@@ -337,6 +337,8 @@ namespace DevExpress.XtraGrid.Views.Base
         public bool AllowColumnMoving { get; set; } = true;
         public bool AllowColumnResizing { get; set; } = true;
         public bool AllowQuickHideColumns { get; set; } = true;
+        public bool CustomizationFormSearchBoxVisible { get; set; }
+        public Utils.Controls.SnapMode CustomizationFormSnapMode { get; set; }
     }
 
     public class ColumnViewOptionsSelection

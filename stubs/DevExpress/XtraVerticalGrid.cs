@@ -354,7 +354,7 @@ namespace DevExpress.XtraVerticalGrid.Rows
     public class RowProperties
     {
         private object value;
-        internal BaseRow Row { get; set; }
+        public BaseRow Row { get; internal set; }
         public string Caption { get; set; } = "";
         public string CustomizationCaption { get; set; }
         public string FieldName { get; set; } = "";
@@ -456,6 +456,7 @@ namespace DevExpress.XtraVerticalGrid.Events
     {
         public CustomRecordDisplayTextEventArgs(BaseRow row, int recordIndex, object value, string displayText) { Row = row; RecordIndex = recordIndex; Value = value; DisplayText = displayText; }
         public BaseRow Row { get; }
+        public RowProperties Properties => Row.Properties;
         public int RecordIndex { get; }
         public object Value { get; }
         public string DisplayText { get; set; }
