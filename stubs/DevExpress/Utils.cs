@@ -349,8 +349,13 @@ namespace DevExpress.Utils.Drawing
 
 namespace DevExpress.Utils.Extensions
 {
-    /// <summary>Imported by ParaMon files; the stand-in's extension methods are not needed by them.</summary>
+    /// <summary>Imported by ParaMon files: CollectionExtensions holds the predicate IndexOf and Remove that XmlManager and ParamManager call.</summary>
     public static class ControlExtensions { }
+    public static class CollectionExtensions
+    {
+        public static int IndexOf<T>(this System.Collections.Generic.IEnumerable<T> items, System.Func<T, bool> match) { var i = 0; foreach (var x in items) { if (match(x)) return i; i++; } return -1; }
+        public static void Remove<T>(this System.Collections.Generic.List<T> items, System.Func<T, bool> match) => items.RemoveAll(x => match(x));
+    }
 }
 
 namespace DevExpress.Utils.Svg

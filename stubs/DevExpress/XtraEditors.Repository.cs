@@ -240,7 +240,7 @@ namespace DevExpress.XtraEditors.Controls
     public class ComboBoxItemCollection : List<object>
     {
         public void AddRange(object[] items) => base.AddRange(items);
-        public new void AddRange(IEnumerable<object> items) => base.AddRange(items);
+        public void AddRange(ICollection items) => base.AddRange(items.Cast<object>());
         public void BeginUpdate() { }
         public void EndUpdate() { }
     }

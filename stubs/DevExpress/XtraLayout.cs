@@ -133,8 +133,11 @@ namespace DevExpress.Utils.Layout
     }
 
     /// <summary>A TableLayoutPanel whose columns and rows are given as TablePanelColumn/TablePanelRow.</summary>
-    public class TablePanel : TableLayoutPanel
+    public class TablePanel : TableLayoutPanel, ISupportInitialize
     {
+        public void BeginInit() { }
+        public void EndInit() { }
+
         public TablePanel()
         {
             Columns = new TablePanelEntities<TablePanelColumn>(c => { ColumnCount = ColumnStyles.Count + 1; ColumnStyles.Add(new ColumnStyle(Size(c.Style), c.Width)); });
