@@ -262,7 +262,7 @@ public partial class FormMain : DevExpress.XtraBars.Ribbon.RibbonForm
         try
         {
             // 사용자 설명서 실행
-            var file = $"{Application.StartupPath}\\\\ParaMon_UserManual.pdf";
+            var file = Path.Combine(Application.StartupPath, "ParaMon_UserManual.pdf");
             if (!File.Exists(file))
             {
                 UtilManager.Dialog.ShowMessageBox(new[] { DialogResult.OK }, Message.Error, Message.UserManualNotFound, SystemIcons.Error,
@@ -270,7 +270,7 @@ public partial class FormMain : DevExpress.XtraBars.Ribbon.RibbonForm
             }
             else
             {
-                Process.Start(file);
+                Process.Start(Environment.OSVersion.Platform == PlatformID.Unix ? "xdg-open" : file, Environment.OSVersion.Platform == PlatformID.Unix ? $"\"{file}\"" : string.Empty);
             }
         }
         catch (Exception ex)
@@ -287,7 +287,8 @@ public partial class FormMain : DevExpress.XtraBars.Ribbon.RibbonForm
         // 지정한 폴더의 로그파일 디렉토리를 엽니다
         Process.Start(new ProcessStartInfo
         {
-            FileName = folder,
+            FileName = Environment.OSVersion.Platform == PlatformID.Unix ? "xdg-open" : folder, // Mono's shell execute opens no folder or document
+            Arguments = Environment.OSVersion.Platform == PlatformID.Unix ? $"\"{folder}\"" : string.Empty,
             UseShellExecute = true,
             Verb = "open"
         });
