@@ -11,7 +11,12 @@ using Xunit;
 
 namespace ParaMon.Tests
 {
+	// ComManager gives a reply about 300 ms (3 tries of 100 ms): run alone, not beside the busy tests.
+	[CollectionDefinition("serial", DisableParallelization = true)]
+	public class SerialCollection { }
+
 	// 001_Data's Modbus-RTU client against a socat pty pair; the test plays the device.
+	[Collection("serial")]
 	public class ComManagerTests : IDisposable
 	{
 		private readonly Process _socat;
