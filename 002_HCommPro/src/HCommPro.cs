@@ -693,22 +693,23 @@ namespace HCommPro
 
             if (!System.Threading.Monitor.TryEnter(MsgQueue, MonitorInterval))
                 return;
+            int addr;
             try
             {
                 var msg = MsgQueue.Count > 0 ? MsgQueue[0] : null;
-                var addr = ((msg == null) || (cmd == Command.Graph) || (cmd == Command.GraphRes) || ((cmd == Command.Mor) && ((msg.Address < 3200) && (msg.Address > 3237)))) ? 0 : msg.Address;
-                ReceivedModbusValues?.Invoke(cmd, addr, children);
+                addr = ((msg == null) || (cmd == Command.Graph) || (cmd == Command.GraphRes) || ((cmd == Command.Mor) && ((msg.Address < 3200) && (msg.Address > 3237)))) ? 0 : msg.Address;
 
-                if ((msg == null) || (MsgQueue.Count == 0) || ((cmd == Command.Graph) || (cmd == Command.GraphRes) || ((cmd == Command.Mor) && ((msg.Address < 3200) && (msg.Address > 3237)))))
-                    return;
-
-                if (msg.Command == cmd)
+                if (!((msg == null) || (MsgQueue.Count == 0) || ((cmd == Command.Graph) || (cmd == Command.GraphRes) || ((cmd == Command.Mor) && ((msg.Address < 3200) && (msg.Address > 3237))))) && (msg.Command == cmd))
                     MsgQueue.Remove(msg);
             }
             finally
             {
                 System.Threading.Monitor.Exit(MsgQueue);
             }
+
+            // raised outside the queue's lock: a handler that waits for the UI thread (Invoke) while the UI thread waits for the lock
+            // (QueueCount, GetParam, SetParam) made the UI give up after 100 ms and drop its request under Mono
+            ReceivedModbusValues?.Invoke(cmd, addr, children);
         }
 
         private void ReceivedError(MessageIdTypes id, int error)

@@ -772,7 +772,14 @@ namespace DevExpress.XtraBars.Ribbon
             var caption = new Label { Text = group.Text, Dock = DockStyle.Bottom, TextAlign = ContentAlignment.MiddleCenter, Height = 16, ForeColor = SystemColors.GrayText };
             panel.Controls.Add(strip);
             panel.Controls.Add(caption);
-            panel.MinimumSize = new Size(Math.Max(strip.PreferredSize.Width, TextRenderer.MeasureText(group.Text ?? "", caption.Font).Width + 8), 0);
+            void Fit() => panel.MinimumSize = new Size(Math.Max(strip.PreferredSize.Width, TextRenderer.MeasureText(group.Text ?? "", caption.Font).Width + 8), 0);
+            Fit();
+            var width = 0;
+            strip.LayoutCompleted += (s, e) => // a longer caption or a shown item widens the group; Mono places the items right only when laid out again
+            {
+                Fit();
+                if (strip.IsHandleCreated && width != (width = strip.PreferredSize.Width)) strip.BeginInvoke((MethodInvoker)strip.PerformLayout);
+            };
             return panel;
         }
 

@@ -240,6 +240,7 @@ namespace DevExpress.XtraTreeList
         {
             if (updates > 0) return;
             grid.CloseEditor(false);
+            grid.CurrentCell = null; // Mono's DataGridView leaves a current cell of a row it has dropped when its columns go (inside a click)
             columns = Columns.Where(c => c.Visible).OrderBy(c => c.VisibleIndex < 0 ? int.MaxValue : c.VisibleIndex).ToList();
             grid.Columns.Clear();
             foreach (var c in columns)
