@@ -113,11 +113,12 @@ namespace DevExpress.Utils
         }
     }
 
-    /// <summary>The images of an <see cref="ImageCollection"/>, each with an optional key.</summary>
+    /// <summary>The images of an <see cref="ImageCollection"/>, each with an optional key; a key named past the end
+    /// (the designer names the images of its stream, which the stand-in leaves out) stands for a blank image.</summary>
     public class ImageCollectionImages : List<Image>
     {
         private readonly Dictionary<int, string> keys = new Dictionary<int, string>();
-        public void SetKeyName(int index, string name) => keys[index] = name;
+        public void SetKeyName(int index, string name) { while (Count <= index) Add(new Bitmap(16, 16)); keys[index] = name; }
         public Image this[string key] { get { foreach (var k in keys) if (k.Value == key && k.Key < Count) return this[k.Key]; return null; } }
     }
 

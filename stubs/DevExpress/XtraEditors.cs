@@ -1028,6 +1028,8 @@ namespace DevExpress.XtraEditors
             Box.Multiline = true;
             Box.ScrollBars = ScrollBars.Vertical;
             Box.AcceptsReturn = true;
+            Controls.Remove(Box); // Mono keeps the one-line height of a docked box made multi-line: dock it anew
+            Controls.Add(Box);
         }
 
         protected override RepositoryItem CreateProperties() => new RepositoryItemMemoEdit();

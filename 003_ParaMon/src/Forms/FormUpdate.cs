@@ -343,12 +343,13 @@ namespace ParaMon.Forms
                             var wLocal = Path.Combine(wDlg.SelectedPath, $"{System.Windows.Forms.Application.ProductName} Installer", $"{item.Version}".Insert(1, ".").Insert(4, "."));
                             foreach (var file in item.Path)
                             {
-                                var wPath = Path.Combine(wLocal, Path.GetFileName(file));
+                                var wPath = Path.Combine(wLocal, Path.GetFileName(file.Replace('\\', '/'))); // the server paths use Windows separators
                                 await Client.DownloadFile(wPath, file, FtpLocalExists.Resume, FtpVerify.OnlyVerify, wPG, Token);
                             }
 
-                            System.Diagnostics.Process.Start(Path.Combine(wLocal, "setup.exe"));
+                            System.Diagnostics.Process.Start(Environment.OSVersion.Platform == PlatformID.Unix ? "xdg-open" : Path.Combine(wLocal, "setup.exe"), Environment.OSVersion.Platform == PlatformID.Unix ? $"\"{Path.Combine(wLocal, "setup.exe")}\"" : string.Empty); // Mono starts no Windows installer: the desktop's opener gets it
                             System.Windows.Forms.Application.Exit();
+                            if (Environment.OSVersion.Platform == PlatformID.Unix) Environment.Exit(0); // Mono's main loop misses an Exit made inside a dialog
                         }
                     }
                     break;

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
@@ -34,12 +35,7 @@ namespace ParaMon.Forms
             var btDownload = new Button { Text = "Download" };
             var btImport = new Button { Text = "Import" };
             var btClose = new Button { Text = "Close", DialogResult = DialogResult.Cancel };
-            btDownload.Click += (s, e) =>
-            {
-                DownloadFiles();
-                XmlManager.LoadXmlTable();
-                RefreshList();
-            };
+            btDownload.Click += btDownload_Click;
             btImport.Click += btImport_Click;
 
             var buttons = new FlowLayoutPanel { AutoSize = true, FlowDirection = FlowDirection.RightToLeft, Dock = DockStyle.Bottom };
@@ -57,10 +53,15 @@ namespace ParaMon.Forms
         public static string XmlFolder => Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData), Application.ProductName, "XMLModels");
 
         /// <summary>
-        /// 업데이트 서버의 /XMLModels/&lt;MODEL&gt;/ 에 있는 새 XML 파일을 받는다. 서버에 닿지 않으면 조용히 넘어간다.
+        /// 업데이트 서버의 /XMLModels/&lt;MODEL&gt;/ 에 있는 새 XML 파일을 받아 받은 파일들을 돌려준다 (시작 시 조용히).
+        /// 서버에 닿지 않으면 로그만 남기고 null.
         /// </summary>
-        public static void DownloadFiles()
+        public static List<(ModelManager.ToolModelCodes Code, string Path)> DownloadFiles() => DownloadFiles(out _);
+
+        private static List<(ModelManager.ToolModelCodes Code, string Path)> DownloadFiles(out string error)
         {
+            var files = new List<(ModelManager.ToolModelCodes Code, string Path)>();
+            error = null;
             try
             {
                 using var client = new FtpClient(Host, User, Pass, Port);
@@ -74,15 +75,39 @@ namespace ParaMon.Forms
                     if (!client.DirectoryExists(remote)) continue;
 
                     foreach (var item in client.GetListing(remote).Where(x => x.Type == FtpObjectType.File && x.Name.EndsWith(".xml", StringComparison.OrdinalIgnoreCase)))
-                        client.DownloadFile(Path.Combine(XmlFolder, model, item.Name), item.FullName, FtpLocalExists.Skip);
+                    {
+                        var local = Path.Combine(XmlFolder, model, item.Name);
+                        if (client.DownloadFile(local, item.FullName, FtpLocalExists.Skip) == FtpStatus.Success) files.Add((code, local));
+                    }
                 }
 
                 client.Disconnect();
+                return files;
             }
             catch (Exception ex)
             {
+                error = ex.Message;
                 LogManager.WriteLog($"XML update server: {ex.Message}");
+                return null;
             }
+        }
+
+        private void btDownload_Click(object sender, EventArgs e)
+        {
+            var files = DownloadFiles(out var error);
+            if (files == null)
+            {
+                UtilManager.Dialog.ShowMessageBox(new[] { DialogResult.OK }, Localization.Message.Message.Error, error, System.Drawing.SystemIcons.Error, DialogManager.CloseTime);
+                return;
+            }
+
+            // 받은 버전을 표에 넣고, 그 모델의 최신 버전이면 그 맵을 읽는다
+            foreach (var (code, file) in files)
+            {
+                if (XmlManager.UpdateXmlTable(code, file, out _) && XmlManager.XmlTable[code].Values.OrderBy(x => x.Version).Last().Path == file)
+                    XmlManager.UpdateXml(code, file, out _, XmlManager.GetCultureType());
+            }
+            RefreshList();
         }
 
         private void RefreshList()

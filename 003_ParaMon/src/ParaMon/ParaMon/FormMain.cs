@@ -350,7 +350,7 @@ namespace ParaMon
 
                         form.BeginConnect();
 
-                        while (isLastedSoftware == false && (DateTime.Now - dateTime).TotalMilliseconds < 300) isLastedSoftware = form.GetIsLastedVersion();
+                        while (isLastedSoftware == false && (DateTime.Now - dateTime).TotalMilliseconds < 3000) isLastedSoftware = form.GetIsLastedVersion();
                         
                         form.BeginDisconnect();
                     }
