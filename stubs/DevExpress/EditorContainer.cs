@@ -149,7 +149,7 @@ namespace DevExpress.XtraEditors.Container
             var item = source.GetEditor(row, column) ?? new RepositoryItemTextEdit();
             if (item.ReadOnly) return;
             var editor = item.CreateEditor();
-            editor.EditValue = source.GetValue(row, column);
+            editor.LoadValue(source.GetValue(row, column));
             editor.IsModified = false;
             editor.Bounds = GetCellDisplayRectangle(column, row, false);
             editRow = row;

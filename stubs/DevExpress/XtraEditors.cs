@@ -399,7 +399,7 @@ namespace DevExpress.XtraEditors
         public void EndInit() { }
         private object editValue;
         private RepositoryItem properties;
-        private bool showing;
+        private bool showing, loading;
 
         public BaseEdit()
         {
@@ -469,8 +469,17 @@ namespace DevExpress.XtraEditors
         public event ChangingEventHandler EditValueChanging;
         public event CustomDisplayTextEventHandler CustomDisplayText;
 
+        /// <summary>Sets the value a cell editor opens with: the grids raise no value-changed events for it.</summary>
+        internal void LoadValue(object value)
+        {
+            loading = true;
+            try { EditValue = value; }
+            finally { loading = false; }
+        }
+
         protected virtual void OnEditValueChanged()
         {
+            if (loading) return;
             EditValueChanged?.Invoke(this, EventArgs.Empty);
             Properties.RaiseEditValueChanged(this);
         }

@@ -14,7 +14,7 @@ using System;
 using System.ComponentModel.DataAnnotations;
 using System.Drawing;
 using System.Collections.Generic;
-using ParaMon.Manager.XmlManager;
+using static ParaMon.Manager.XmlManager;
 
 namespace ParaMon.Modules
 {

@@ -13,8 +13,8 @@ using DevExpress.XtraVerticalGrid.Rows;
 using ParaMon.Forms;
 using ParaMon.Localization.Caption;
 using ParaMon.Localization.Message;
-using ParaMon.Manager.PageManager;
-using ParaMon.Manager.XmlManager;
+using static ParaMon.Manager.PageManager;
+using static ParaMon.Manager.XmlManager;
 using ParaMon.Utils;
 
 namespace ParaMon.Modules

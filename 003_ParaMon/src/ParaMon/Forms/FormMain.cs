@@ -166,7 +166,7 @@ namespace ParaMon
             if (StateManager.ConnectedNodeItem == null && ((int)module.Type <= (int)AvailablePage.PageTypes.ToolSet && (monitor = module as IMonitor) != null))
             {
 
-                for (int i = 0; i < monitor.Address.Length; i++)
+                for (int i = 0; i < monitor.Address?.Length; i++)
                 {
                     ushort addr = monitor.Address[i];
                     ushort count = monitor.AddressCount[i];

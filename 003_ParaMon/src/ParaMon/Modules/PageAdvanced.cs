@@ -15,7 +15,7 @@ using ParaMon.Forms;
 using ParaMon.Localization.Caption;
 using ParaMon.Localization.Message;
 using ParaMon.Manager;
-using ParaMon.Manager.PageManager;
+using static ParaMon.Manager.PageManager;
 using ParaMon.Utils;
 using static ParaMon.Manager.ModelManager;
 using static ParaMon.Manager.XmlManager;
@@ -279,9 +279,9 @@ namespace ParaMon.Modules
             Item item = AdvancedItems[e.RecordIndex].Items[e.Row.Index - 1];
 
             ChangedValue?.Invoke(
-                address: new[] { (ushort)item.Address },
-                values: new[] { (ushort)item.Values[0] },
-                inputTemp: false);
+                addr: new[] { (ushort)item.Address },
+                value: new[] { (ushort)item.Values[0] },
+                slow: false);
         }
 
         private void gcAdvanced_ValidatingEditor(object sender, BaseContainerValidateEditorEventArgs e)
@@ -374,9 +374,9 @@ namespace ParaMon.Modules
                     item.Values[0] = tb.Value;
 
                     ChangedValue?.Invoke(
-                        address: new[] { (ushort)item.Address },
-                        values: new[] { (ushort)item.Values[0] },
-                        inputTemp: false);
+                        addr: new[] { (ushort)item.Address },
+                        value: new[] { (ushort)item.Values[0] },
+                        slow: false);
                 }
             }
         }

@@ -20,8 +20,8 @@ using AvailablePage = ParaMon.Manager.PageManager.AvailablePage;
 using ModelManager = ParaMon.Manager.ModelManager;
 using XmlManager = ParaMon.Manager.XmlManager;
 using Message = ParaMon.Localization.Message.Message;
-using ControllerItems = ParaMon.Objects.ControllerItems;
-using Item = ParaMon.Objects.Item;
+using ControllerItems = ParaMon.Modules.ControllerItems;
+using Item = ParaMon.Modules.Item;
 
 namespace ParaMon.Modules;
 

@@ -14,9 +14,10 @@ namespace ParaMon.Modules
     using DevExpress.XtraVerticalGrid.Rows;
 
     using ParaMon.Localization.Message;
+    using Message = ParaMon.Localization.Message.Message;
     using ParaMon.Manager;
-    using ParaMon.Manager.PageManager;
-    using ParaMon.Manager.XmlManager;
+    using static ParaMon.Manager.PageManager;
+    using static ParaMon.Manager.XmlManager;
     using ParaMon.Utils;
 
     public class PageDriverCal : XtraUserControl, IModule, IMonitor

@@ -14,8 +14,8 @@ using DevExpress.XtraVerticalGrid.Events;
 using DevExpress.XtraVerticalGrid.Rows;
 using ParaMon.Forms;
 using ParaMon.Manager;
-using ParaMon.Manager.PageManager;
-using ParaMon.Manager.XmlManager;
+using static ParaMon.Manager.PageManager;
+using static ParaMon.Manager.XmlManager;
 using ParaMon.Utils;
 using Message = ParaMon.Localization.Message.Message;
 

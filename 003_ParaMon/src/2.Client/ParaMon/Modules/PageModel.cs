@@ -15,8 +15,8 @@ using static ParaMon.Utils.EnumManager;
 using ParaMon.Forms;
 using ParaMon.Localization.Caption;
 using ParaMon.Localization.Message;
-using ParaMon.Manager.PageManager;
-using ParaMon.Manager.XmlManager;
+using static ParaMon.Manager.PageManager;
+using static ParaMon.Manager.XmlManager;
 
 namespace ParaMon.Modules
 {

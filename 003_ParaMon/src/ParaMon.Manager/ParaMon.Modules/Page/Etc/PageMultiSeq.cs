@@ -13,10 +13,11 @@ using DevExpress.XtraEditors.Repository;
 using ParaMon.Forms;
 using ParaMon.Localization.Caption;
 using ParaMon.Localization.Message;
-using ParaMon.Manager.PageManager;
-using ParaMon.Manager.XmlManager;
+using Message = ParaMon.Localization.Message.Message;
+using static ParaMon.Manager.PageManager;
+using static ParaMon.Manager.XmlManager;
 using ParaMon.Utils;
-using ParaMon.Utils.EnumManager;
+using static ParaMon.Utils.EnumManager;
 
 namespace ParaMon.Modules
 {
@@ -232,7 +233,7 @@ namespace ParaMon.Modules
                 item.StepValue = 0;
             }
 
-            this.ChangedValue?.Invoke(new ushort[] { (ushort)item.Address }, new ushort[] { (ushort)(item.Values[0]) }, independence: false);
+            this.ChangedValue?.Invoke(new ushort[] { (ushort)item.Address }, new ushort[] { (ushort)(item.Values[0]) }, slow: false);
         }
 
         private void gvMs_ValidatingEditor(object sender, BaseContainerValidateEditorEventArgs e)
@@ -445,7 +446,7 @@ namespace ParaMon.Modules
             }
 
             item.StepValue = limitValueTrackBar.Value;
-            this.ChangedValue?.Invoke(new ushort[] { (ushort)item.Address }, new ushort[] { (ushort)(item.Values[0]) }, independence: false);
+            this.ChangedValue?.Invoke(new ushort[] { (ushort)item.Address }, new ushort[] { (ushort)(item.Values[0]) }, slow: false);
         }
 
         #endregion
