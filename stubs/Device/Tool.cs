@@ -169,7 +169,7 @@ namespace Device
 				_reg[a + 2000] = (ushort)max;
 			}
 			for (var i = 0; i < 5; i++)
-				_reg[61 + i] = (ushort)(Serial[2 * i] << 8 | Serial[2 * i + 1]); // serial number, two characters a register
+				_reg[61 + i] = ushort.Parse(Serial.Substring(2 * i, 2)); // serial number, two digits a register (PageDriverSet reads them so)
 			_reg[3303] = 1;   // preset
 			_reg[3306] = 1;   // ready
 			_reg[3313] = 250; // temperature 25.0 C
