@@ -173,6 +173,7 @@ namespace ParaMon.Tests
 			Confirm("bbParamRestore");
 			device.WaitFor("write 101 = 1234");
 			Until(() => (long)_app.Query($"SELECT COUNT(*) FROM table_history WHERE tool_id = {tool.Id}") == 1, 60000); // restore complete
+			Until(() => _app.Ui(() => Application.OpenForms.Cast<Form>().All(f => f == _app.Main || !f.Visible))); // its message closes by itself
 			Connect();
 			Until(() => StateManager.ConnectedNodeItem == null);
 		}
@@ -188,8 +189,9 @@ namespace ParaMon.Tests
 			var group = Group("Dead Pro X", DeviceProcess.FreePort());
 			Connect();
 			Until(() => group.State == TreeManager.Item.StateTypes.Error);
-			Until(() => group.State == TreeManager.Item.StateTypes.None && StateManager.ConnectedNodeItem == null);
-			Assert.Contains("Connection cannot be attempted.", File.ReadAllText(Path.Combine(LogManager.LogFolder, $"{DateTime.Now:yyyyMMdd}.log")));
+			var log = Path.Combine(LogManager.LogFolder, $"{DateTime.Now:yyyyMMdd}.log");
+			Until(() => group.State == TreeManager.Item.StateTypes.None && StateManager.ConnectedNodeItem == null
+				&& File.Exists(log) && File.ReadAllText(log).Contains("Connection cannot be attempted."));
 		}
 	}
 }
