@@ -371,7 +371,8 @@ namespace DevExpress.XtraEditors.Repository
         public bool UseSystemPasswordChar { get; set; }
         public char PasswordChar { get; set; }
         public DefaultBoolean AllowNullInput { get; set; }
-        public TextEditStyles TextEditStyle { get; set; }
+        private TextEditStyles textEditStyle;
+        public TextEditStyles TextEditStyle { get => textEditStyle; set { textEditStyle = value; Changed(); } } // the tool editor lets the target be typed for Ethernet
         protected override BaseEdit CreateEditorCore() => new TextEdit();
 
         public override string GetDisplayText(object value)

@@ -47,6 +47,14 @@ namespace DevExpress.XtraLayout
         public DefaultBoolean EnableIndentsWithoutBorders { get; set; }
         public bool GroupBordersVisible { get; set; } = true;
         internal IEnumerable<BaseLayoutItem> AllItems => Items.SelectMany(i => i is LayoutControlGroup g ? new[] { i }.Concat(g.AllItems) : new[] { i });
+
+        /// <summary>Each item with its place in the control: item locations are within their group, inside its border and caption.</summary>
+        internal IEnumerable<(BaseLayoutItem item, Point at)> Placed(Point origin) => Items.SelectMany(i =>
+        {
+            var at = new Point(origin.X + i.Location.X, origin.Y + i.Location.Y);
+            var inner = i is LayoutControlGroup g && g.GroupBordersVisible ? new Point(at.X + 10, at.Y + 30) : at;
+            return new[] { (i, at) }.Concat(i is LayoutControlGroup group ? group.Placed(inner) : Enumerable.Empty<(BaseLayoutItem, Point)>());
+        });
     }
 
     public class LayoutGroupItemCollection : List<BaseLayoutItem>
@@ -83,9 +91,9 @@ namespace DevExpress.XtraLayout
         {
             base.OnLayout(levent);
             if (Root == null) return;
-            foreach (var item in Root.AllItems.OfType<LayoutControlItem>().Where(i => i.Control != null))
+            foreach (var (item, at) in Root.Placed(Root.Location).Where(p => p.item is LayoutControlItem i && i.Control != null).Select(p => ((LayoutControlItem)p.item, p.at)))
             {
-                var bounds = new Rectangle(item.Location, item.Size);
+                var bounds = new Rectangle(at, item.Size);
                 if (item.TextVisible && !string.IsNullOrEmpty(item.Text))
                 {
                     if (!captions.TryGetValue(item, out var label)) { captions[item] = label = new Label { AutoSize = false, TextAlign = ContentAlignment.MiddleLeft }; Controls.Add(label); }
