@@ -38,6 +38,15 @@ namespace DevExpress.XtraBars
 
     public delegate void ItemClickEventHandler(object sender, ItemClickEventArgs e);
 
+    public class ItemCancelEventArgs : CancelEventArgs
+    {
+        public ItemCancelEventArgs(BarItem item, BarItemLink link) { Item = item; Link = link; }
+        public BarItem Item { get; }
+        public BarItemLink Link { get; }
+    }
+
+    public delegate void ItemCancelEventHandler(object sender, ItemCancelEventArgs e);
+
     /// <summary>A command of a ribbon, bar, status bar or menu; shown by a ToolStripItem for each of its links.</summary>
     public class BarItem : Component
     {
@@ -173,6 +182,9 @@ namespace DevExpress.XtraBars
             Changed?.Invoke();
             return link;
         }
+
+        // key tips are not shown; the editor caption shows as the item's caption
+        public BarItemLink Add(BarItem item, bool beginGroup, string keyTip, string dropDownKeyTip, bool showEditorCaption) => Add(item, beginGroup);
 
         public BarItemLink Insert(int index, BarItem item)
         {
@@ -341,7 +353,7 @@ namespace DevExpress.XtraBars
         public int EditHeight { get; set; }
         public bool AutoFillWidth { get; set; }
         public DefaultBoolean AutoFillWidthInMenu { get; set; }
-        public event CancelEventHandler ShowingEditor;
+        public event ItemCancelEventHandler ShowingEditor;
         public event EventHandler EditValueChanged;
         public event EventHandler ShownEditor;
 

@@ -295,6 +295,7 @@ namespace DevExpress.XtraCharts
         public AxisX AxisX { get; set; }
         public AxisY AxisY { get; set; }
         public XYDiagramPane Pane { get; set; }
+        public List<Indicator> Indicators { get; } = new List<Indicator>();
         public string AxisXName { get; set; }
         public string AxisYName { get; set; }
         public string PaneName { get; set; }
@@ -331,7 +332,9 @@ namespace DevExpress.XtraCharts
         internal override bool Bars => true;
     }
 
-    public class RegressionLine
+    public class Indicator { }
+
+    public class RegressionLine : Indicator
     {
         public RegressionLine() { }
         public Color Color { get; set; }

@@ -652,7 +652,7 @@ namespace DevExpress.XtraEditors.Repository
         public PictureSizeMode SizeMode { get; set; }
         public bool ShowMenu { get; set; } = true;
         public CameraMenuItemVisibility ShowCameraMenuItem { get; set; }
-        public float ZoomAccelerationFactor { get; set; } = 1;
+        public double ZoomAccelerationFactor { get; set; } = 1;
         public List<ContextButton> ContextButtons { get; } = new List<ContextButton>();
         public ContextButtonOptions ContextButtonOptions { get; } = new ContextButtonOptions();
         protected override BaseEdit CreateEditorCore() => new PictureEdit();

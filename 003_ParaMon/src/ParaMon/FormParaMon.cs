@@ -30,9 +30,14 @@ using ParaMon.Forms;
 using ParaMon.Localization.Caption;
 using ParaMon.Modules;
 using ParaMon.Utils;
-using static ParaMon.Utils.ModelManager;
+using static ParaMon.Manager.ModelManager;
+using ModelManager = ParaMon.Manager.ModelManager;
+using IModule = ParaMon.Interface.IModule;
 using static ParaMon.Utils.PageManager;
-using static ParaMon.Utils.XmlManager;
+using static ParaMon.Manager.XmlManager;
+using static ParaMon.Manager.XmlManager.XmlElement;
+using static ParaMon.Manager.XmlManager.XmlCommon;
+using XmlModelTypes = ParaMon.Manager.ModelManager.ToolModelCodes;
 using Msg = ParaMon.Localization.Message.Message;
 
 namespace ParaMon
@@ -140,7 +145,6 @@ namespace ParaMon
 
         private HCommAirInterface HComm { get; } = new HCommAirInterface();
 
-        private ModelManager Manager { get; } = new ModelManager();
 
         private List<HcToolInfo> ScanTools { get; } = new List<HcToolInfo>();
 
@@ -296,9 +300,9 @@ namespace ParaMon
 
                 // Common
                 SelectedToolInfo = null;
-                SelectedToolType = ToolModelCodes.None;
+                SelectedToolType = default(ToolModelCodes);
                 ConnectInfo.ClearInfo();
-                UpdateAdvMenus(SelectedToolType == ToolModelCodes.MDTPlus);
+                UpdateAdvMenus(SelectedToolType == ToolModelCodes.MdtPlus);
             }
         }
 
@@ -359,7 +363,7 @@ namespace ParaMon
                                 Params.Add(new ParamItem(5006, 1));
                                 BarcodeIndex++;
                                 WorkState = WorkTypes.BarcodeStart;
-                                if (BarcodeIndex == PageBarcode.BarcodeItemCount)
+                                if (BarcodeIndex == PageBarcode.BarcodeCount)
                                 {
                                     WorkState = WorkTypes.BackupComplete;
                                 }
@@ -410,7 +414,7 @@ namespace ParaMon
                         var address = addr;
 
                         var type = (XmlModelTypes)Enum.Parse(typeof(XmlModelTypes), $"{bbXmlMenuMode.EditValue}");
-                        var count = XmlParamInfos[type].Count;
+                        var count = XmlInfos[type].Count;
 
                         if (address < 1 || address > count)
                         {
@@ -433,22 +437,22 @@ namespace ParaMon
                         SelectedToolInfo.SetInfo(values);
                         SelectedToolType = CodeToModelType(values[10]);
                     }
-                    if (SelectedToolType == ToolModelCodes.MDT &&
+                    if (SelectedToolType == ToolModelCodes.Mdt &&
                         Convert.ToInt32(SelectedToolInfo.Version.Split('.')[0]) >= 3)
                     {
-                        SelectedToolType = ToolModelCodes.MDTPlus;
+                        SelectedToolType = ToolModelCodes.MdtPlus;
                     }
 
                     if (!IsHandleCreated) return;
                     Invoke(new EventHandler((c, e) =>
                     {
                         bbToolType.Caption = $"{SelectedToolType}";
-                        bbToolModel.Caption = Manager.IndexToModelName(SelectedToolType, session.DeviceInfo.Driver) ?? "";
+                        bbToolModel.Caption = ModelManager.IndexToModelName(SelectedToolType, session.DeviceInfo.Driver) ?? "";
                         bbToolSerial.Caption = SelectedToolInfo.Serial;
                         bbToolVersion.Caption = "v" + SelectedToolInfo.Version;
                         bbXmlMenuMode.EditValue = $"{SelectedToolType}";
                         bbXmlMenuMode.Enabled = false;
-                        UpdateAdvMenus(SelectedToolType == ToolModelCodes.MDTPlus);
+                        UpdateAdvMenus(SelectedToolType == ToolModelCodes.MdtPlus);
                     }));
                     break;
                 case Command.MonitorResponseGraph:
@@ -456,22 +460,22 @@ namespace ParaMon
                     {
                         IModule module = null;
 
-                        if (SelectedToolType == ToolModelCodes.None) return;
+                        if (SelectedToolType == default(ToolModelCodes)) return;
                         switch (SelectedToolType)
                         {
-                            case ToolModelCodes.AD:
+                            case ToolModelCodes.Ad:
                                 module = Pages.Cast<IModule>().First(x => x.Type == PageManager.Pages.GraphAd);
                                 break;
-                            case ToolModelCodes.BM:
-                            case ToolModelCodes.BMT:
-                            case ToolModelCodes.MD:
+                            case ToolModelCodes.Bm:
+                            case ToolModelCodes.Bmt:
+                            case ToolModelCodes.Md:
                                 module = Pages.Cast<IModule>().First(x => x.Type == PageManager.Pages.Graph);
                                 break;
-                            case ToolModelCodes.BPT:
+                            case ToolModelCodes.Bpt:
                                 module = Pages.Cast<IModule>().First(x => x.Type == PageManager.Pages.GraphBpt);
                                 break;
-                            case ToolModelCodes.MDT:
-                            case ToolModelCodes.MDTPlus:
+                            case ToolModelCodes.Mdt:
+                            case ToolModelCodes.MdtPlus:
                                 module = Pages.Cast<IModule>().First(x => x.Type == PageManager.Pages.GraphReal);
                                 break;
                             default: throw new ArgumentOutOfRangeException();
@@ -551,11 +555,9 @@ namespace ParaMon
 
         private static bool GetModelFiles()
         {
-            for (var i = 0; i < Enum.GetNames(typeof(XmlModelTypes)).Length; i++)
+            foreach (XmlModelTypes code in Enum.GetValues(typeof(XmlModelTypes)))
             {
-                var code = (XmlModelTypes)i;
-                if (code == XmlModelTypes.None) continue;
-                var name = code == XmlModelTypes.MDTPlus ? "MDT+" : $"{code}";
+                var name = code.GetDescFromEnum();
 
                 var srcFile = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData),
                     $"{Application.ProductName}", "XMLModels", $"{name}");
@@ -572,7 +574,7 @@ namespace ParaMon
                     return false;
                 }
 
-                if (!LoadXml(srcFile, out _, GetCultureType()))
+                if (!UpdateXml(code, srcFile, out _, GetCultureType()))
                 {
                     return false;
                 }
@@ -612,7 +614,7 @@ namespace ParaMon
             }
 
             var type = (XmlModelTypes)Enum.Parse(typeof(XmlModelTypes), $"{bbXmlMenuMode.EditValue}");
-            var count = XmlParamInfos[type].Count;
+            var count = XmlInfos[type].Count;
 
             switch (WorkState)
             {
@@ -666,7 +668,7 @@ namespace ParaMon
                     }
                     else if (Params.Count == count)
                     {
-                        WorkState = SelectedToolType == ToolModelCodes.BM || SelectedToolType == ToolModelCodes.BMT || SelectedToolType == ToolModelCodes.BPT ? WorkTypes.BarcodeStart : WorkTypes.BackupComplete;
+                        WorkState = SelectedToolType == ToolModelCodes.Bm || SelectedToolType == ToolModelCodes.Bmt || SelectedToolType == ToolModelCodes.Bpt ? WorkTypes.BarcodeStart : WorkTypes.BackupComplete;
                     }
                     else if (Params.Count > 0)
                     {
@@ -674,11 +676,11 @@ namespace ParaMon
                     }
                     break;
                 case WorkTypes.BarcodeStart:
-                    bbStatus.Caption = $"{Msg.WaitBarcodeLoading}{((double)(BarcodeIndex + 1) / PageBarcode.BarcodeItemCount) * 100:F2} %";
+                    bbStatus.Caption = $"{Msg.WaitBarcodeLoading}{((double)(BarcodeIndex + 1) / PageBarcode.BarcodeCount) * 100:F2} %";
                     if (sessions[0].QueueCount > 0) break;
 
                     sessions[0].SetParam(5000, (ushort)BarcodeIndex);
-                    sessions[0].GetParam(5000, (ushort)PageBarcode.BarcodeItem.Count, false);
+                    sessions[0].GetParam(5000, (ushort)FormBarcode.BarcodeItem.Count, false);
 
                     WorkTimeout = DateTime.Now;
                     WorkState = WorkTypes.Barcode;
@@ -702,7 +704,7 @@ namespace ParaMon
                         bbStatus.Caption = Msg.ParameterBackupComplete;
                         if (Pages.Find(x => $"{x.Tag}" == $"{PageManager.Pages.Barcode}") is PageBarcode page && page.Activate)
                         {
-                            page.UpdateBarcode(Params.Where(x => x.Address >= 5000));
+                            page.UpdateBarcode(Params.Where(x => x.Address >= 5000).Select(x => new Manager.ParamManager.Item.ValueItem(x.Address, x.Value)));
                             page.UpdateState(true);
                             return;
                         }
@@ -710,7 +712,7 @@ namespace ParaMon
                         {
                             using (var saveFileDialog = new SaveFileDialog())
                             {
-                                var modelName = SelectedToolType == ToolModelCodes.AD ? $"{SelectedToolType}-{bbToolModel.Caption.Substring(2)}" : $"{SelectedToolType}-{Regex.Replace(bbToolModel.Caption, @"\D", "")}";
+                                var modelName = SelectedToolType == ToolModelCodes.Ad ? $"{SelectedToolType}-{bbToolModel.Caption.Substring(2)}" : $"{SelectedToolType}-{Regex.Replace(bbToolModel.Caption, @"\D", "")}";
                                 saveFileDialog.Filter = "CSV file | *.csv";
                                 saveFileDialog.Title = Msg.ParameterSaveDialog;
                                 saveFileDialog.FileName = $"Params_{modelName.Replace("-", string.Empty)}_FW{SelectedToolInfo.Version}.csv";
@@ -778,7 +780,7 @@ namespace ParaMon
 
                                     if (parseData[0] == "Driver model")
                                     {
-                                        var modelName = SelectedToolType == ToolModelCodes.AD ? $"{SelectedToolType}-{bbToolModel.Caption.Substring(2)}" : $"{SelectedToolType}-{Regex.Replace(bbToolModel.Caption, @"\D", "")}";
+                                        var modelName = SelectedToolType == ToolModelCodes.Ad ? $"{SelectedToolType}-{bbToolModel.Caption.Substring(2)}" : $"{SelectedToolType}-{Regex.Replace(bbToolModel.Caption, @"\D", "")}";
                                         if (parseData[1] != $"{modelName}")
                                         {
                                             throw new Exception(Msg.InvalidModel);
@@ -847,10 +849,10 @@ namespace ParaMon
                         {
                             BarcodeIndex = param.Value;
                         }
-                        bbStatus.Caption = $"{Msg.WaitBarcodeRestore}{((double)BarcodeIndex / PageBarcode.BarcodeItemCount) * 100:F2}%";
+                        bbStatus.Caption = $"{Msg.WaitBarcodeRestore}{((double)BarcodeIndex / PageBarcode.BarcodeCount) * 100:F2}%";
                     }
 
-                    if (XmlParamInfos[type].Filter.Contains(param.Address))
+                    if (XmlInfos[type].Filter.Contains(param.Address))
                     {
                         Params.Remove(param);
                     }
@@ -1008,9 +1010,9 @@ namespace ParaMon
 
                 // Common
                 SelectedToolInfo = null;
-                SelectedToolType = ToolModelCodes.None;
+                SelectedToolType = default(ToolModelCodes);
                 ConnectInfo.ClearInfo();
-                UpdateAdvMenus(SelectedToolType == ToolModelCodes.MDTPlus);
+                UpdateAdvMenus(SelectedToolType == ToolModelCodes.MdtPlus);
             }
             else
             {
@@ -1147,7 +1149,7 @@ namespace ParaMon
                 switch (((IModule)page).Type)
                 {
                     case PageManager.Pages.RealTime:
-                        ((PageRealTime)page).AdState = SelectedToolType == ToolModelCodes.AD;
+                        ((PageRealTime)page).AdState = SelectedToolType == ToolModelCodes.Ad;
                         break;
                     case PageManager.Pages.Remote:
                         name = $"{PageManager.Pages.Controller}";
@@ -1159,7 +1161,7 @@ namespace ParaMon
                         name = $"{PageManager.Pages.DriverSet}";
                         break;
                     case PageManager.Pages.Error:
-                        ((PageError)page).UpdateError(XmlErrors[type]);
+                        ((PageError)page).UpdateXml(XmlErrors[type]);
                         break;
                     case PageManager.Pages.Barcode:
                         if (HComm.GetAllSessions().Count != 0 && HComm.GetAllSessions()[0].State == ConnectionState.Connected)
@@ -1223,7 +1225,7 @@ namespace ParaMon
         {
             var sessions = HComm.GetAllSessions();
             var type = (XmlModelTypes)Enum.Parse(typeof(XmlModelTypes), $"{bbXmlMenuMode.EditValue}");
-            var count = XmlParamInfos[type].Count;
+            var count = XmlInfos[type].Count;
 
             if (e.Item == bbBackup)
             {
@@ -1355,7 +1357,7 @@ namespace ParaMon
                                 }
                             }
                         }
-                        if (SelectedToolType == ToolModelCodes.MDT)
+                        if (SelectedToolType == ToolModelCodes.Mdt)
                             UpdateAdvMenus(Convert.ToInt32(firm.Split('.')[0]) >= 3);
                         if (Params.Count(x => x.Address < 5000) != count)
                         {
@@ -1471,7 +1473,7 @@ namespace ParaMon
                 ((IMonitor)page).RequestState = false;
                 ((IMonitor)page).MonitorState = false;
                 Pages.Remove(page);
-                Pages.Add(CreatePage(name, ((IModule)page).Type.GetDisplayDesc()));
+                Pages.Add(CreatePage(name, ((IModule)page).Type.GetDisplayFromEnum()));
             }
             finally
             {
@@ -1544,13 +1546,13 @@ namespace ParaMon
                 var values = item.Value[XmlPageTypes.Controller].Items.Find(x => x.Option == "model");
                 if (values == null || values.SubItems.Count < 1) return;
                 var code = (ToolModelCodes)Enum.Parse(typeof(ToolModelCodes), $"{item.Key}");
-                Manager.UpdateModelList(code, values.SubItems.Values);
+                ModelManager.UpdateModelList(code, values.SubItems.Values);
             }
         }
 
         private void UpdateMenus(ToolModelCodes code)
         {
-            bbSync.Visibility = code == ToolModelCodes.AD
+            bbSync.Visibility = code == ToolModelCodes.Ad
                 ? BarItemVisibility.Always
                 : BarItemVisibility.Never;
 

@@ -5,10 +5,6 @@ using System.Management;
 using System.Linq;
 
 using Microsoft.Win32;
-using UsbHid.USB;
-using UsbHid.USB.Classes;
-using UsbHid.USB.Classes.Messaging;
-using UsbHid.USB.Exceptions;
 
 using DevExpress.XtraEditors;
 using DevExpress.XtraTab;

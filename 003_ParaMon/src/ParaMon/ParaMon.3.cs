@@ -25,7 +25,6 @@ using DevExpress.Data;
 using DevExpress.LookAndFeel;
 using DevExpress.XtraBars.Alerter;
 
-using DevControl;
 using ParaMon;
 
 namespace ParaMon

@@ -1,4 +1,5 @@
 using System;
+using ParaMon.Manager;
 using ParaMon.Properties;
 
 namespace ParaMon.Utils
@@ -44,9 +45,9 @@ namespace ParaMon.Utils
             set => Settings.Default.Menu = $"{value}";
         }
 
-        public static XmlManager.XmlLanguageTypes Language
+        public static XmlManager.XmlElement.XmlLanguageTypes Language
         {
-            get => (XmlManager.XmlLanguageTypes)Enum.Parse(typeof(XmlManager.XmlLanguageTypes), Settings.Default.Language);
+            get => (XmlManager.XmlElement.XmlLanguageTypes)Enum.Parse(typeof(XmlManager.XmlElement.XmlLanguageTypes), Settings.Default.Language);
             set => Settings.Default.Language = $"{value}";
         }
         /// <summary>

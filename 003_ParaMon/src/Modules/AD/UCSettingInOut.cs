@@ -5,8 +5,6 @@ using DevExpress.XtraVerticalGrid.Events;
 using System;
 using System.Windows.Forms;
 using ParaMon.Interface;
-using ParaMon.Common;
-using ParaMon.Model;
 
 namespace ParaMon.Modules.AD
 {

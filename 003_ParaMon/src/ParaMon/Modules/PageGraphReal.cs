@@ -23,13 +23,14 @@ using HComm.Common;
 using ParaMon.Localization.Caption;
 using ParaMon.Localization.Message;
 using ParaMon.Utils;
-using static ParaMon.Utils.EnumDesc;
+using static ParaMon.Utils.EnumManager;
+using XmlManager = ParaMon.Manager.XmlManager;
 using static ParaMon.Utils.PageManager;
 using Message2 = ParaMon.Localization.Message.Message;
 
 namespace ParaMon.Modules
 {
-    public partial class PageGraphReal : XtraUserControl, IModule, IMonitor
+    public partial class PageGraphReal : XtraUserControl, Interface.IModule, IMonitor
     {
         private const int CommandReadHolding = 3;
         private const int CommandReadInput = 4;
@@ -47,7 +48,7 @@ namespace ParaMon.Modules
         private List<GraphItem> SaveItems { get; } = new List<GraphItem>();
         private Dictionary<int, List<int>> GraphData { get; } = new Dictionary<int, List<int>>();
 
-        public ChangedValueDelegate ChangedValue { get; set; }
+        public Interface.ChangedValueDelegate ChangedValue { get; set; }
 
         public Pages Type => Pages.GraphReal;
         public bool Activate { get; set; } = false;
@@ -152,7 +153,7 @@ namespace ParaMon.Modules
         {
             FormParent = form;
 
-            if (FormParent.SelectedToolType != ModelManager.ToolModelCodes.MDT)
+            if (FormParent.SelectedToolType != Manager.ModelManager.ToolModelCodes.Mdt)
             {
                 return;
             }
@@ -184,8 +185,8 @@ namespace ParaMon.Modules
                     points[j] = new SeriesPoint(arg, graphValues[j]);
                 }
                 chart.Series[i].Points.AddRange(points);
-                chart.Series[i].Name = EnumDesc.GetDisplayDesc(ch) ?? "";
-                chart.Series[i].LegendText = EnumDesc.GetDisplayDesc(ch) ?? "";
+                chart.Series[i].Name = UtilManager.GetDisplayFromEnum(ch) ?? "";
+                chart.Series[i].LegendText = UtilManager.GetDisplayFromEnum(ch) ?? "";
                 chart.Series[i].Visible = ch > 0;
             }
         }
@@ -215,7 +216,7 @@ namespace ParaMon.Modules
 
             var source = Enum.GetValues(typeof(GraphChannelTypes))
                 .Cast<GraphChannelTypes>()
-                .Select(x => EnumDesc.GetDisplayDesc(x))
+                .Select(x => UtilManager.GetDisplayFromEnum(x))
                 .ToList();
             cbChannel1.Properties.Items.AddRange(source);
             cbChannel2.Properties.Items.AddRange(source);

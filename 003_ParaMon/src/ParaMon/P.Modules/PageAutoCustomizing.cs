@@ -10,9 +10,9 @@ using DevExpress.XtraVerticalGrid.Rows;
 using ParaMon.Forms;
 using ParaMon.Localization.Caption;
 using ParaMon.Localization.Message;
-using ParaMon.Modules.GridItems.RepositoryItems;
 using ParaMon.Utils;
-using ParaMon.Utils.XmlManager;
+using static ParaMon.Manager.XmlManager;
+using static ParaMon.Manager.XmlManager.XmlElement;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -23,7 +23,7 @@ using System.Windows.Forms;
 namespace ParaMon.Modules
 {
   /// <inheritdoc cref="IModule" />
-  public class PageAutoCustomizing : XtraUserControl, IModule, IMonitor
+  public class PageAutoCustomizing : XtraUserControl, Interface.IModule, IMonitor
   {
     private IContainer components;
     private LayoutControl pnAutoCustom;
@@ -78,7 +78,7 @@ namespace ParaMon.Modules
     #region IModule Members
 
     /// <inheritdoc cref="IModule.ChangedValue"/>
-    public ChangedValueDelegate ChangedValue { get; set; }
+    public Interface.ChangedValueDelegate ChangedValue { get; set; }
 
     /// <inheritdoc cref="IModule.Type"/>
     public PageManager.Pages Type => PageManager.Pages.AutoCustomizing;
@@ -238,7 +238,7 @@ namespace ParaMon.Modules
     /// <inheritdoc cref="IModule.UpdateParentForm"/>
     public void UpdateParentForm(FormParaMon form)
     {
-      if (form.SelectedToolType == Utils.ModelManager.ToolModelCodes.AD)
+      if (form.SelectedToolType == Manager.ModelManager.ToolModelCodes.Ad)
       {
         this.MorAddress[0] = 3320;
       }

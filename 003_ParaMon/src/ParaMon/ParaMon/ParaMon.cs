@@ -24,7 +24,7 @@ namespace ParaMon
         #endregion
 
         #region Member Variable
-        private Modules.FormLogin FLogin = new Modules.FormLogin();
+        private Forms.FormLogin FLogin = new Forms.FormLogin(new System.Data.SQLite.SQLiteConnection($"Data source={System.IO.Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData), Application.ProductName, "ParaMon.db")};Version=3").OpenAndReturn().CreateCommand());
         private Communication _Comm = null;
         private MsgQueueManager _MsgQueue = null;
         private System.Windows.Forms.Timer _KeepAliveTimer = null;

@@ -16,13 +16,14 @@ using DevExpress.XtraCharts;
 using DevExpress.XtraEditors.Controls;
 using ParaMon.Localization.Caption;
 using ParaMon.Utils;
-using static ParaMon.Utils.EnumDesc;
+using static ParaMon.Utils.EnumManager;
+using XmlManager = ParaMon.Manager.XmlManager;
 using Application = System.Windows.Forms.Application;
 using Msg = ParaMon.Localization.Message.Message;
 
 namespace ParaMon.Modules
 {
-	public class PageGraphBpt : XtraUserControl, IModule, IMonitor
+	public class PageGraphBpt : XtraUserControl, Interface.IModule, IMonitor
 	{
 		private IContainer components;
 		
@@ -88,7 +89,7 @@ namespace ParaMon.Modules
 
 		private FormParaMon FormParent { get; set; }
 
-		public ChangedValueDelegate ChangedValue { get; set; }
+		public Interface.ChangedValueDelegate ChangedValue { get; set; }
 
 		public PageManager.Pages Type => PageManager.Pages.GraphBpt;
 		public bool Activate { get; set; }
@@ -143,7 +144,7 @@ namespace ParaMon.Modules
 		private void UpdateChart(GraphItem item)
 		{
 			var channelCount = (item.Channel1 > 0 ? 1 : 0) + (item.Channel2 > 0 ? 1 : 0);
-			var samplingTimeDigit = ListManager.GetEnumFromDescription<GraphItem.GraphSamplingTypes>(item.Sampling);
+			var samplingTimeDigit = item.Sampling.GetEnumFromDesc<GraphItem.GraphSamplingTypes>().type;
 			var digit = (item.Channel1 == GraphChannelTypes.TorqueAngle)
 				? samplingTimeDigit switch { GraphItem.GraphSamplingTypes.Ms10 => 18, GraphItem.GraphSamplingTypes.Ms5 => 9, GraphItem.GraphSamplingTypes.Ms1 => 5, _ => 36 }
 				: samplingTimeDigit switch { GraphItem.GraphSamplingTypes.Ms10 => 10, GraphItem.GraphSamplingTypes.Ms5 => 5, GraphItem.GraphSamplingTypes.Ms1 => 1, _ => 15 };
@@ -165,14 +166,14 @@ namespace ParaMon.Modules
 					points[j] = new SeriesPoint(argument, data[j]);
 				}
 				this.chart.Series[i].Points.AddRange(points);
-				this.chart.Series[i].Name = ch.GetDisplayDesc() ?? "";
-				this.chart.Series[i].LegendText = ch.GetDisplayDesc() ?? "";
+				this.chart.Series[i].Name = ch.GetDisplayFromEnum() ?? "";
+				this.chart.Series[i].LegendText = ch.GetDisplayFromEnum() ?? "";
 				this.chart.Series[i].Visible = ch > 0;
 			}
-			this.chart.Series[0].Name = item.Channel1.GetDisplayDesc() ?? "";
-			this.chart.Series[1].Name = item.Channel2.GetDisplayDesc() ?? "";
-			this.chart.Series[0].LegendText = item.Channel1.GetDisplayDesc() ?? "";
-			this.chart.Series[1].LegendText = item.Channel2.GetDisplayDesc() ?? "";
+			this.chart.Series[0].Name = item.Channel1.GetDisplayFromEnum() ?? "";
+			this.chart.Series[1].Name = item.Channel2.GetDisplayFromEnum() ?? "";
+			this.chart.Series[0].LegendText = item.Channel1.GetDisplayFromEnum() ?? "";
+			this.chart.Series[1].LegendText = item.Channel2.GetDisplayFromEnum() ?? "";
 			this.chart.Series[0].Visible = item.Channel1 > 0;
 			this.chart.Series[1].Visible = item.Channel2 > 0;
 		}
@@ -184,7 +185,7 @@ namespace ParaMon.Modules
 			this.Message = new MessageManager(this.components);
 			
 			var ch = ((GraphChannelTypes[])Enum.GetValues(typeof(GraphChannelTypes)))
-				.Select(x => x.GetDisplayDesc()).ToList();
+				.Select(x => x.GetDisplayFromEnum()).ToList();
 			
 			this.cbChannel1.Properties.Items.AddRange(ch);
 			this.cbChannel2.Properties.Items.AddRange(ch);
@@ -195,7 +196,7 @@ namespace ParaMon.Modules
 			this.cbSampling.Properties.Items.AddRange(sampling);
 			
 			var option = ((GraphOptionTypes[])Enum.GetValues(typeof(GraphOptionTypes)))
-				.Select(x => x.GetDisplayDesc()).ToList();
+				.Select(x => x.GetDisplayFromEnum()).ToList();
 			
 			this.cbOption.Properties.Items.AddRange(option);
 
@@ -679,7 +680,7 @@ namespace ParaMon.Modules
 				this.Time = Convert.ToDateTime(values[1]);
 				this.Channel1 = (GraphChannelTypes)Enum.Parse(typeof(GraphChannelTypes), values[2]);
 				this.Channel2 = (GraphChannelTypes)Enum.Parse(typeof(GraphChannelTypes), values[3]);
-				this.Sampling = $"{ListManager.GetEnumFromDescription<GraphItem.GraphSamplingTypes>(values[4])}";
+				this.Sampling = $"{values[4].GetEnumFromDesc<GraphItem.GraphSamplingTypes>().type}";
 				this.Option = (GraphOptionTypes)Enum.Parse(typeof(GraphOptionTypes), values[5]);
 				this.Length = Convert.ToInt32(values[6]);
 				this.FastenTime = Convert.ToInt32(values[7]);
@@ -728,7 +729,7 @@ namespace ParaMon.Modules
 
 			public string Sampling
 			{
-				get => ListManager.GetDescFromEnum((GraphSamplingTypes)this.Values[2]);
+				get => UtilManager.GetDescFromEnum((GraphSamplingTypes)this.Values[2]);
 				set => this.Values[2] = (int) (GraphSamplingTypes) Enum.Parse(typeof(GraphSamplingTypes), value);
 			}
 
@@ -835,7 +836,7 @@ namespace ParaMon.Modules
 		private void InitializeComponent()
 		{
 			this.components = new System.ComponentModel.Container();
-			var resources = new System.ComponentModel.ComponentResourceManager(typeof(ParaMon.Modules.PageGraphBpt));
+			var resources = new System.ComponentModel.ComponentResourceManager(typeof(global::ParaMon.Modules.PageGraphBpt));
 			var xyDiagram = new DevExpress.XtraCharts.XYDiagram();
 			var secondaryAxisY = new DevExpress.XtraCharts.SecondaryAxisY();
 			var series = new DevExpress.XtraCharts.Series();

@@ -1,10 +1,7 @@
 using DevExpress.XtraBars;
 using DevExpress.XtraBars.Ribbon;
 using DevExpress.XtraEditors;
-using ParaMon.Communication;
-using ParaMon.Language;
 using ParaMon.Modules.MD;
-using ParaMon.Parts;
 using ParaMon.Utils;
 using System;
 using System.Collections.Generic;

@@ -12,8 +12,8 @@ namespace ParaMon.Modules.MD
     using DevExpress.XtraGrid.Views.Base;
     using DevExpress.XtraGrid.Views.Grid;
     using DevExpress.XtraGrid.Views.Grid.ViewInfo;
-    using ParaMon.Interface;
-    using ParaMon.Utils;
+    using global::ParaMon.Interface;
+    using global::ParaMon.Utils;
     using System;
     using System.Collections.Generic;
     using System.Drawing;

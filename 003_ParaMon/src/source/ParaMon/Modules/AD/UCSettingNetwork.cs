@@ -2,7 +2,6 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraVerticalGrid.Events;
-using ParaMon.Classes;
 using ParaMon.Interface;
 using System;
 

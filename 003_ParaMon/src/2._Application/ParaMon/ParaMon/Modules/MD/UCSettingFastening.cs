@@ -1,4 +1,4 @@
-using ParaMon.BLL;
+using FSRecord = ParaMon.Modules.AD.FSRecord;
 using ParaMon.Interface;
 using ParaMon.Utils;
 using System;

@@ -264,6 +264,14 @@ namespace ParaMon.Modules.AD
                 return GetRegressionLine(Series3);
             }
         }
+        private static RegressionLine GetRegressionLine(Series series)
+        {
+            if (series?.View is SwiftPlotSeriesView view)
+                foreach (var indicator in view.Indicators)
+                    if (indicator is RegressionLine line) return line;
+            return null;
+        }
+
         private void AddPoints(Series series, SeriesPoint[] pointsToUpdate)
         {
             if (series.View is SwiftPlotSeriesViewBase)

@@ -28,7 +28,7 @@ namespace ParaMon.Modules.MD
         /// </summary>
         private void InitializeComponent()
         {
-            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(ParaMon.Modules.MD.UCSettingNetwork));
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(global::ParaMon.Modules.MD.UCSettingNetwork));
             this.panelControl2 = new DevExpress.XtraEditors.PanelControl();
             this.btRefreash = new DevExpress.XtraEditors.SimpleButton();
             this.labelControl1 = new DevExpress.XtraEditors.LabelControl();

@@ -1,5 +1,4 @@
 using System;
-using Control_UC.Class;
 using System.IO.Ports;
 namespace ParaMon.Modules.MD
 {
