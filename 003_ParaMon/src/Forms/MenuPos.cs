@@ -10,6 +10,7 @@ using System.Collections.Generic;
 using System.IO;
 using System.Windows.Forms;
 using static ParaMon.Utils.LogManager;
+using JobManager = ParaMon.Manager.JobManager;
 
 namespace ParaMon.Forms
 {

@@ -15,8 +15,8 @@ using HCommPro.Manager;
 using ParaMon.Forms;
 using ParaMon.Manager;
 using ParaMon.Utils;
-using HCommPro.Manager.Set;
 using Message = ParaMon.Localization.Message.Message;
+using JobManager = ParaMon.Manager.JobManager;
 using DevExpress.Utils.Drawing;
 
 namespace ParaMon.Modules
@@ -24,14 +24,6 @@ namespace ParaMon.Modules
     // ReSharper disable once InconsistentNaming
     public partial class PageJobManager : XtraUserControl, IModule, IProX
     {
-        private HCommPro.HCommPro HComm { get; set; }
-        private bool IsUpdate { get; set; }
-
-        public PageManager.AvailablePage.PageTypes Type
-        {
-            get { return PageManager.AvailablePage.PageTypes.JobManager; }
-        }
-
         private void tbFastenThumbnail_ContextButtonClick(object sender, ContextItemClickEventArgs e)
         {
             var step = (Fastening)Manager.Job.EditJobInfo.StepInfos[gvStepList.FocusedRowHandle];
@@ -287,7 +279,7 @@ namespace ParaMon.Modules
         private async void BarcodeAction_Click(object sender, EventArgs e)
         {
             var index = gvBarcodeList.FocusedRowHandle;
-            var path = Path.Combine(JobManager.RootFolder, "files\\barcode.prox");
+            var path = Path.Combine(JobManager.RootFolder, "files", "barcode.prox");
             if (sender == btBarcodeUp || sender == btBarcodeDown)
             {
                 if (!string.IsNullOrEmpty(gvBarcodeList.FindFilterText) || !string.IsNullOrEmpty(gvBarcodeList.FilterPanelText))
@@ -512,7 +504,7 @@ namespace ParaMon.Modules
 
                 JobBarcodeManager.ClearBarcode();
 
-                var path = Path.Combine(JobManager.RootFolder, "files\\barcode.prox");
+                var path = Path.Combine(JobManager.RootFolder, "files", "barcode.prox");
                 using (new StreamWriter(path))
                 {
                 }

@@ -1,11 +1,10 @@
 using DevExpress.XtraEditors;
 using ParaMon.Localization.Caption;
-using ParaMon.Localization.Enum;
 using ParaMon.Localization.Message;
 using ParaMon.Manager;
 using ParaMon.Utils;
 using ParaMon.Forms;
-using ParaMon.Manager.XmlManager;
+using static ParaMon.Manager.XmlManager;
 using HCommPro;
 using HCommPro.Info;
 using HCommPro.Manager;
@@ -21,13 +20,13 @@ using System.Windows.Forms;
 using DevExpress.XtraBars.Alerter;
 using DevExpress.XtraBars;
 using DevExpress.Data;
-using HCommPro.Info.Input;
-using HCommPro.Info.Output;
-using HCommPro.Info.Delay;
+using static HCommPro.Info.Input;
+using static HCommPro.Info.Output;
+using static HCommPro.Info.Delay;
 using DevExpress.Utils.Drawing;
 using DevExpress.XtraVerticalGrid.Events;
 using DevExpress.Utils;
-using HCommPro.Info.Fastening;
+using static HCommPro.Info.Fastening;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraEditors.Mask;
 using JobManager = ParaMon.Manager.JobManager;
@@ -456,7 +455,7 @@ namespace ParaMon.Modules
                         HComm.RequestMessage(MessageIdTypes.JobInfo, true);
                         gcJobList.RefreshDataSource();
                         if (!JobBarcodeManager.EditJobName(oldName, form.Name)) return;
-                        string mrfile = Path.Combine(JobManager.RootFolder, "files\\barcode.prox");
+                        string mrfile = Path.Combine(JobManager.RootFolder, "files", "barcode.prox");
                         using (StreamWriter fs = new StreamWriter(mrfile, false))
                         {
                             foreach (var item in JobBarcodeManager.JobBarcodeItems)
@@ -476,7 +475,7 @@ namespace ParaMon.Modules
             }
             else if (sender == btJobBarcode)
             {
-                string mrfile = Path.Combine(JobManager.RootFolder, "files\\barcode.prox");
+                string mrfile = Path.Combine(JobManager.RootFolder, "files", "barcode.prox");
                 if (System.IO.File.Exists(mrfile))
                 {
                     string[] items = System.IO.File.ReadAllLines(mrfile);

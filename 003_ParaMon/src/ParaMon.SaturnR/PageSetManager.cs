@@ -477,7 +477,7 @@ namespace ParaMon.Modules
 
             RequestValues(gvToolList.FocusedRowHandle);
 
-            string toolPath = Path.Combine(JobManager.ToolFolder, info.ToolName, "barcode.bm").Replace("/", "\\");
+            string toolPath = Path.Combine(JobManager.ToolFolder, info.ToolName, "barcode.bm");
 
             BarcodeItems.Clear();
 

@@ -18,6 +18,8 @@ using HCommPro.Manager;
 using ParaMon.Localization.Message;
 using ParaMon.Manager;
 using ParaMon.Utils;
+using Message = ParaMon.Localization.Message.Message;
+using JobManager = ParaMon.Manager.JobManager;
 
 namespace ParaMon.Modules
 {
@@ -318,7 +320,7 @@ namespace ParaMon.Modules
             foreach (var target in targets)
             {
                 var name = $"{target.Year}{target.Month:D2}{target.Day:D2}.csv";
-                var localPath = Path.Combine(JobManager.LogFolder, $"{target.Year}", $"{target.Month:D2}", $"{target.Day:D2}").Replace("/", "\\");
+                var localPath = Path.Combine(JobManager.LogFolder, $"{target.Year}", $"{target.Month:D2}", $"{target.Day:D2}");
                 var remotePath = Path.Combine((string)HCommPro.Manager.FileManager.SystemPath.LOG.GetDescription(), $"{target.Year}", $"{target.Month:D2}", $"{target.Day:D2}").Replace("\\", "/");
                 if (!await HComm.File.DownloadFilesAsync(JobManager.RootFolder, remotePath)) continue;
                 FileItems.Add(Path.Combine(localPath, name));

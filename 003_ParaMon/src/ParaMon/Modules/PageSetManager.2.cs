@@ -46,7 +46,7 @@ namespace ParaMon.Modules
             int toolindex = gvToolList.FocusedRowHandle;
             int enable = tbBarcodeEnable.Checked ? 1 : 0;
             String file = Path.Combine(JobManager.ToolFolder, tool.ToolName,
-                "barcode.bm").Replace(@"/", @"\");
+                "barcode.bm");
             String path = Path.Combine(UtilManager.GetDescFromEnum(FileManager.SystemPath.TOOL),
                 tool.ToolName, "barcode.bm").Replace(@"\", @"/");
 
@@ -126,7 +126,7 @@ namespace ParaMon.Modules
                         foreach(var info in tools)
                         {
                             String _file = Path.Combine(JobManager.ToolFolder, info.ToolName,
-                                "barcode.bm").Replace(@"/", @"\");
+                                "barcode.bm");
                             String _path = Path.Combine(UtilManager.GetDescFromEnum(FileManager.SystemPath.TOOL),
                                 info.ToolName, "barcode.bm").Replace(@"\", @"/");
                             int _index = MemberTools.FindIndex(x => x.ToolName == info.ToolName);
@@ -227,7 +227,7 @@ namespace ParaMon.Modules
                     foreach (var info in tools)
                     {
                         String _file = Path.Combine(JobManager.ToolFolder, info.ToolName,
-                            "barcode.bm").Replace(@"/", @"\");
+                            "barcode.bm");
                         String _path = Path.Combine(UtilManager.GetDescFromEnum(FileManager.SystemPath.TOOL),
                             info.ToolName, "barcode.bm").Replace(@"\", @"/");
                         int _index = MemberTools.FindIndex(x => x.ToolName == info.ToolName);
@@ -308,7 +308,7 @@ namespace ParaMon.Modules
                 int toolindex = gvToolList.FocusedRowHandle;
                 int enable = tbBarcodeEnable.Checked ? 1 : 0;
                 String file = Path.Combine(JobManager.ToolFolder, tool.ToolName,
-                    "barcode.bm").Replace(@"/", @"\");
+                    "barcode.bm");
                 String path = Path.Combine(UtilManager.GetDescFromEnum(FileManager.SystemPath.TOOL),
                     tool.ToolName, "barcode.bm").Replace(@"\", @"/");
 

@@ -355,7 +355,7 @@ public partial class PageSetManager : DevExpress.XtraEditors.XtraUserControl, IM
                     this.tbShareBackupIp.Text = HComm.Set.Share.ForwardIp;
                     this.tbShareBackupPort.Value = HComm.Set.Share.ForwardPort;
                     this.tbShareModbus.SelectedIndex = HComm.Set.Share.ProxyEnable ? 1 : 0;
-                    this.tbShareModbusPort.Value = HComm.Set.Share.ForwardPort;
+                    this.tbShareModbusPort.Value = HComm.Set.Share.ProxyPort;
                     this.tbShareClient.SelectedIndex = HComm.Set.Share.ClientEnable ? 1 : 0;
                     this.tbShareClientIp.Text = HComm.Set.Share.ClientServerIp;
                     this.tbShareClientPort.Value = HComm.Set.Share.ClientPort;

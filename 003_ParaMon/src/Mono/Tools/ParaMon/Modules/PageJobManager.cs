@@ -8,16 +8,15 @@ using DevExpress.XtraEditors;
 using HCommPro.Info;
 using HCommPro.Manager;
 using ParaMon.Forms;
-using ParaMon.Info;
-using ParaMon.Language;
 using ParaMon.Manager;
-using ParaMon.Object;
 using ParaMon.Utils;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.Data;
 using DevExpress.XtraEditors.Controls;
 using HCommPro;
 using LocalMessage = ParaMon.Localization.Message.Message;
+using Message = HCommPro.Info.Message;
+using JobManager = ParaMon.Manager.JobManager;
 
 namespace ParaMon.Modules
 {
@@ -206,7 +205,7 @@ namespace ParaMon.Modules
 
 					if (fastening.Image && !string.IsNullOrEmpty(fastening.ImageName))
 					{
-						var imgPath = Path.Combine(JobManager.RootFolder, fastening.ImageName.Substring(2)).Replace(@"/", @"\");
+						var imgPath = Path.Combine(JobManager.RootFolder, fastening.ImageName.Substring(2));
 
 						if (File.Exists(imgPath))
 						{
@@ -308,7 +307,7 @@ namespace ParaMon.Modules
 
 					if (!string.IsNullOrEmpty(message.ImageName))
 					{
-						var imgPath = Path.Combine(JobManager.RootFolder, message.ImageName.Substring(2)).Replace(@"/", @"\");
+						var imgPath = Path.Combine(JobManager.RootFolder, message.ImageName.Substring(2));
 
 						if (File.Exists(imgPath))
 						{
