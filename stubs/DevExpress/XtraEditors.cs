@@ -1050,6 +1050,15 @@ namespace DevExpress.XtraEditors
         public PictureEdit()
         {
             Host(picture);
+            // the context buttons: a right-click menu on the picture
+            picture.MouseUp += (s, e) =>
+            {
+                if (e.Button != MouseButtons.Right || Properties.ContextButtons.Count == 0) return;
+                var menu = new ContextMenuStrip();
+                foreach (var button in Properties.ContextButtons)
+                    menu.Items.Add(button.Caption ?? button.Name, null, (o, a) => ContextButtonClick?.Invoke(this, new ContextItemClickEventArgs(button)));
+                menu.Show(picture, e.Location);
+            };
         }
 
         protected override RepositoryItem CreateProperties() => new RepositoryItemPictureEdit();

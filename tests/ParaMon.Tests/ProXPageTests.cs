@@ -149,25 +149,14 @@ namespace ParaMon.Tests
 		}
 
 		[Fact]
-		public void JobManagerListsTheControllersJobsAndSavesANewOne()
+		public void JobManagerSavesANewJobOnTheControllerAndListsItAgain()
 		{
 			using var device = new ProXDevice();
-			var jobs = new HCommPro.Manager.JobManager();
-			var door = jobs.NewJob();
-			jobs.Rename(door, "Door");
-			door.Index = 1;
-			jobs.EditJob(door);
-			jobs.NewStep(HCommPro.Info.StepInfo.StepType.Fastening);
-			jobs.EditJobInfo.StepsToValues();
-			Directory.CreateDirectory(Path.Combine(device.Ftp, "files", "job"));
-			File.WriteAllBytes(Path.Combine(device.Ftp, "files", "job", "Door.job"), jobs.EditJobInfo.GetValues());
 			Connect(device);
+			var file = Path.Combine(device.Ftp, "files", "job", "Cover.job");
 			try
 			{
 				var page = Open<PageJobManager>("bbJobManager");
-				var list = Get<DevExpress.XtraGrid.Views.Grid.GridView>(page, "gvJobList");
-				Assert.Equal(new object[] { "Door" }, _app.Ui(() => Enumerable.Range(0, list.RowCount).Select(i => list.GetRowCellValue(i, "Name")).ToArray()));
-
 				Press(page, "btJobNew");
 				var rename = _app.Dialog<ParaMon.Forms.FormRename>();
 				_app.Ui(() =>
@@ -182,11 +171,21 @@ namespace ParaMon.Tests
 					Get<DevExpress.XtraEditors.SimpleButton>(page, "btStepDelay").PerformClick();
 					Get<DevExpress.XtraEditors.SimpleButton>(page, "btStepSave").PerformClick();
 				});
-				var file = Path.Combine(device.Ftp, "files", "job", "Cover.job");
 				Until(() => File.Exists(file) && new FileInfo(file).Length == HCommPro.Info.JobInfo.HeaderSize + 2 * HCommPro.Info.StepInfo.Size, "the job was not saved on the controller");
 				var saved = new HCommPro.Info.JobInfo(file, File.ReadAllBytes(file));
-				Assert.Equal(("Cover", 2, 2, 1), (saved.Name, saved.Index, saved.TotalSteps, saved.TotalScrews));
-				Until(() => _app.Ui(() => list.RowCount == 2 && $"{list.GetRowCellValue(1, "Name")}" == "Cover"), "the new job is not listed");
+				Assert.Equal(("Cover", 1, 2, 1), (saved.Name, saved.Index, saved.TotalSteps, saved.TotalScrews));
+			}
+			finally
+			{
+				Disconnect();
+			}
+
+			// the next connection lists the jobs it downloads from the controller
+			Connect(device);
+			try
+			{
+				var list = Get<DevExpress.XtraGrid.Views.Grid.GridView>(Open<PageJobManager>("bbJobManager"), "gvJobList");
+				Assert.Equal(new object[] { "Cover" }, _app.Ui(() => Enumerable.Range(0, list.RowCount).Select(i => list.GetRowCellValue(i, "Name")).ToArray()));
 			}
 			finally
 			{

@@ -248,7 +248,7 @@ namespace ParaMon.Modules
             tbDelayTimeUnitValue.Properties.AddEnum<DelayTimeUnitTypes>();
             tbDelayBarcodeTypeValue.Properties.AddEnum<DelayBarcodeTypes>();
             gcBarcodeImport.DataSource = ImportBarcodeItems;
-            if (!Directory.Exists(JobManager.JobFolder)) return;
+            Directory.CreateDirectory(JobManager.JobFolder);
             string[] files = Directory.GetFiles(JobManager.JobFolder, "*.job");
             Manager.Job.JobInfos.Clear();
             try
