@@ -229,7 +229,20 @@ namespace DevExpress.XtraEditors
         public GroupElementLocation CustomHeaderButtonsLocation { get; set; }
         public LookAndFeel.UserLookAndFeel LookAndFeel { get; } = new LookAndFeel.UserLookAndFeel();
         public event XtraBars.Docking2010.BaseButtonEventHandler CustomButtonClick;
-        protected override void OnCreateControl() { Appearance.ApplyTo(this); base.OnCreateControl(); }
+        protected override void OnCreateControl()
+        {
+            Appearance.ApplyTo(this);
+            // the header buttons: small buttons at the right end of the caption
+            var x = Width - 4;
+            foreach (var button in CustomHeaderButtons.Where(b => b.Properties.Visible).Reverse())
+            {
+                var b = new Button { Text = button.Properties.Caption, AutoSize = true, Height = 18, Enabled = button.Properties.Enabled, Anchor = AnchorStyles.Top | AnchorStyles.Right };
+                b.Click += (s, e) => CustomButtonClick?.Invoke(this, new XtraBars.Docking2010.BaseButtonEventArgs(button));
+                Controls.Add(b);
+                b.Location = new Point(x -= b.Width + 2, 0);
+            }
+            base.OnCreateControl();
+        }
     }
 
     public class SeparatorControl : Control, ISupportInitialize

@@ -6,6 +6,7 @@ using System.Net;
 using System.Net.Sockets;
 using System.Threading;
 using DevExpress.XtraBars;
+using DevExpress.XtraBars.Ribbon;
 using ParaMon.Manager;
 using ParaMon.Modules;
 using Xunit;
@@ -83,6 +84,8 @@ namespace ParaMon.Tests
 			});
 			_app.Click(_app.Field<BarButtonItem>("bbConnect")).Wait(10000);
 			Until(() => StateManager.ConnectedNodeItem?.Progress >= 100, "the group did not connect");
+			// the Pro X pages' ribbon tabs are there to click
+			Until(() => _app.Ui(() => _app.Field<RibbonPageCategory>("rbpcDevice").Visible && _app.Field<RibbonPage>("rbpSetting").Visible && _app.Field<RibbonPage>("rbpManager").Visible), "the Pro X ribbon pages are hidden");
 			return _app.Property<HCommPro.HCommPro>("HPro");
 		}
 

@@ -1071,7 +1071,6 @@ namespace ParaMon
             rbpSetting.Groups.AddRange(new DevExpress.XtraBars.Ribbon.RibbonPageGroup[] { rbpgSetting, rbpgSystem });
             rbpSetting.Name = "rbpSetting";
             resources.ApplyResources(rbpSetting, "rbpSetting");
-            rbpSetting.Visible = false;
             // 
             // rbpgSetting
             // 
@@ -1102,7 +1101,6 @@ namespace ParaMon
             rbpManager.Groups.AddRange(new DevExpress.XtraBars.Ribbon.RibbonPageGroup[] { rbpgManagers });
             rbpManager.Name = "rbpManager";
             resources.ApplyResources(rbpManager, "rbpManager");
-            rbpManager.Visible = false;
             // 
             // rbpgManagers
             // 
