@@ -9,6 +9,7 @@ using DevExpress.XtraBars;
 using DevExpress.XtraBars.Ribbon;
 using ParaMon.Manager;
 using ParaMon.Modules;
+using ParaMon.Utils;
 using Xunit;
 
 namespace ParaMon.Tests
@@ -144,6 +145,17 @@ namespace ParaMon.Tests
 				_app.Ui(() => { user.Text = ""; proxy.Value = 0; });
 				Open<PageSetManager>("bbProShare");
 				Until(() => _app.Ui(() => user.Text == "operator" && proxy.Value == 502), "the block was not read back");
+
+				// an output port set to "fastening OK" in the output list is written as that type
+				Open<PageSetManager>("bbProOutput");
+				_app.Ui(() =>
+				{
+					var editor = (ParaMon.Forms.ListItemLookUpEdit)Get<DevExpress.XtraGrid.Columns.GridColumn>(page, "colOutType").ColumnEdit;
+					var fastenOk = editor.Items.First(x => x.Description == HCommPro.Manager.SetManager.OutputSet.OutputTypes.FastenOk.GetDisplayFromEnum());
+					Get<DevExpress.XtraGrid.Views.Grid.GridView>(page, "gvOutput").SetRowCellValue(0, "Type", fastenOk.Value);
+				});
+				var io = Path.Combine(device.Ftp, "files", "set", "io.dat");
+				Until(() => File.Exists(io) && File.ReadAllBytes(io)[33] == (byte)HCommPro.Manager.SetManager.OutputSet.OutputTypes.FastenOk, "the output type was not written");
 			}
 			finally
 			{

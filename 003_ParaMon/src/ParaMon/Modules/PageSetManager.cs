@@ -422,7 +422,7 @@ public partial class PageSetManager : DevExpress.XtraEditors.XtraUserControl, IM
             this.OutputItems.Add(new OutputItem { No = i + 1 });
         }
 
-        this.colOutType.ColumnEdit = new ListItemLookUpEdit(Enum.GetValues(typeof(OutputSet.OutputTypes)).Cast<OutputSet.OutputTypes>().Where(output => (int)output < 9).Select(output => output.GetDisplayFromEnum()).ToList(), "Description");
+        this.colOutType.ColumnEdit = new ListItemLookUpEdit(Enum.GetValues(typeof(OutputSet.OutputTypes)).Cast<OutputSet.OutputTypes>().Distinct().Where(output => (int)output < 9).Select(output => output.GetDisplayFromEnum()).ToList(), "Description");
 
         var list = Enum.GetValues(typeof(LogSet.GraphTypes)).Cast<LogSet.GraphTypes>().Select(x => x.GetDisplayFromEnum()).ToList();
         this.cbLogChannel1.Properties.Items.AddRange(list);
