@@ -827,6 +827,7 @@ namespace DevExpress.XtraBars.Navigation
 {
     public class NavigationPageBase : XtraEditors.PanelControl
     {
+        internal void MakeHandle() { if (!IsHandleCreated) CreateHandle(); }
         public string Caption { get; set; }
         public ImageOptionsBase ImageOptions { get; } = new ImageOptionsBase();
     }
@@ -880,6 +881,13 @@ namespace DevExpress.XtraBars.Navigation
 
         public void BeginInit() { }
         public void EndInit() { if (selectedPage == null && Pages.Count > 0) SelectedPage = Pages[0]; }
+
+        // Mono answers InvokeRequired false for a control without a handle (.NET asks its parent): hidden pages get theirs with the frame.
+        protected override void OnHandleCreated(EventArgs e)
+        {
+            base.OnHandleCreated(e);
+            foreach (var page in Pages) page.MakeHandle();
+        }
     }
 
     public class NavigationPageCollection : List<NavigationPageBase>

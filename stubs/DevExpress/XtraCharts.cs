@@ -236,6 +236,7 @@ namespace DevExpress.XtraCharts
 
         /// <summary>Shows the whole ranges again (the stand-in does not zoom).</summary>
         public void ResetZoom() => Chart?.Invalidate();
+        public void ResetZoom(XYDiagramPane pane) => ResetZoom();
     }
 
     public class SwiftPlotDiagram : XYDiagram
@@ -446,7 +447,11 @@ namespace DevExpress.XtraCharts
             var plot = new Rectangle(bounds.X + left, bounds.Y + 8 + legendHeight, Math.Max(10, bounds.Width - left - right - 8), Math.Max(10, bounds.Height - 8 - legendHeight - font.Height - 14));
 
             // ranges
-            var xs = series.SelectMany(s => s.Points.Select(p => p.NumericalArgument)).DefaultIfEmpty(0).ToList();
+            // qualitative arguments (texts that are not numbers) lie in the order they first appear
+            var texts = series.SelectMany(s => s.Points).Select(p => p.Argument as string).Where(a => a != null && Range.ToDouble(a) == null).Distinct().ToList();
+            var order = texts.Select((a, n) => (a, n)).ToDictionary(t => t.a, t => (double)t.n);
+            double Arg(SeriesPoint p) => p.Argument is string a && order.TryGetValue(a, out var n) ? n : p.NumericalArgument;
+            var xs = series.SelectMany(s => s.Points.Select(Arg)).DefaultIfEmpty(0).ToList();
             var (xMin, xMax) = axisX.Range(xs.Min(), xs.Count > 1 ? xs.Max() : xs.Min() + 1);
             var yRanges = axesY.ToDictionary(a => a, a =>
             {
@@ -466,7 +471,7 @@ namespace DevExpress.XtraCharts
             for (var i = 0; i <= 4; i++)
             {
                 var x = xMin + (xMax - xMin) * i / 4;
-                var label = axisX.CustomLabels.Count > 0 ? "" : dateTime ? DateTime.FromOADate(x).ToString(xy.AxisX.DateTimeScaleOptions.MeasureUnit <= DateTimeMeasureUnit.Second ? "HH:mm:ss.fff" : "HH:mm:ss") : Round(x);
+                var label = axisX.CustomLabels.Count > 0 ? "" : texts.Count > 0 ? texts[Math.Max(0, Math.Min(texts.Count - 1, (int)Math.Round(x)))] : dateTime ? DateTime.FromOADate(x).ToString(xy.AxisX.DateTimeScaleOptions.MeasureUnit <= DateTimeMeasureUnit.Second ? "HH:mm:ss.fff" : "HH:mm:ss") : Round(x);
                 var px = X(x);
                 g.DrawLine(Pens.Gainsboro, px, plot.Top, px, plot.Bottom);
                 var size = g.MeasureString(label, font);
@@ -502,7 +507,7 @@ namespace DevExpress.XtraCharts
             {
                 var view = views[i];
                 var axis = AxisYOf(xy, view);
-                var points = series[i].Points.Where(p => p.Values.Length > 0).Select(p => new PointF(X(p.NumericalArgument), Y(axis, p.Values[0]))).ToList();
+                var points = series[i].Points.Where(p => p.Values.Length > 0).Select(p => new PointF(X(Arg(p)), Y(axis, p.Values[0]))).ToList();
                 if (points.Count == 0) continue;
                 var style = (view as LineSeriesView)?.LineStyle ?? (view as SwiftPlotSeriesView)?.LineStyle;
                 using (var pen = new Pen(ColorOf(i, series), Math.Max(1, style?.Thickness ?? 1)) { DashStyle = Dash(style?.DashStyle ?? DashStyle.Solid) })

@@ -632,10 +632,11 @@ namespace DevExpress.XtraEditors
     public class SpinEdit : BaseEdit
     {
         private readonly NumericUpDown spin = new NumericUpDown { Minimum = decimal.MinValue, Maximum = decimal.MaxValue, BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle };
+        private bool limiting; // new limits move the box's value: that is no edit of the user's
 
         public SpinEdit()
         {
-            spin.ValueChanged += (s, e) => SetFromUser(spin.Value);
+            spin.ValueChanged += (s, e) => { if (!limiting) SetFromUser(spin.Value); };
             Host(spin);
             Height = spin.PreferredHeight;
             base.EditValue = 0m;
@@ -658,8 +659,10 @@ namespace DevExpress.XtraEditors
         protected internal override void OnPropertiesChanged()
         {
             var p = Properties;
+            limiting = true;
             spin.Minimum = p.MinValue != 0 || p.MaxValue != 0 ? p.MinValue : decimal.MinValue;
             spin.Maximum = p.MinValue != 0 || p.MaxValue != 0 ? p.MaxValue : decimal.MaxValue;
+            limiting = false;
             spin.Increment = p.Increment;
             spin.DecimalPlaces = p.IsFloatValue ? DecimalPlaces(p) : 0;
             spin.ReadOnly = p.ReadOnly;

@@ -46,7 +46,6 @@ namespace DevExpress.XtraLayout
         public LayoutGroupItemCollection Items { get; } = new LayoutGroupItemCollection();
         public DefaultBoolean EnableIndentsWithoutBorders { get; set; }
         public bool GroupBordersVisible { get; set; } = true;
-        internal IEnumerable<BaseLayoutItem> AllItems => Items.SelectMany(i => i is LayoutControlGroup g ? new[] { i }.Concat(g.AllItems) : new[] { i });
     }
 
     public class LayoutGroupItemCollection : List<BaseLayoutItem>
@@ -83,21 +82,35 @@ namespace DevExpress.XtraLayout
         {
             base.OnLayout(levent);
             if (Root == null) return;
-            foreach (var item in Root.AllItems.OfType<LayoutControlItem>().Where(i => i.Control != null))
+            foreach (var (item, at) in Placed(Root, Point.Empty).Where(p => p.item.Control != null))
             {
-                var bounds = new Rectangle(item.Location, item.Size);
+                var bounds = new Rectangle(at, item.Size);
                 if (item.TextVisible && !string.IsNullOrEmpty(item.Text))
                 {
                     if (!captions.TryGetValue(item, out var label)) { captions[item] = label = new Label { AutoSize = false, TextAlign = ContentAlignment.MiddleLeft }; Controls.Add(label); }
                     var width = item.TextSize.Width > 0 ? item.TextSize.Width : TextRenderer.MeasureText(item.Text, Font).Width;
                     label.Text = item.Text;
-                    label.Bounds = new Rectangle(bounds.X + 2, bounds.Y + 2, width, Math.Max(1, bounds.Height - 4));
-                    bounds = new Rectangle(bounds.X + width + 6, bounds.Y, Math.Max(1, bounds.Width - width - 6), bounds.Height);
+                    if (item.TextLocation == Locations.Top)
+                    {
+                        var height = Math.Max(item.TextSize.Height, Font.Height) + 4;
+                        label.Bounds = new Rectangle(bounds.X + 2, bounds.Y + 2, Math.Max(1, bounds.Width - 4), height);
+                        bounds = new Rectangle(bounds.X, bounds.Y + height + 2, bounds.Width, Math.Max(1, bounds.Height - height - 2));
+                    }
+                    else
+                    {
+                        label.Bounds = new Rectangle(bounds.X + 2, bounds.Y + 2, width, Math.Max(1, bounds.Height - 4));
+                        bounds = new Rectangle(bounds.X + width + 6, bounds.Y, Math.Max(1, bounds.Width - width - 6), bounds.Height);
+                    }
                 }
                 if (item.Control.Parent != this) Controls.Add(item.Control);
                 item.Control.Bounds = Rectangle.Inflate(bounds, -2, -2);
             }
         }
+
+        // Items lie where the designer put them inside their group; a group with borders keeps room for its frame and caption.
+        private static IEnumerable<(LayoutControlItem item, Point at)> Placed(LayoutControlGroup group, Point at) => group.Items.SelectMany(i =>
+            i is LayoutControlGroup g ? Placed(g, new Point(at.X + g.Location.X + (g.GroupBordersVisible ? 12 : 0), at.Y + g.Location.Y + (g.GroupBordersVisible ? 31 : 0)))
+            : i is LayoutControlItem c ? new[] { (c, new Point(at.X + c.Location.X, at.Y + c.Location.Y)) } : Enumerable.Empty<(LayoutControlItem, Point)>());
     }
 }
 

@@ -65,6 +65,7 @@ namespace Device
 		private readonly List<ushort[]> _results = new List<ushort[]>();
 		private readonly Queue<ushort[]> _adBlocks = new Queue<ushort[]>();
 		private readonly List<byte[]> _later = new List<byte[]>(); // frames pushed after the current answer
+		private readonly object _wire = new object(); // one frame at a time on the link
 		private readonly ushort[][] _barcodes = Enumerable.Range(0, 30).Select(_ => new ushort[39]).ToArray();
 		private readonly int _end, _init;
 		private DateTime _graphUntil;
@@ -106,7 +107,7 @@ namespace Device
 				_write.Remove(a);                   // error history: read only
 			foreach (var a in new[] { 962, 963 })
 				_write[a] = (0, 255);              // calibration value, high and low byte (DriverCal)
-			Span(_write, 4000, 4011);              // remote commands
+			Span(_write, 4000, 4012);              // remote commands, auto-customizing
 			Span(_write, 4100, 4110);              // graph trigger and settings, calibration start
 			Span(_write, 5000, 5038);              // barcode table entry
 			_holding.UnionWith(_write.Keys);
@@ -178,10 +179,13 @@ namespace Device
 		// Answers one request PDU (function code + data) through reply; frames that follow the answer go out through Push.
 		public void Handle(byte[] pdu, Action<byte[]> reply)
 		{
-			reply(Answer(pdu));
-			var later = _later.ToList();
-			_later.Clear();
-			later.ForEach(frame => Push?.Invoke(frame));
+			lock (_wire)
+			{
+				reply(Answer(pdu));
+				var later = _later.ToList();
+				_later.Clear();
+				later.ForEach(frame => Push?.Invoke(frame));
+			}
 		}
 
 		private byte[] Answer(byte[] pdu)
@@ -257,6 +261,12 @@ namespace Device
 			}
 			else if (addr == 4006 || addr == 4007)
 				_reg[3312] = Outputs();
+			else if (addr == 4012 && value == 1) // auto-customizing apply: the suggested free speed and seating point go into the preset
+			{
+				SetParam("Free speed", Preset, _reg[3403]);
+				SetParam("Seating point", Preset, _reg[3405]);
+				_reg[4012] = 0;
+			}
 			else if (addr == 4100)
 				_graphUntil = value == 1 ? DateTime.Now.AddSeconds(15) : DateTime.MinValue; // the program repeats it every 5 s
 			else if (addr == 4110 && value == 1) // calibration: the sensor reading of the last result and the stored value
@@ -292,6 +302,12 @@ namespace Device
 			: (ushort)(_reg[3306] | _reg[3305] << 1 | (_reg[3305] == 0 && _total > 0 ? 4 : 0) | (_reg[3308] > 0 ? 8 : 0));
 
 		private int Param(string name, int preset) => _fastening.TryGetValue(name, out var a) && preset - 1 < a.Length ? _reg[a[preset - 1]] : 0;
+
+		private void SetParam(string name, int preset, int value)
+		{
+			if (_fastening.TryGetValue(name, out var a) && preset - 1 < a.Length && _write.TryGetValue(a[preset - 1], out var r))
+				_reg[a[preset - 1]] = (ushort)Math.Max(r.min, Math.Min(r.max, value));
+		}
 
 		// A fastening run-down of the current preset: the result goes into the status, real-time and AutoCustom blocks,
 		// the MOR backup ring and the graph frames. False when the tool lock forbids it.
@@ -331,7 +347,10 @@ namespace Device
 			_reg[3307] = _reg[4003] = 0;
 			_reg[3312] = Outputs();
 			Record(c, ok ? 1 : 2);
-			var custom = new[] { c.Angle1, c.Angle2, c.Speed, Param("Free speed", p), c.FreeAngle, Param("Seating point", p) }.Select(x => (ushort)x).ToArray();
+			// while auto-customizing (4011) the run-down suggests a free speed and a seating point (earlier on a hard joint, 4010)
+			var customizing = _reg[4011] == 1;
+			var custom = new[] { c.Angle1, c.Angle2, c.Speed, customizing ? c.Speed * 2 : Param("Free speed", p), c.FreeAngle,
+				customizing ? c.FreeAngle * (_reg[4010] == 1 ? 8 : 9) / 10 : Param("Seating point", p) }.Select(x => (ushort)x).ToArray();
 			custom.CopyTo(_reg, 3400);
 			custom.CopyTo(_reg, 3320);
 			Graph(c);
@@ -420,17 +439,25 @@ namespace Device
 			var samples = data.Select(x => (ushort)x);
 			if (Model.StartsWith("MDT"))
 			{
-				// GR_DATA frames of up to 50 samples a channel, then GR_DONE with the result
+				// GR_DATA frames of up to 50 samples a channel as the run-down goes on, then GR_DONE with the result
+				var frames = new List<byte[]>();
 				for (int i = 0, part = 0; i < length; i += 50, part++)
 				{
 					var chunk = new List<ushort> { (ushort)part, (ushort)ch1, (ushort)ch2 };
 					var take = Math.Min(50, length - i);
 					if (ch1 > 0) chunk.AddRange(samples.Skip(i).Take(take));
 					if (ch2 > 0) chunk.AddRange(samples.Skip((ch1 > 0 ? length : 0) + i).Take(take));
-					Push?.Invoke(Words(0x64, chunk));
+					frames.Add(Words(0x64, chunk));
 				}
-				Push?.Invoke(Words(0x65, new[] { 0, ch1, ch2, c.TimeMs, c.Target, c.Torque, c.Seating, c.Clamp, c.Prevailing, c.SnugTorque, c.Speed,
+				frames.Add(Words(0x65, new[] { 0, ch1, ch2, c.TimeMs, c.Target, c.Torque, c.Seating, c.Clamp, c.Prevailing, c.SnugTorque, c.Speed,
 					c.Angle1, c.Angle2, c.SnugAngle, c.Error, c.Remain, status }.Select(x => (ushort)x).ToArray()));
+				var push = Push;
+				new System.Threading.Thread(() => frames.ForEach(frame =>
+				{
+					lock (_wire)
+						push?.Invoke(frame);
+					System.Threading.Thread.Sleep(50);
+				})) { IsBackground = true }.Start();
 				return;
 			}
 			var head = Model == "BMT"

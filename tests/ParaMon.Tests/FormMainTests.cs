@@ -162,7 +162,7 @@ namespace ParaMon.Tests
 			Assert.All(Enum.GetValues(typeof(ModelManager.ToolModelCodes)).Cast<ModelManager.ToolModelCodes>(),
 				code => Assert.NotEmpty(XmlManager.XmlTable[code]));
 			// every page in the build is made (one that throws would stop the loading of the rest)
-			Assert.Equal(new[] { "AdvancedPlus", "RealTime", "GraphPro", "Error", "Barcode", "ToolManager", "SetManager" }, PageManager.Pages.Select(p => $"{p.Tag}"));
+			Assert.Equal(new[] { "AdvancedPlus", "RealTime", "RealTimePlus", "Graph", "GraphMdt", "GraphAd", "GraphBmt", "GraphPro", "Remote", "Error", "AutoCustom", "Barcode", "MorBackup", "MorBackupPlus", "ToolManager", "SetManager" }.OrderBy(x => x), PageManager.Pages.Select(p => $"{p.Tag}").OrderBy(x => x)); // a closed page is made again at the end
 			Assert.Equal(1L, _app.Query("PRAGMA user_version"));
 			Assert.Equal("Log-in", _app.Field<BarButtonItem>("bbLogin").Caption);
 		}

@@ -50,6 +50,7 @@ namespace ParaMon.Forms
         private readonly NumericUpDown tbPreset = new NumericUpDown { Maximum = 31 };
         private readonly NumericUpDown tbStart = new NumericUpDown { Maximum = BarcodeItem.BarcodeLen };
         private readonly NumericUpDown tbEnd = new NumericUpDown { Maximum = BarcodeItem.BarcodeLen };
+        private int lastIndex; // index of the last scan shown
 
         public FormBarcode(BarcodeItem item)
         {
@@ -101,7 +102,9 @@ namespace ParaMon.Forms
         /// </summary>
         public void UpdateBarcode(PageBarcode.RealTimeSimpleItem item)
         {
-            if (!IsHandleCreated) return;
+            // a real-time record with the status Barcode is a scan: shown once, then the box is the user's again
+            if (item.Status != Utils.EnumManager.StatusTypes.Barcode || item.Index == lastIndex || !IsHandleCreated) return;
+            lastIndex = item.Index;
             BeginInvoke(new Action(() => tbBarcode.Text = item.Barcode));
         }
     }

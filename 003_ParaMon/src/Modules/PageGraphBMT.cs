@@ -16,9 +16,10 @@ using DevExpress.XtraGrid.Views.Grid;
 using ParaMon.Localization.Caption;
 using ParaMon.Localization.Message;
 using ParaMon.Manager;
-using ParaMon.Manager.XmlManager;
+using static ParaMon.Manager.XmlManager;
 using ParaMon.Utils;
-using ParaMon.Utils.EnumManager;
+using static ParaMon.Utils.EnumManager;
+using Message = ParaMon.Localization.Message.Message;
 
 namespace ParaMon.Modules;
 
@@ -46,12 +47,12 @@ public partial class PageGraphBmt : XtraUserControl, IModule, IMonitor {
         if (values == null || values.Length != count) return;
         if (cbAutoSave.Checked) SaveItems.Add(new GraphItem(GraphItems.Count, values));
         GraphItems.Add(new GraphItem(GraphItems.Count, values));
-        if (gcGraph.InvokeRequired) gcGraph.BeginInvoke(delegate {
+        if (gcGraph.InvokeRequired) gcGraph.BeginInvoke((MethodInvoker)delegate {
             gcGraph.RefreshDataSource();
             gvGraph.MoveLast();
         });
         if (chart.InvokeRequired)
-            chart.BeginInvoke(delegate { UpdateChart(GraphItems.Last()); });
+            chart.BeginInvoke((MethodInvoker)delegate { UpdateChart(GraphItems.Last()); });
     }
 
     public void UpdateParentForm(FormMain form) {
@@ -193,10 +194,10 @@ public partial class PageGraphBmt : XtraUserControl, IModule, IMonitor {
                         sb.Append(item.Error).Append(',');
                         sb.Append(item.RemainScrew).Append(',');
                         sb.Append(item.Status.GetDisplayFromEnum()).Append(',');
-                        if (item.Channel1 != GraphChannelTypes.NotUse)
+                        if (item.Channel1 != GraphChannelTypes.None)
                             foreach (var value in item.GraphData[0])
                                 sb.Append(value.ToString(Info)).Append(',');
-                        if (item.Channel2 != GraphChannelTypes.NotUse)
+                        if (item.Channel2 != GraphChannelTypes.None)
                             foreach (var value in item.GraphData[1])
                                 sb.Append(value.ToString(Info)).Append(',');
                         sb.Remove(sb.Length - 1, 1);
@@ -252,11 +253,11 @@ public partial class PageGraphBmt : XtraUserControl, IModule, IMonitor {
 
                 if (!IsHandleCreated) return;
 
-                gcGraph.BeginInvoke(delegate {
+                gcGraph.BeginInvoke((MethodInvoker)delegate {
                     gcGraph.RefreshDataSource();
                     gvGraph.MoveLast();
                 });
-                chart.BeginInvoke(delegate {
+                chart.BeginInvoke((MethodInvoker)delegate {
                     if (GraphItems.Count > 0)
                         UpdateChart(GraphItems.Last());
                 });
@@ -279,10 +280,10 @@ public partial class PageGraphBmt : XtraUserControl, IModule, IMonitor {
             GraphItems.Clear();
 
             if (!IsHandleCreated) return;
-            gcGraph.BeginInvoke(delegate {
+            gcGraph.BeginInvoke((MethodInvoker)delegate {
                 gcGraph.RefreshDataSource();
             });
-            chart.BeginInvoke(delegate {
+            chart.BeginInvoke((MethodInvoker)delegate {
                 for (var idx = 0; idx < chart.Series.Count; idx++)
                     chart.Series[idx].Points.Clear();
                 chart.Series[0].Name = Caption.Channel + " 1";
@@ -310,7 +311,7 @@ public partial class PageGraphBmt : XtraUserControl, IModule, IMonitor {
         if (selectRow is not GraphItem item) return;
 
         if (!IsHandleCreated) return;
-        chart.BeginInvoke(delegate {
+        chart.BeginInvoke((MethodInvoker)delegate {
             UpdateChart(item);
         });
     }
@@ -431,10 +432,10 @@ public partial class PageGraphBmt : XtraUserControl, IModule, IMonitor {
             sb.Append(item.Error).Append(',');
             sb.Append(item.RemainScrew).Append(',');
             sb.Append(item.Status.GetDisplayFromEnum()).Append(',');
-            if (item.Channel1 != GraphChannelTypes.NotUse)
+            if (item.Channel1 != GraphChannelTypes.None)
                 foreach (var value in item.GraphData[0])
                     sb.Append(value.ToString(Info)).Append(',');
-            if (item.Channel2 != GraphChannelTypes.NotUse)
+            if (item.Channel2 != GraphChannelTypes.None)
                 foreach (var value in item.GraphData[1])
                     sb.Append(value.ToString(Info)).Append(',');
             sb.Remove(sb.Length - 1, 1);
@@ -498,13 +499,13 @@ public partial class PageGraphBmt : XtraUserControl, IModule, IMonitor {
     protected class GraphItem {
         public GraphItem(int index, IReadOnlyCollection<int> values) {
             Values.AddRange(values.Take(Count));
-            if (Channel1 != GraphChannelTypes.NotUse) {
+            if (Channel1 != GraphChannelTypes.None) {
                 var digit =
                     Channel1 is GraphChannelTypes.Torque or GraphChannelTypes.TorqueAngle ? 100d : 1d;
                 GraphData.Add(new List<double>(values.Skip(Count).Take(Length).Select(value => value / digit)));
             }
 
-            if (Channel2 != GraphChannelTypes.NotUse) {
+            if (Channel2 != GraphChannelTypes.None) {
                 var digit =
                     Channel2 is GraphChannelTypes.Torque or GraphChannelTypes.TorqueAngle ? 100d : 1d;
                 GraphData.Add(new List<double>(values.Skip(Count).Skip(Length).Take(Length).Select(value => value / digit)));
@@ -537,12 +538,12 @@ public partial class PageGraphBmt : XtraUserControl, IModule, IMonitor {
             Error = Convert.ToInt32(values[18]);
             RemainScrew = Convert.ToInt32(values[19]);
             Status = values[20].GetEnumFromDesc<StatusTypes>().Item2;
-            var columnCount = Count + 2 + (Channel1 != GraphChannelTypes.NotUse ? Length : 0) + (Channel2 != GraphChannelTypes.NotUse ? Length : 0);
+            var columnCount = Count + 2 + (Channel1 != GraphChannelTypes.None ? Length : 0) + (Channel2 != GraphChannelTypes.None ? Length : 0);
             if (values.Count != columnCount) throw new Exception(Message.OutOfStructData);
 
-            if (Channel1 != GraphChannelTypes.NotUse)
+            if (Channel1 != GraphChannelTypes.None)
                 GraphData.Add(new List<double>(values.Skip(Count + 2).Take(Length).Select(x => double.Parse(x, info))));
-            if (Channel2 != GraphChannelTypes.NotUse)
+            if (Channel2 != GraphChannelTypes.None)
                 GraphData.Add(new List<double>(values.Skip(Count + 2).Skip(Length).Take(Length)
                     .Select(x => double.Parse(x, info))));
         }

@@ -38,7 +38,7 @@ namespace ParaMon.Modules
         {
             components = new System.ComponentModel.Container();
             DevExpress.XtraLayout.LayoutControlItem layoutControlItem1;
-            System.Resources.ComponentResourceManager resources = new System.Resources.ComponentResourceManager(typeof(PageRemote));
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(PageRemote));
             DevExpress.XtraCharts.XYDiagram xyDiagram1 = new DevExpress.XtraCharts.XYDiagram();
             DevExpress.XtraCharts.LayoutDefinition layoutDefinition1 = new DevExpress.XtraCharts.LayoutDefinition();
             DevExpress.XtraCharts.LayoutDefinition layoutDefinition2 = new DevExpress.XtraCharts.LayoutDefinition();

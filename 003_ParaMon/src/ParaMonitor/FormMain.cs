@@ -91,7 +91,7 @@ namespace ParaMon
 
                             StateManager.WorkState.Parameter.Items.Add(new ParamManager.Item.ValueItem(5006, 1));
                             StateManager.WorkState.Barcode++;
-                            StateManager.WorkState.State = (StateManager.WorkState.Barcode < PageBarcode.BarcodeCount) ? StateManager.OperationState.WorkTypes.Barcode : StateManager.OperationState.WorkTypes.None;
+                            StateManager.WorkState.State = (StateManager.WorkState.Barcode < PageBarcode.BarcodeCount) ? StateManager.OperationState.WorkTypes.BarcodeStart : StateManager.OperationState.WorkTypes.BackupComplete;
 
                             break;
                     }

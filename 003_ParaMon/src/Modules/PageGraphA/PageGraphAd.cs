@@ -22,11 +22,11 @@ using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using ParaMon.Localization.Caption;
 using ParaMon.Localization.Message;
 using ParaMon.Manager;
-using ParaMon.Manager.ModelManager;
-using ParaMon.Manager.PageManager;
-using ParaMon.Manager.XmlManager;
+using static ParaMon.Manager.ModelManager;
+using static ParaMon.Manager.PageManager;
+using static ParaMon.Manager.XmlManager;
 using ParaMon.Utils;
-using ParaMon.Utils.EnumManager;
+using static ParaMon.Utils.EnumManager;
 
 using Message = ParaMon.Localization.Message.Message;
 
@@ -248,7 +248,7 @@ namespace ParaMon.Modules
 								record.Append(item.RemainScrew).Append(',');
 								record.Append($"{item.Status.GetDisplayFromEnum()}").Append(',');
 
-								if (item.Channel1 != GraphChannelTypes.NONE)
+								if (item.Channel1 != GraphChannelTypes.None)
 								{
 									foreach (double data in item.GraphData[0])
 									{
@@ -256,7 +256,7 @@ namespace ParaMon.Modules
 									}
 								}
 
-								if(item.Channel2 != GraphChannelTypes.NONE)
+								if(item.Channel2 != GraphChannelTypes.None)
 								{
 									foreach (double data in item.GraphData[1])
 									{
@@ -393,7 +393,7 @@ namespace ParaMon.Modules
 
 		private void UpdateChart(GraphItem item)
 		{
-			int totalCount = (item.Channel1 > GraphChannelTypes.NONE ? 1 : 0) + (item.Channel2 > GraphChannelTypes.NONE ? 1 : 0);
+			int totalCount = (item.Channel1 > GraphChannelTypes.None ? 1 : 0) + (item.Channel2 > GraphChannelTypes.None ? 1 : 0);
 			int sampling = item.Channel1 != GraphChannelTypes.TorqueAngle ? item.Sampling == GraphSamplingTypes.Ms5 ? 5 : item.Sampling == GraphSamplingTypes.Ms10 ? 10 : item.Sampling == GraphSamplingTypes.Ms15 ? 15 : 30
 			: item.Sampling == GraphSamplingTypes.Ms5 ? 5 : item.Sampling == GraphSamplingTypes.Ms10 ? 9 : item.Sampling == GraphSamplingTypes.Ms15 ? 18 : 36;
 			string unit = item.Channel1 == GraphChannelTypes.TorqueAngle ? "º" : "ms";
@@ -426,7 +426,7 @@ namespace ParaMon.Modules
 				chart.Series[i].Points.AddRange(points);
 				chart.Series[i].Name = $"{ch.GetDisplayFromEnum()}";
 				chart.Series[i].LegendText = $"{ch.GetDisplayFromEnum()}";
-				chart.Series[i].Visible = ch > GraphChannelTypes.NONE;
+				chart.Series[i].Visible = ch > GraphChannelTypes.None;
 			}
 		}
 
@@ -592,7 +592,7 @@ namespace ParaMon.Modules
 					record.Append(item.RemainScrew).Append(',');
 					record.Append($"{item.Status.GetDisplayFromEnum()}").Append(',');
 
-					if (item.Channel1 != GraphChannelTypes.NONE)
+					if (item.Channel1 != GraphChannelTypes.None)
 					{
 						foreach (double data in item.GraphData[0])
 						{
@@ -600,7 +600,7 @@ namespace ParaMon.Modules
 						}
 					}
 
-					if (item.Channel2 != GraphChannelTypes.NONE)
+					if (item.Channel2 != GraphChannelTypes.None)
 					{
 						foreach (double data in item.GraphData[1])
 						{
@@ -629,13 +629,13 @@ namespace ParaMon.Modules
 			{
 				Values.AddRange(values.Take(Count));
 
-				if (Channel1 != GraphChannelTypes.NONE)
+				if (Channel1 != GraphChannelTypes.None)
 				{
 					double digit = Channel1 == GraphChannelTypes.Torque || Channel1 == GraphChannelTypes.TorqueAngle ? 100.0 : 1.0;
 					GraphData.Add(new List<double>(values.Skip(Count).Take(Length).Select(value => value / digit)));
 				}
 
-				if (Channel2 != GraphChannelTypes.NONE)
+				if (Channel2 != GraphChannelTypes.None)
 				{
 					double digit2 = Channel2 == GraphChannelTypes.Torque || Channel2 == GraphChannelTypes.TorqueAngle ? 100.0 : 1.0;
 					GraphData.Add(new List<double>(values.Skip(Count).Skip(Length).Take(Length).Select(value => value / digit2)));
@@ -667,18 +667,18 @@ namespace ParaMon.Modules
 				RemainScrew = Convert.ToInt32(values[15]);
 				Status = UtilManager.GetEnumFromDesc<StatusTypes>(values[16]).type;
 
-				int totalValues = Count + 2 + (Channel1 != GraphChannelTypes.NONE ? Length : 0) + (Channel2 != GraphChannelTypes.NONE ? Length : 0);
+				int totalValues = Count + 2 + (Channel1 != GraphChannelTypes.None ? Length : 0) + (Channel2 != GraphChannelTypes.None ? Length : 0);
 				if (values.Count != totalValues)
 				{
 					throw new Exception(Message.OutOfStructData);
 				}
 
-				if (Channel1 != GraphChannelTypes.NONE)
+				if (Channel1 != GraphChannelTypes.None)
 				{
 					GraphData.Add(new List<double>(values.Skip(Count + 2).Take(Length).Select(x => double.Parse(x, info))));
 				}
 
-				if (Channel2 != GraphChannelTypes.NONE)
+				if (Channel2 != GraphChannelTypes.None)
 				{
 					GraphData.Add(new List<double>(values.Skip(Count + 2).Skip(Length).Take(Length).Select(x => double.Parse(x, info))));
 				}

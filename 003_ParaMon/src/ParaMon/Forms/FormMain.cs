@@ -163,7 +163,7 @@ namespace ParaMon
                     HPro.RequestMessage(MessageIdTypes.AssyTool, true);
             }
 
-            if (StateManager.ConnectedNodeItem == null && ((int)module.Type <= (int)AvailablePage.PageTypes.ToolSet && (monitor = module as IMonitor) != null))
+            if (StateManager.ConnectedNodeItem == null && ((int)module.Type <= (int)AvailablePage.PageTypes.ToolSet && (monitor = module as IMonitor) != null && monitor.Address != null))
             {
 
                 for (int i = 0; i < monitor.Address.Length; i++)

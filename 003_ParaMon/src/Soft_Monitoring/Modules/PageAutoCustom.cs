@@ -18,10 +18,8 @@ using ParaMon.Forms;
 using ParaMon.Localization.Caption;
 using ParaMon.Localization.Message;
 using ParaMon.Manager;
-using ParaMon.Manager.PageManager;
-using ParaMon.Manager.XmlManager;
-using ParaMon.Protocol;
-using ParaMon.Resource;
+using static ParaMon.Manager.PageManager;
+using static ParaMon.Manager.XmlManager;
 using ParaMon.Utils;
 using Message = ParaMon.Localization.Message.Message;
 

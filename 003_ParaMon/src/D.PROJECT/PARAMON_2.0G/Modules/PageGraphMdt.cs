@@ -9,9 +9,9 @@ using HComm.Common;
 using ParaMon.Localization.Caption;
 using ParaMon.Localization.Message;
 using ParaMon.Manager;
-using ParaMon.Manager.ModelManager;
-using ParaMon.Manager.PageManager;
-using ParaMon.Manager.XmlManager;
+using static ParaMon.Manager.ModelManager;
+using static ParaMon.Manager.PageManager;
+using static ParaMon.Manager.XmlManager;
 using ParaMon.Utils;
 using System;
 using System.Collections.Generic;
@@ -235,7 +235,7 @@ namespace ParaMon.Modules
                 Collector.Add(i + 1, new List<int>());
             }
 
-            var items = Enum.GetValues(typeof(GraphChannelTypes)).Cast<GraphChannelTypes>().Select(x => GetDisplayFromEnum(x)).ToList();
+            var items = Enum.GetValues(typeof(GraphChannelTypes)).Cast<GraphChannelTypes>().Select(x => UtilManager.GetDisplayFromEnum(x)).ToList();
 
             cbChannel1.Properties.Items.AddRange(items);
             cbChannel2.Properties.Items.AddRange(items);
@@ -304,7 +304,7 @@ namespace ParaMon.Modules
                     {
                         data.AppendLine("Software," + Application.ProductName);
                         data.AppendLine($"Version,{Assembly.GetEntryAssembly()?.GetName().Version}");
-                        data.AppendLine("Device," + GetDescFromEnum(StateManager.SelectedToolType));
+                        data.AppendLine("Device," + UtilManager.GetDescFromEnum(StateManager.SelectedToolType));
                         data.AppendLine("Version," + StateManager.InfoItem.Version);
                         data.AppendLine("Serial," + StateManager.InfoItem.Serial);
                         data.AppendLine("User," + OptionManager.User);
@@ -336,8 +336,8 @@ namespace ParaMon.Modules
                     {
                         data.Append(item.Index).Append(',');
                         data.Append($"{item.Time:HH:mm:ss.fff}").Append(',');
-                        data.Append(GetDisplayFromEnum(item.Channel1)).Append(',');
-                        data.Append(GetDisplayFromEnum(item.Channel2)).Append(',');
+                        data.Append(UtilManager.GetDisplayFromEnum(item.Channel1)).Append(',');
+                        data.Append(UtilManager.GetDisplayFromEnum(item.Channel2)).Append(',');
                         data.Append(item.Length).Append(',');
                         data.Append(item.FastenTime).Append(',');
                         data.Append(item.TargetTorque.ToString(Info)).Append(',');
@@ -352,16 +352,16 @@ namespace ParaMon.Modules
                         data.Append(item.SnugAngle).Append(',');
                         data.Append(item.Error).Append(',');
                         data.Append(item.RemainScrew).Append(',');
-                        data.Append(GetDisplayFromEnum(item.Status)).Append(',');
+                        data.Append(UtilManager.GetDisplayFromEnum(item.Status)).Append(',');
 
-                        if (item.Channel1 != GraphChannelTypes.Idle)
+                        if (item.Channel1 != GraphChannelTypes.None)
                         {
                             foreach (var value in item.GraphData[0])
                             {
                                 data.Append(value.ToString(Info)).Append(',');
                             }
                         }
-                        if (item.Channel2 != GraphChannelTypes.Idle)
+                        if (item.Channel2 != GraphChannelTypes.None)
                         {
                             foreach (var value in item.GraphData[1])
                             {
@@ -411,7 +411,7 @@ namespace ParaMon.Modules
                         // 현재 선택된 모델과 다른 경우 파싱을 하지 않는다.
                         if (values.Length == 2 && values[0] == "Device")
                         {
-                            var (isSucceed, model) = GetEnumFromDesc<ToolModelCodes>(values[1]);
+                            var (isSucceed, model) = UtilManager.GetEnumFromDesc<ToolModelCodes>(values[1]);
                             if (!isSucceed || model != StateManager.SelectedToolType)
                             {
                                 throw new Exception(Message.InvalidMonitorModel);
@@ -629,7 +629,7 @@ namespace ParaMon.Modules
                 {
                     data.AppendLine("Software," + Application.ProductName);
                     data.AppendLine($"Version,{Assembly.GetEntryAssembly()?.GetName().Version}");
-                    data.AppendLine("Device," + GetDescFromEnum(StateManager.SelectedToolType));
+                    data.AppendLine("Device," + UtilManager.GetDescFromEnum(StateManager.SelectedToolType));
                     data.AppendLine("Version," + StateManager.InfoItem.Version);
                     data.AppendLine("Serial," + StateManager.InfoItem.Serial);
                     data.AppendLine("User," + OptionManager.User);
@@ -660,8 +660,8 @@ namespace ParaMon.Modules
                 var item = SaveItems.First();
                 data.Append(item.Index).Append(',');
                 data.Append($"{item.Time:HH:mm:ss.fff}").Append(',');
-                data.Append(GetDisplayFromEnum(item.Channel1)).Append(',');
-                data.Append(GetDisplayFromEnum(item.Channel2)).Append(',');
+                data.Append(UtilManager.GetDisplayFromEnum(item.Channel1)).Append(',');
+                data.Append(UtilManager.GetDisplayFromEnum(item.Channel2)).Append(',');
                 data.Append(item.Length).Append(',');
                 data.Append(item.FastenTime).Append(',');
                 data.Append(item.TargetTorque.ToString(Info)).Append(',');
@@ -676,16 +676,16 @@ namespace ParaMon.Modules
                 data.Append(item.SnugAngle).Append(',');
                 data.Append(item.Error).Append(',');
                 data.Append(item.RemainScrew).Append(',');
-                data.Append(GetDisplayFromEnum(item.Status)).Append(',');
+                data.Append(UtilManager.GetDisplayFromEnum(item.Status)).Append(',');
 
-                if (item.Channel1 != GraphChannelTypes.Idle)
+                if (item.Channel1 != GraphChannelTypes.None)
                 {
                     foreach (var value in item.GraphData[0])
                     {
                         data.Append(value.ToString(Info)).Append(',');
                     }
                 }
-                if (item.Channel2 != GraphChannelTypes.Idle)
+                if (item.Channel2 != GraphChannelTypes.None)
                 {
                     foreach (var value in item.GraphData[1])
                     {
@@ -736,8 +736,8 @@ namespace ParaMon.Modules
                 }
 
                 chart.Series[i].Points.AddRange(point);
-                chart.Series[i].Name = GetDisplayFromEnum(channel) ?? "";
-                chart.Series[i].LegendText = GetDisplayFromEnum(channel) ?? "";
+                chart.Series[i].Name = UtilManager.GetDisplayFromEnum(channel) ?? "";
+                chart.Series[i].LegendText = UtilManager.GetDisplayFromEnum(channel) ?? "";
                 chart.Series[i].Visible = channel > 0;
             }
         }
@@ -1425,12 +1425,12 @@ namespace ParaMon.Modules
             {
                 Values.AddRange(values.Take(Count));
 
-                if (Channel1 != GraphChannelTypes.Idle)
+                if (Channel1 != GraphChannelTypes.None)
                 {
                     var digit = Channel1 == GraphChannelTypes.Torque || Channel1 == GraphChannelTypes.TorqueAngle ? 100d : 1d;
                     GraphData.Add(new List<double>(values.Skip(Count).Take(length).Select(value => value / digit)));
                 }
-                if (Channel2 != GraphChannelTypes.Idle)
+                if (Channel2 != GraphChannelTypes.None)
                 {
                     var digit = Channel2 == GraphChannelTypes.Torque || Channel2 == GraphChannelTypes.TorqueAngle ? 100d : 1d;
                     GraphData.Add(new List<double>(values.Skip(Count).Skip(length).Take(length).Select(value => value / digit)));
@@ -1445,8 +1445,8 @@ namespace ParaMon.Modules
 
                 Index = Convert.ToInt32(values[0]);
                 Time = Convert.ToDateTime(values[1]);
-                Channel1 = GetEnumFromDesc<GraphChannelTypes>(values[2]).value;
-                Channel2 = GetEnumFromDesc<GraphChannelTypes>(values[3]).value;
+                Channel1 = UtilManager.GetEnumFromDesc<GraphChannelTypes>(values[2]).Item2;
+                Channel2 = UtilManager.GetEnumFromDesc<GraphChannelTypes>(values[3]).Item2;
                 Length = Convert.ToInt32(values[4]);
                 FastenTime = Convert.ToInt32(values[5]);
                 TargetTorque = float.Parse(values[6], info);
@@ -1461,19 +1461,19 @@ namespace ParaMon.Modules
                 SnugAngle = Convert.ToInt32(values[15]);
                 Error = Convert.ToInt32(values[16]);
                 RemainScrew = Convert.ToInt32(values[17]);
-                Status = GetEnumFromDesc<StatusTypes>(values[18]).value;
+                Status = UtilManager.GetEnumFromDesc<StatusTypes>(values[18]).Item2;
 
-                var temp = Count + 3 + (Channel1 != GraphChannelTypes.Idle ? Length : 0) + (Channel2 != GraphChannelTypes.Idle ? Length : 0);
+                var temp = Count + 3 + (Channel1 != GraphChannelTypes.None ? Length : 0) + (Channel2 != GraphChannelTypes.None ? Length : 0);
                 if (values.Count != temp)
                 {
                     throw new Exception(Message.OutOfStructData);
                 }
 
-                if (Channel1 != GraphChannelTypes.Idle)
+                if (Channel1 != GraphChannelTypes.None)
                 {
                     GraphData.Add(new List<double>(values.Skip(Count + 3).Take(Length).Select(x => double.Parse(x, info))));
                 }
-                if (Channel2 != GraphChannelTypes.Idle)
+                if (Channel2 != GraphChannelTypes.None)
                 {
                     GraphData.Add(new List<double>(values.Skip(Count + 3).Skip(Length).Take(Length).Select(x => double.Parse(x, info))));
                 }
