@@ -456,6 +456,7 @@ namespace DevExpress.XtraCharts
             var yRanges = axesY.ToDictionary(a => a, a =>
             {
                 var ys = series.Where((s, i) => AxisYOf(xy, views[i]) == a).SelectMany(s => s.Points.Where(p => p.Values.Length > 0).Select(p => p.Values[0])).Concat(a.ConstantLines.Select(c => Range.ToDouble(c.AxisValue) ?? 0)).DefaultIfEmpty(0).ToList();
+                if (views.Where((v, i) => AxisYOf(xy, v) == a && v.Bars).Any()) ys.Add(0); // bars stand on zero
                 var min = ys.Min();
                 var max = ys.Max();
                 var margin = (max - min) * 0.05;
