@@ -163,10 +163,10 @@ namespace ParaMon
                     HPro.RequestMessage(MessageIdTypes.AssyTool, true);
             }
 
-            if (StateManager.ConnectedNodeItem == null && ((int)module.Type <= (int)AvailablePage.PageTypes.ToolSet && (monitor = module as IMonitor) != null && monitor.Address != null))
+            if (StateManager.ConnectedNodeItem == null && ((int)module.Type <= (int)AvailablePage.PageTypes.ToolSet && (monitor = module as IMonitor) != null))
             {
 
-                for (int i = 0; i < monitor.Address.Length; i++)
+                for (int i = 0; i < monitor.Address?.Length; i++)
                 {
                     ushort addr = monitor.Address[i];
                     ushort count = monitor.AddressCount[i];
