@@ -130,10 +130,9 @@ namespace ParaMon.Tests
 		[Fact]
 		public void RealTimeShowsEachResultAndSavesOpensClearsAndAutoSaves()
 		{
+			OptionManager.AutoSavePath = _dir; // the page takes the auto-save option when it opens
+			OptionManager.IsAutoSave = true;
 			var page = Open<PageRealTime>(Codes.Md);
-			OptionManager.AutoSavePath = _dir;
-			_app.Ui(() => Get<TextEdit>(page, "tbAutoSavePath").Text = _dir);
-			_app.Ui(() => Get<CheckEdit>(page, "cbAutoSave").Checked = true);
 			Press(page, "btRealTime");
 			Receive(Command.ReadInput, 3200, RealTime(7, 0, 1)); // the tool's last result, from before
 			Receive(Command.ReadInput, 3200, RealTime(8, 1002, 1));
@@ -185,6 +184,13 @@ namespace ParaMon.Tests
 			Press(page, "btGraph");
 			SaveClearOpen(page, "btGraphSave", "btGraphClear", "btGraphOpen", view);
 			Assert.Equal(new[] { 0.5, 3, 6, 9.95 }, Points(page));
+
+			var image = Path.Combine(_dir, "graph.png"); // the chart's menu: export as an image
+			var export = _app.Click(Get<BarButtonItem>(page, "bbExportChart"));
+			_app.ChooseFile(image);
+			export.Wait(10000);
+			using (var png = System.Drawing.Image.FromFile(image))
+				Assert.True(png.Width > 0);
 		}
 
 		[Fact]
