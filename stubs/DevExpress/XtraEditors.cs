@@ -654,10 +654,11 @@ namespace DevExpress.XtraEditors
     public class SpinEdit : BaseEdit
     {
         private readonly NumericUpDown spin = new NumericUpDown { Minimum = decimal.MinValue, Maximum = decimal.MaxValue, BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle };
+        private bool limiting; // new limits move the box's value: that is no edit of the user's
 
         public SpinEdit()
         {
-            spin.ValueChanged += (s, e) => SetFromUser(spin.Value);
+            spin.ValueChanged += (s, e) => { if (!limiting) SetFromUser(spin.Value); };
             Host(spin);
             Height = spin.PreferredHeight;
             base.EditValue = 0m;
@@ -680,8 +681,10 @@ namespace DevExpress.XtraEditors
         protected internal override void OnPropertiesChanged()
         {
             var p = Properties;
+            limiting = true;
             spin.Minimum = p.MinValue != 0 || p.MaxValue != 0 ? p.MinValue : decimal.MinValue;
             spin.Maximum = p.MinValue != 0 || p.MaxValue != 0 ? p.MaxValue : decimal.MaxValue;
+            limiting = false;
             spin.Increment = p.Increment;
             spin.DecimalPlaces = p.IsFloatValue ? DecimalPlaces(p) : 0;
             spin.ReadOnly = p.ReadOnly;
@@ -1050,6 +1053,8 @@ namespace DevExpress.XtraEditors
             Box.Multiline = true;
             Box.ScrollBars = ScrollBars.Vertical;
             Box.AcceptsReturn = true;
+            Controls.Remove(Box); // Mono keeps the one-line height of a docked box made multi-line: dock it anew
+            Controls.Add(Box);
         }
 
         protected override RepositoryItem CreateProperties() => new RepositoryItemMemoEdit();
