@@ -451,7 +451,9 @@ namespace DevExpress.XtraEditors.Repository
         private object dataSource;
         public RepositoryItemLookUpEditBase() { TextEditStyle = TextEditStyles.DisableTextEditor; }
         public object DataSource { get => dataSource; set { dataSource = value; Changed(); } }
-        public string DisplayMember { get; set; } = "";
+        private string displayMember = "";
+        /// <summary>The member shown; without one, the ValueMember is shown.</summary>
+        public string DisplayMember { get => string.IsNullOrEmpty(displayMember) ? ValueMember : displayMember; set => displayMember = value; }
         public string ValueMember { get; set; } = "";
         public string KeyMember { get; set; }
         public int SortColumnIndex { get; set; }
