@@ -229,7 +229,20 @@ namespace DevExpress.XtraEditors
         public GroupElementLocation CustomHeaderButtonsLocation { get; set; }
         public LookAndFeel.UserLookAndFeel LookAndFeel { get; } = new LookAndFeel.UserLookAndFeel();
         public event XtraBars.Docking2010.BaseButtonEventHandler CustomButtonClick;
-        protected override void OnCreateControl() { Appearance.ApplyTo(this); base.OnCreateControl(); }
+        protected override void OnCreateControl()
+        {
+            Appearance.ApplyTo(this);
+            // the header buttons: small buttons at the right end of the caption
+            var x = Width - 4;
+            foreach (var button in CustomHeaderButtons.Where(b => b.Properties.Visible).Reverse())
+            {
+                var b = new Button { Text = button.Properties.Caption, AutoSize = true, Height = 18, Enabled = button.Properties.Enabled, Anchor = AnchorStyles.Top | AnchorStyles.Right };
+                b.Click += (s, e) => CustomButtonClick?.Invoke(this, new XtraBars.Docking2010.BaseButtonEventArgs(button));
+                Controls.Add(b);
+                b.Location = new Point(x -= b.Width + 2, 0);
+            }
+            base.OnCreateControl();
+        }
     }
 
     public class SeparatorControl : Control, ISupportInitialize
@@ -641,10 +654,11 @@ namespace DevExpress.XtraEditors
     public class SpinEdit : BaseEdit
     {
         private readonly NumericUpDown spin = new NumericUpDown { Minimum = decimal.MinValue, Maximum = decimal.MaxValue, BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle };
+        private bool limiting; // new limits move the box's value: that is no edit of the user's
 
         public SpinEdit()
         {
-            spin.ValueChanged += (s, e) => SetFromUser(spin.Value);
+            spin.ValueChanged += (s, e) => { if (!limiting) SetFromUser(spin.Value); };
             Host(spin);
             Height = spin.PreferredHeight;
             base.EditValue = 0m;
@@ -667,8 +681,10 @@ namespace DevExpress.XtraEditors
         protected internal override void OnPropertiesChanged()
         {
             var p = Properties;
+            limiting = true;
             spin.Minimum = p.MinValue != 0 || p.MaxValue != 0 ? p.MinValue : decimal.MinValue;
             spin.Maximum = p.MinValue != 0 || p.MaxValue != 0 ? p.MaxValue : decimal.MaxValue;
+            limiting = false;
             spin.Increment = p.Increment;
             spin.DecimalPlaces = p.IsFloatValue ? DecimalPlaces(p) : 0;
             spin.ReadOnly = p.ReadOnly;
@@ -1052,6 +1068,15 @@ namespace DevExpress.XtraEditors
         public PictureEdit()
         {
             Host(picture);
+            // the context buttons: a right-click menu on the picture
+            picture.MouseUp += (s, e) =>
+            {
+                if (e.Button != MouseButtons.Right || Properties.ContextButtons.Count == 0) return;
+                var menu = new ContextMenuStrip();
+                foreach (var button in Properties.ContextButtons)
+                    menu.Items.Add(button.Caption ?? button.Name, null, (o, a) => ContextButtonClick?.Invoke(this, new ContextItemClickEventArgs(button)));
+                menu.Show(picture, e.Location);
+            };
         }
 
         protected override RepositoryItem CreateProperties() => new RepositoryItemPictureEdit();
