@@ -12,6 +12,7 @@ using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
 using ParaMon.Forms;
 using ParaMon.Manager;
+using PageManager = ParaMon.Manager.PageManager;
 using ParaMon.Utils;
 using Xunit;
 

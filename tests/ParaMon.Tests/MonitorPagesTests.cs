@@ -16,6 +16,7 @@ using DevExpress.XtraGrid.Views.Grid;
 using HComm.Common;
 using HCommPro.Info;
 using ParaMon.Manager;
+using PageManager = ParaMon.Manager.PageManager;
 using ParaMon.Modules;
 using ParaMon.Utils;
 using Xunit;

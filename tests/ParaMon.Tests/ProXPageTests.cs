@@ -8,6 +8,7 @@ using System.Threading;
 using DevExpress.XtraBars;
 using DevExpress.XtraBars.Ribbon;
 using ParaMon.Manager;
+using PageManager = ParaMon.Manager.PageManager;
 using ParaMon.Modules;
 using ParaMon.Utils;
 using Xunit;
@@ -150,7 +151,7 @@ namespace ParaMon.Tests
 				Open<PageSetManager>("bbProOutput");
 				_app.Ui(() =>
 				{
-					var editor = (ParaMon.Forms.ListItemLookUpEdit)Get<DevExpress.XtraGrid.Columns.GridColumn>(page, "colOutType").ColumnEdit;
+					var editor = (global::ParaMon.Forms.ListItemLookUpEdit)Get<DevExpress.XtraGrid.Columns.GridColumn>(page, "colOutType").ColumnEdit;
 					var fastenOk = editor.Items.First(x => x.Description == HCommPro.Manager.SetManager.OutputSet.OutputTypes.FastenOk.GetDisplayFromEnum());
 					Get<DevExpress.XtraGrid.Views.Grid.GridView>(page, "gvOutput").SetRowCellValue(0, "Type", fastenOk.Value);
 				});
@@ -173,7 +174,7 @@ namespace ParaMon.Tests
 			{
 				var page = Open<PageJobManager>("bbJobManager");
 				Press(page, "btJobNew");
-				var rename = _app.Dialog<ParaMon.Forms.FormRename>();
+				var rename = _app.Dialog<global::ParaMon.Forms.FormRename>();
 				_app.Ui(() =>
 				{
 					AppFixture.All<System.Windows.Forms.TextBox>(rename).First().Text = "Cover";
@@ -279,7 +280,7 @@ namespace ParaMon.Tests
 				File.Delete(job);
 
 				click = _app.Click(_app.Field<BarButtonItem>("bbProXRestore"));
-				var option = _app.Dialog<ParaMon.Forms.FormDbOption>();
+				var option = _app.Dialog<global::ParaMon.Forms.FormDbOption>();
 				_app.Main.BeginInvoke(new Action(() => AppFixture.All<System.Windows.Forms.Button>(option).First(b => b.Text == "...").PerformClick()));
 				_app.ChooseFile(backup);
 				_app.Ui(() => option.AcceptButton.PerformClick());
@@ -328,7 +329,7 @@ namespace ParaMon.Tests
 				Assert.Equal(HCommPro.Info.ToolInfo.ModelTypes.Bm, hpro.GetMemberTools()[2].Type);
 
 				// another program registers the last scanned tool while this page still lists it: the controller refuses
-				Until(() => _app.Ui(() => register.Text == ParaMon.Localization.Caption.CaptionProX.ToolRegister), "the button stayed waiting");
+				Until(() => _app.Ui(() => register.Text == global::ParaMon.Localization.Caption.CaptionProX.ToolRegister), "the button stayed waiting");
 				_app.Ui(() =>
 				{
 					System.Threading.Tasks.Task.Run(async () =>

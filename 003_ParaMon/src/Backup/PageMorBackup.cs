@@ -37,7 +37,7 @@ namespace ParaMon.Modules
 
         private FormMain FormParent { get; set; }
         public ChangedValueDelegate ChangedValue { get; set; }
-        public ParaMon.Manager.PageManager.AvailablePage.PageTypes Type => Manager.PageManager.AvailablePage.PageTypes.MorBackup;
+        public global::ParaMon.Manager.PageManager.AvailablePage.PageTypes Type => Manager.PageManager.AvailablePage.PageTypes.MorBackup;
         public bool Activate { get; set; }
         public void UpdateXml(Manager.XmlManager.XmlCommon xml) { }
 

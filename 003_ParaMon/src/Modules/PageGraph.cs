@@ -17,6 +17,7 @@ using DevExpress.XtraGrid.Views.Grid;
 using ParaMon.Localization.Caption;
 using ParaMon.Localization.Message;
 using ParaMon.Manager;
+using PageManager = ParaMon.Manager.PageManager;
 using ParaMon.Utils;
 using Message = ParaMon.Localization.Message.Message;
 

@@ -16,6 +16,7 @@ using DevExpress.XtraGrid.Views.Grid;
 using ParaMon.Localization.Caption;
 using ParaMon.Localization.Message;
 using ParaMon.Manager;
+using PageManager = ParaMon.Manager.PageManager;
 using static ParaMon.Manager.XmlManager;
 using ParaMon.Utils;
 using static ParaMon.Utils.EnumManager;

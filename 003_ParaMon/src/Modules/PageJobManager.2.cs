@@ -12,6 +12,7 @@ using DevExpress.XtraGrid.Views.Grid;
 using HCommPro;
 using HCommPro.Info;
 using HCommPro.Manager;
+using SetManager = HCommPro.Manager.SetManager;
 using ParaMon.Forms;
 using ParaMon.Manager;
 using ParaMon.Utils;

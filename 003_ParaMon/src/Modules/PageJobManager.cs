@@ -2,6 +2,7 @@ using DevExpress.XtraEditors;
 using ParaMon.Localization.Caption;
 using ParaMon.Localization.Message;
 using ParaMon.Manager;
+using PageManager = ParaMon.Manager.PageManager;
 using ParaMon.Utils;
 using ParaMon.Forms;
 using static ParaMon.Manager.XmlManager;

@@ -5,6 +5,7 @@ using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using HCommPro.Info;
 using ParaMon.Manager;
+using PageManager = ParaMon.Manager.PageManager;
 using ParaMon.Utils;
 
 namespace ParaMon.Modules

@@ -1,11 +1,10 @@
-namespace ParaMon;
-
 using System;
 using System.Windows.Forms;
 using System.IO;
 using System.Linq;
 using DevExpress.XtraBars;
 using ParaMon.Manager;
+using PageManager = ParaMon.Manager.PageManager;
 using DevExpress.XtraEditors.Controls;
 using ParaMon.Utils;
 using ParaMon.Localization.Message;
@@ -17,6 +16,8 @@ using HCommPro.Info;
 using ParaMon.Forms;
 using ParaMon.Modules;
 using DevExpress.XtraEditors;
+
+namespace ParaMon;
 
 public partial class FormMain : DevExpress.XtraBars.Ribbon.RibbonForm
 {

@@ -1,5 +1,3 @@
-namespace ParaMon
-{
 	using System;
 	using System.Data.SQLite;
 	using System.Drawing;
@@ -25,10 +23,13 @@ namespace ParaMon
 	using ParaMon.Localization.Caption;
 	using ParaMon.Localization.Message;
 	using ParaMon.Manager;
+	using PageManager = ParaMon.Manager.PageManager;
 	using ParaMon.Modules;
 	using ParaMon.Utils;
 	using Message = ParaMon.Localization.Message.Message;
 	using JobManager = ParaMon.Manager.JobManager;
+namespace ParaMon
+{
 
 	public partial class FormMain : RibbonForm
 	{

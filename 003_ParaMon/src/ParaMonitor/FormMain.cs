@@ -8,6 +8,7 @@ using HComm.Common;
 using HCommPro;
 using HCommPro.Info;
 using ParaMon.Manager;
+using PageManager = ParaMon.Manager.PageManager;
 using ParaMon.Modules;
 using ParaMon.Utils;
 using System;

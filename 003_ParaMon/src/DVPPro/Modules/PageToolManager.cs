@@ -9,6 +9,7 @@ using HCommPro.Info;
 using ParaMon.Forms;
 using ParaMon.Localization.Caption;
 using ParaMon.Manager;
+using PageManager = ParaMon.Manager.PageManager;
 using ParaMon.Utils;
 using DevExpress.Data;
 using DevExpress.Utils;

@@ -17,6 +17,7 @@ using DevExpress.XtraGrid.Views.Base;
 using HCommPro.Manager;
 using ParaMon.Localization.Message;
 using ParaMon.Manager;
+using PageManager = ParaMon.Manager.PageManager;
 using ParaMon.Utils;
 using Message = ParaMon.Localization.Message.Message;
 using JobManager = ParaMon.Manager.JobManager;

@@ -5,6 +5,7 @@ using DevExpress.XtraEditors;
 using ParaMon.Utils;
 using static HCommPro.Info.Fastening;
 using HCommPro.Manager;
+using SetManager = HCommPro.Manager.SetManager;
 
 namespace ParaMon.Forms;
 

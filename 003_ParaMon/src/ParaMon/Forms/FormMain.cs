@@ -13,6 +13,7 @@ using Timer = System.Windows.Forms.Timer;
 using Caption = ParaMon.Localization.Caption.Caption;
 using Message = ParaMon.Localization.Message.Message;
 using ParaMon.Manager;
+using PageManager = ParaMon.Manager.PageManager;
 using ToolModelCodes = ParaMon.Manager.ModelManager.ToolModelCodes;
 using AvailablePage = ParaMon.Manager.PageManager.AvailablePage;
 using ValueItem = ParaMon.Manager.ParamManager.Item.ValueItem;

@@ -1,5 +1,3 @@
-namespace ParaMon.Modules
-{
     using System;
     using System.Collections.Generic;
     using System.ComponentModel;
@@ -19,6 +17,8 @@ namespace ParaMon.Modules
     using static ParaMon.Manager.PageManager;
     using static ParaMon.Manager.XmlManager;
     using ParaMon.Utils;
+namespace ParaMon.Modules
+{
 
     public class PageDriverCal : XtraUserControl, IModule, IMonitor
     {

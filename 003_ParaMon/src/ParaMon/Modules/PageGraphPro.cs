@@ -16,6 +16,7 @@ using ParaMon.Localization.Caption;
 using ParaMon.Localization.Message;
 using Message = ParaMon.Localization.Message.Message;
 using ParaMon.Manager;
+using PageManager = ParaMon.Manager.PageManager;
 using static ParaMon.Manager.TreeManager;
 using ParaMon.Utils;
 using Timer = System.Windows.Forms.Timer;

@@ -2,6 +2,7 @@ using HComm;
 using HCommPro;
 using HCommPro.Info;
 using HCommPro.Manager;
+using SetManager = HCommPro.Manager.SetManager;
 using ParaMon.Manager;
 using ParaMon.Utils;
 using System;

@@ -17,6 +17,7 @@ using HComm;
 using ParaMon.Forms;
 using ParaMon.Localization.Message;
 using ParaMon.Manager;
+using PageManager = ParaMon.Manager.PageManager;
 using ParaMon.Modules;
 using ParaMon.Utils;
 using HComm.Common;

@@ -19,6 +19,7 @@ using DevExpress.XtraCharts;
 using DevExpress.XtraCharts.ViewInfo;
 using DevExpress.XtraGrid.Views.Base;
 using ParaMon.Manager;
+using PageManager = ParaMon.Manager.PageManager;
 using ParaMon.Localization.Caption;
 using ParaMon.Localization.Message;
 using ParaMon.Utils;

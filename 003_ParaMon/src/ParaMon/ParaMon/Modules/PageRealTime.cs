@@ -18,6 +18,7 @@ using DevExpress.XtraLayout;
 using ParaMon.Localization.Caption;
 using ParaMon.Localization.Message;
 using ParaMon.Manager;
+using PageManager = ParaMon.Manager.PageManager;
 using static ParaMon.Manager.ModelManager;
 using static ParaMon.Manager.PageManager;
 using ParaMon.Utils;

@@ -23,6 +23,7 @@ using DevExpress.XtraTreeList.Columns;
 using DevExpress.XtraTreeList.Nodes;
 using ParaMon.Forms;
 using ParaMon.Manager;
+using PageManager = ParaMon.Manager.PageManager;
 using ParaMon.Modules;
 using ParaMon.Utils;
 using HCommPro;
