@@ -38,6 +38,15 @@ namespace DevExpress.XtraBars
 
     public delegate void ItemClickEventHandler(object sender, ItemClickEventArgs e);
 
+    public class ItemCancelEventArgs : CancelEventArgs
+    {
+        public ItemCancelEventArgs(BarItem item, BarItemLink link) { Item = item; Link = link; }
+        public BarItem Item { get; }
+        public BarItemLink Link { get; }
+    }
+
+    public delegate void ItemCancelEventHandler(object sender, ItemCancelEventArgs e);
+
     /// <summary>A command of a ribbon, bar, status bar or menu; shown by a ToolStripItem for each of its links.</summary>
     public class BarItem : Component
     {
@@ -173,6 +182,9 @@ namespace DevExpress.XtraBars
             Changed?.Invoke();
             return link;
         }
+
+        // key tips are not shown; the editor caption shows as the item's caption
+        public BarItemLink Add(BarItem item, bool beginGroup, string keyTip, string dropDownKeyTip, bool showEditorCaption) => Add(item, beginGroup);
 
         public BarItemLink Insert(int index, BarItem item)
         {
@@ -341,7 +353,7 @@ namespace DevExpress.XtraBars
         public int EditHeight { get; set; }
         public bool AutoFillWidth { get; set; }
         public DefaultBoolean AutoFillWidthInMenu { get; set; }
-        public event CancelEventHandler ShowingEditor;
+        public event ItemCancelEventHandler ShowingEditor;
         public event EventHandler EditValueChanged;
         public event EventHandler ShownEditor;
 
@@ -834,6 +846,7 @@ namespace DevExpress.XtraBars.Navigation
 {
     public class NavigationPageBase : XtraEditors.PanelControl
     {
+        internal void MakeHandle() { if (!IsHandleCreated) CreateHandle(); }
         public string Caption { get; set; }
         public ImageOptionsBase ImageOptions { get; } = new ImageOptionsBase();
     }
@@ -887,6 +900,13 @@ namespace DevExpress.XtraBars.Navigation
 
         public void BeginInit() { }
         public void EndInit() { if (selectedPage == null && Pages.Count > 0) SelectedPage = Pages[0]; }
+
+        // Mono answers InvokeRequired false for a control without a handle (.NET asks its parent): hidden pages get theirs with the frame.
+        protected override void OnHandleCreated(EventArgs e)
+        {
+            base.OnHandleCreated(e);
+            foreach (var page in Pages) page.MakeHandle();
+        }
     }
 
     public class NavigationPageCollection : List<NavigationPageBase>

@@ -452,7 +452,9 @@ namespace DevExpress.XtraEditors.Repository
         private object dataSource;
         public RepositoryItemLookUpEditBase() { TextEditStyle = TextEditStyles.DisableTextEditor; }
         public object DataSource { get => dataSource; set { dataSource = value; Changed(); } }
-        public string DisplayMember { get; set; } = "";
+        private string displayMember = "";
+        /// <summary>The member shown; without one, the ValueMember is shown.</summary>
+        public string DisplayMember { get => string.IsNullOrEmpty(displayMember) ? ValueMember : displayMember; set => displayMember = value; }
         public string ValueMember { get; set; } = "";
         public string KeyMember { get; set; }
         public int SortColumnIndex { get; set; }
@@ -653,7 +655,7 @@ namespace DevExpress.XtraEditors.Repository
         public PictureSizeMode SizeMode { get; set; }
         public bool ShowMenu { get; set; } = true;
         public CameraMenuItemVisibility ShowCameraMenuItem { get; set; }
-        public float ZoomAccelerationFactor { get; set; } = 1;
+        public double ZoomAccelerationFactor { get; set; } = 1;
         public List<ContextButton> ContextButtons { get; } = new List<ContextButton>();
         public ContextButtonOptions ContextButtonOptions { get; } = new ContextButtonOptions();
         protected override BaseEdit CreateEditorCore() => new PictureEdit();

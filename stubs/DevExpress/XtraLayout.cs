@@ -46,15 +46,6 @@ namespace DevExpress.XtraLayout
         public LayoutGroupItemCollection Items { get; } = new LayoutGroupItemCollection();
         public DefaultBoolean EnableIndentsWithoutBorders { get; set; }
         public bool GroupBordersVisible { get; set; } = true;
-        internal IEnumerable<BaseLayoutItem> AllItems => Items.SelectMany(i => i is LayoutControlGroup g ? new[] { i }.Concat(g.AllItems) : new[] { i });
-
-        /// <summary>Each item with its place in the control: item locations are within their group, inside its border and caption.</summary>
-        internal IEnumerable<(BaseLayoutItem item, Point at)> Placed(Point origin) => Items.SelectMany(i =>
-        {
-            var at = new Point(origin.X + i.Location.X, origin.Y + i.Location.Y);
-            var inner = i is LayoutControlGroup g && g.GroupBordersVisible ? new Point(at.X + 10, at.Y + 30) : at;
-            return new[] { (i, at) }.Concat(i is LayoutControlGroup group ? group.Placed(inner) : Enumerable.Empty<(BaseLayoutItem, Point)>());
-        });
     }
 
     public class LayoutGroupItemCollection : List<BaseLayoutItem>
@@ -91,7 +82,7 @@ namespace DevExpress.XtraLayout
         {
             base.OnLayout(levent);
             if (Root == null) return;
-            foreach (var (item, at) in Root.Placed(Root.Location).Where(p => p.item is LayoutControlItem i && i.Control != null).Select(p => ((LayoutControlItem)p.item, p.at)))
+            foreach (var (item, at) in Placed(Root, Point.Empty).Where(p => p.item.Control != null))
             {
                 var bounds = new Rectangle(at, item.Size);
                 if (item.TextVisible && !string.IsNullOrEmpty(item.Text))
@@ -99,13 +90,27 @@ namespace DevExpress.XtraLayout
                     if (!captions.TryGetValue(item, out var label)) { captions[item] = label = new Label { AutoSize = false, TextAlign = ContentAlignment.MiddleLeft }; Controls.Add(label); }
                     var width = item.TextSize.Width > 0 ? item.TextSize.Width : TextRenderer.MeasureText(item.Text, Font).Width;
                     label.Text = item.Text;
-                    label.Bounds = new Rectangle(bounds.X + 2, bounds.Y + 2, width, Math.Max(1, bounds.Height - 4));
-                    bounds = new Rectangle(bounds.X + width + 6, bounds.Y, Math.Max(1, bounds.Width - width - 6), bounds.Height);
+                    if (item.TextLocation == Locations.Top)
+                    {
+                        var height = Math.Max(item.TextSize.Height, Font.Height) + 4;
+                        label.Bounds = new Rectangle(bounds.X + 2, bounds.Y + 2, Math.Max(1, bounds.Width - 4), height);
+                        bounds = new Rectangle(bounds.X, bounds.Y + height + 2, bounds.Width, Math.Max(1, bounds.Height - height - 2));
+                    }
+                    else
+                    {
+                        label.Bounds = new Rectangle(bounds.X + 2, bounds.Y + 2, width, Math.Max(1, bounds.Height - 4));
+                        bounds = new Rectangle(bounds.X + width + 6, bounds.Y, Math.Max(1, bounds.Width - width - 6), bounds.Height);
+                    }
                 }
                 if (item.Control.Parent != this) Controls.Add(item.Control);
                 item.Control.Bounds = Rectangle.Inflate(bounds, -2, -2);
             }
         }
+
+        // Items lie where the designer put them inside their group; a group with borders keeps room for its frame and caption.
+        private static IEnumerable<(LayoutControlItem item, Point at)> Placed(LayoutControlGroup group, Point at) => group.Items.SelectMany(i =>
+            i is LayoutControlGroup g ? Placed(g, new Point(at.X + g.Location.X + (g.GroupBordersVisible ? 12 : 0), at.Y + g.Location.Y + (g.GroupBordersVisible ? 31 : 0)))
+            : i is LayoutControlItem c ? new[] { (c, new Point(at.X + c.Location.X, at.Y + c.Location.Y)) } : Enumerable.Empty<(LayoutControlItem, Point)>());
     }
 }
 

@@ -355,7 +355,7 @@ public partial class PageSetManager : DevExpress.XtraEditors.XtraUserControl, IM
                     this.tbShareBackupIp.Text = HComm.Set.Share.ForwardIp;
                     this.tbShareBackupPort.Value = HComm.Set.Share.ForwardPort;
                     this.tbShareModbus.SelectedIndex = HComm.Set.Share.ProxyEnable ? 1 : 0;
-                    this.tbShareModbusPort.Value = HComm.Set.Share.ForwardPort;
+                    this.tbShareModbusPort.Value = HComm.Set.Share.ProxyPort;
                     this.tbShareClient.SelectedIndex = HComm.Set.Share.ClientEnable ? 1 : 0;
                     this.tbShareClientIp.Text = HComm.Set.Share.ClientServerIp;
                     this.tbShareClientPort.Value = HComm.Set.Share.ClientPort;
@@ -422,7 +422,7 @@ public partial class PageSetManager : DevExpress.XtraEditors.XtraUserControl, IM
             this.OutputItems.Add(new OutputItem { No = i + 1 });
         }
 
-        this.colOutType.ColumnEdit = new ListItemLookUpEdit(Enum.GetValues(typeof(OutputSet.OutputTypes)).Cast<OutputSet.OutputTypes>().Where(output => (int)output < 9).Select(output => output.GetDisplayFromEnum()).ToList(), "Description");
+        this.colOutType.ColumnEdit = new ListItemLookUpEdit(Enum.GetValues(typeof(OutputSet.OutputTypes)).Cast<OutputSet.OutputTypes>().Distinct().Where(output => (int)output < 9).Select(output => output.GetDisplayFromEnum()).ToList(), "Description");
 
         var list = Enum.GetValues(typeof(LogSet.GraphTypes)).Cast<LogSet.GraphTypes>().Select(x => x.GetDisplayFromEnum()).ToList();
         this.cbLogChannel1.Properties.Items.AddRange(list);
