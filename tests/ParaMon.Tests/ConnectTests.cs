@@ -182,8 +182,8 @@ namespace ParaMon.Tests
 		public void ConnectWhereNothingListensFails()
 		{
 			var tool = Tool("Dead tool", DeviceProcess.FreePort());
-			Connect();
-			Assert.Equal(TreeManager.Item.StateTypes.Connecting, tool.State);
+			// read in the click's own UI call: the refusal comes back through the UI thread right after it
+			Assert.Equal(TreeManager.Item.StateTypes.Connecting, _app.Ui(() => { _app.Field<BarButtonItem>("bbConnect").PerformClick(); return tool.State; }));
 			Until(() => tool.State == TreeManager.Item.StateTypes.None && StateManager.ConnectedNodeItem == null);
 
 			var group = Group("Dead Pro X", DeviceProcess.FreePort());
