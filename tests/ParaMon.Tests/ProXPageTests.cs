@@ -12,6 +12,7 @@ using PageManager = ParaMon.Manager.PageManager;
 using ParaMon.Modules;
 using ParaMon.Utils;
 using Xunit;
+using InputTypes = HCommPro.Manager.SetManager.InputSet.InputTypes;
 
 namespace ParaMon.Tests
 {
@@ -157,9 +158,52 @@ namespace ParaMon.Tests
 				});
 				var io = Path.Combine(device.Ftp, "files", "set", "io.dat");
 				Until(() => File.Exists(io) && File.ReadAllBytes(io)[33] == (byte)HCommPro.Manager.SetManager.OutputSet.OutputTypes.FastenOk, "the output type was not written");
+
+				// each input row is its own input (a big-endian word each): input 3 is read from bytes 4-5 of the block, input 5 written at 8-9
+				var bytes = File.ReadAllBytes(io);
+				bytes[5] = (byte)InputTypes.JobSelect3;
+				File.WriteAllBytes(io, bytes);
+				Open<PageSetManager>("bbProInput");
+				var inputs = Get<DevExpress.XtraVerticalGrid.VGridControl>(page, "gcInput");
+				DevExpress.XtraVerticalGrid.Rows.EditorRow Row(int number) => Get<DevExpress.XtraVerticalGrid.Rows.EditorRow>(page, "rowInput" + number);
+				Until(() => _app.Ui(() => $"{inputs.GetCellValue(Row(3), 0)}" == $"{(int)InputTypes.JobSelect3}" && $"{inputs.GetCellValue(Row(1), 0)}" != $"{(int)InputTypes.JobSelect3}"), "input 3 was not read from its bytes");
+				_app.Ui(() => inputs.SetCellValue(Row(5), 0, (int)InputTypes.JobSelect2));
+				Until(() => File.ReadAllBytes(io)[9] == (byte)InputTypes.JobSelect2 && File.ReadAllBytes(io)[5] == (byte)InputTypes.JobSelect3 && File.ReadAllBytes(io)[1] != (byte)InputTypes.JobSelect2, "input 5 was not written at its bytes");
 			}
 			finally
 			{
+				Disconnect();
+			}
+		}
+
+		// Disconnect closes the pages; the replies of the next connect reach no closed page (its Invoke throws under Mono, which
+		// ends the program) and the page opened then gets its reply.
+		[Fact]
+		public void SettingPageGetsItsReplyAfterAReconnect()
+		{
+			using var device = new ProXDevice();
+			var hpro = Connect(device);
+			var handed = new System.Collections.Concurrent.ConcurrentQueue<HCommPro.Info.MessageIdTypes>();
+			HCommPro.HCommPro.ReplyValues after = (id, values, rev) => handed.Enqueue(id); // runs only when FormMain's handler did not throw
+			hpro.ReceivedReplyValues += after;
+			try
+			{
+				File.WriteAllBytes(Path.Combine(device.Ftp, "files", "set", "share.dat"), new byte[280]);
+				Open<PageSetManager>("bbProShare");
+				_app.Click(_app.Field<BarButtonItem>("bbConnect")).Wait(10000);
+				Until(() => StateManager.ConnectedNodeItem == null, "the group did not disconnect");
+				_app.Click(_app.Field<BarButtonItem>("bbConnect")).Wait(10000);
+				Until(() => StateManager.ConnectedNodeItem?.Progress >= 100, "the group did not connect again");
+				Until(() => handed.Contains(HCommPro.Info.MessageIdTypes.SetSoundReply), "a reply of the new connection made FormMain's handler throw");
+				var block = new byte[280];
+				System.Text.Encoding.ASCII.GetBytes("again").CopyTo(block, 1);
+				File.WriteAllBytes(Path.Combine(device.Ftp, "files", "set", "share.dat"), block);
+				var page = Open<PageSetManager>("bbProShare");
+				Until(() => _app.Ui(() => Get<DevExpress.XtraEditors.TextEdit>(page, "tbShareFtpUser").Text == "again"), "the page got no reply");
+			}
+			finally
+			{
+				hpro.ReceivedReplyValues -= after;
 				Disconnect();
 			}
 		}

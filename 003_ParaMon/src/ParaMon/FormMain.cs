@@ -235,8 +235,8 @@ public partial class FormMain : DevExpress.XtraBars.Ribbon.RibbonForm
         try
         {
             // 툴 파일 실행
-            var file = e.Item == bbADSync ? $"{Application.StartupPath}\\\\ADSync.exe" :
-                       e.Item == bbFirmMDTP ? $"{Application.StartupPath}\\\\MDTUpdate.exe" : $"{Application.StartupPath}\\\\{e.Item.Caption}Update.exe";
+            var file = e.Item == bbADSync ? Path.Combine(Application.StartupPath, "ADSync.exe") :
+                       e.Item == bbFirmMDTP ? Path.Combine(Application.StartupPath, "MDTUpdate.exe") : Path.Combine(Application.StartupPath, $"{e.Item.Caption}Update.exe");
 
             if (!File.Exists(file))
             {

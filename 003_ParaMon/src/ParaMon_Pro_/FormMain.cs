@@ -545,6 +545,7 @@ namespace ParaMon
 				}
 			}
 
+			if (PageManager.ActivePage == found) PageManager.ActivePage = null;
 			PageManager.Pages.Remove(found);
 			PageManager.Pages.Add(PageManager.CreatePage(tag, ((IModule)found).Type.GetDisplayFromEnum()));
 		}
