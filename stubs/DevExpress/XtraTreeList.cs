@@ -140,11 +140,14 @@ namespace DevExpress.XtraTreeList
     public class TreeList : EditorContainer, ISupportInitialize, ICellSource
     {
         private readonly CellGrid grid;
+        private readonly TextBox find = new TextBox { Dock = DockStyle.Top, Visible = false };
+        private bool findVisible;
         private object dataSource;
         private List<TreeListNode> shown = new List<TreeListNode>();
         private List<TreeListColumn> columns = new List<TreeListColumn>();
         private TreeListNode focusedNode;
         private int updates;
+        private bool filling;
 
         public TreeList()
         {
@@ -155,7 +158,10 @@ namespace DevExpress.XtraTreeList
             grid.Click += (s, e) => OnClick(e);
             grid.MouseUp += (s, e) => { if (e.Button == MouseButtons.Right) ShowMenu(e.Location); OnMouseUp(e); };
             grid.MouseDown += (s, e) => OnMouseDown(e);
+            grid.CellBeginEdit += (s, e) => e.Cancel = true; // Mono opens its own cell editor on a click on the current cell (whatever EditMode says), and a cell left in that edit keeps the grid from dropping its rows
             Controls.Add(grid);
+            find.TextChanged += (s, e) => Layout();
+            Controls.Add(find);
             Size = new Size(200, 300);
         }
 
@@ -167,7 +173,19 @@ namespace DevExpress.XtraTreeList
         public object StateImageList { get; set; }
         public int TreeLevelWidth { get; set; } = 18;
         public TreeListViewStyle ViewStyle { get; set; }
-        public bool FindPanelVisible { get; set; }
+
+        /// <summary>The find panel: a text box above the nodes; while it shows, only the nodes whose cells contain its text (and their parents) show.</summary>
+        public bool FindPanelVisible
+        {
+            get => findVisible;
+            set
+            {
+                findVisible = find.Visible = value;
+                if (value) find.Focus();
+                Layout();
+            }
+        }
+
         public TreeListOptionsBehavior OptionsBehavior { get; } = new TreeListOptionsBehavior();
         public TreeListOptionsView OptionsView { get; } = new TreeListOptionsView();
         public TreeListOptionsCustomization OptionsCustomization { get; } = new TreeListOptionsCustomization();
@@ -246,13 +264,17 @@ namespace DevExpress.XtraTreeList
             foreach (var c in columns)
                 grid.Columns.Add(new DataGridViewTextBoxColumn { HeaderText = c.Caption ?? c.FieldName, Name = c.Name ?? c.FieldName, FillWeight = Math.Max(1, c.Width), SortMode = DataGridViewColumnSortMode.NotSortable });
             grid.ColumnHeadersVisible = OptionsView.ShowColumns;
-            shown = Nodes.Flatten().Where(n => n.Visible && AncestorsExpanded(n)).ToList();
+            shown = Nodes.Flatten().Where(n => n.Visible && AncestorsExpanded(n) && (!findVisible || new[] { n }.Concat(n.Nodes.Flatten()).Any(Found))).ToList();
+            filling = true; // the grid makes its first row current when rows come: the focused node keeps its focus
             grid.RowCount = 0;
             if (grid.ColumnCount > 0) grid.RowCount = shown.Count;
+            filling = false;
             var index = shown.IndexOf(focusedNode);
             if (index >= 0 && grid.ColumnCount > 0) grid.CurrentCell = grid.Rows[index].Cells[0];
             grid.Invalidate();
         }
+
+        private bool Found(TreeListNode node) => columns.Any(c => DisplayText(node, c, GetValue(node, c)).IndexOf(find.Text, StringComparison.CurrentCultureIgnoreCase) >= 0);
 
         private static bool AncestorsExpanded(TreeListNode node)
         {
@@ -317,14 +339,7 @@ namespace DevExpress.XtraTreeList
         {
             if (row >= shown.Count || column >= columns.Count) return "";
             var node = shown[row];
-            var c = columns[column];
-            var text = c.ColumnEdit != null ? c.ColumnEdit.GetDisplayText(c.ColumnEdit.DisplayFormat, value) : c.Format.GetDisplayText(value);
-            if (CustomColumnDisplayText != null)
-            {
-                var e = new CustomColumnDisplayTextEventArgs(c, node, value, text);
-                CustomColumnDisplayText(this, e);
-                text = e.DisplayText;
-            }
+            var text = DisplayText(node, columns[column], value);
             if (column == 0)
             {
                 var state = new GetStateImageEventArgs(node);
@@ -332,6 +347,15 @@ namespace DevExpress.XtraTreeList
                 text = new string(' ', node.Level * Math.Max(1, TreeLevelWidth / 4)) + (node.HasChildren ? (node.Expanded ? "▾ " : "▸ ") : "  ") + text;
             }
             return text;
+        }
+
+        private string DisplayText(TreeListNode node, TreeListColumn c, object value)
+        {
+            var text = c.ColumnEdit != null ? c.ColumnEdit.GetDisplayText(c.ColumnEdit.DisplayFormat, value) : c.Format.GetDisplayText(value);
+            if (CustomColumnDisplayText == null) return text;
+            var e = new CustomColumnDisplayTextEventArgs(c, node, value, text);
+            CustomColumnDisplayText(this, e);
+            return e.DisplayText;
         }
 
         void ICellSource.Style(int row, int column, DataGridViewCellStyle style)
@@ -348,7 +372,7 @@ namespace DevExpress.XtraTreeList
 
         void ICellSource.FocusChanged(int row, int column)
         {
-            if (row >= 0 && row < shown.Count) FocusedNode = shown[row];
+            if (!(filling && focusedNode != null) && row >= 0 && row < shown.Count) FocusedNode = shown[row];
         }
 
         protected override void OnDoubleClick(EventArgs e)

@@ -379,12 +379,24 @@ namespace ParaMon.Tests
 			create.Wait(10000);
 			Assert.Equal("192.168.0.100", _app.Query("SELECT target FROM table_tool WHERE name = 'Tool 1'"));
 
-			var search = _app.Ui(() => tree.FindPanelVisible);
+			var grid = _app.Ui(() => AppFixture.All<DataGridView>(tree).First());
+			var rows = _app.Ui(() => grid.RowCount);
 			_app.Click(_app.Field<BarButtonItem>("bbExplorerSearch")).Wait(10000);
-			Assert.NotEqual(search, _app.Ui(() => tree.FindPanelVisible));
+			Assert.Equal(1, _app.Ui(() => { tree.Controls.OfType<TextBox>().First().Text = "line b"; return grid.RowCount; }));
+			_app.Click(_app.Field<BarButtonItem>("bbExplorerSearch")).Wait(10000);
+			Assert.Equal(rows, _app.Ui(() => grid.RowCount));
 
 			Select("Tool 1");
 			var delete = _app.Click(_app.Field<BarButtonItem>("bbDeleteTool"));
+			_app.Answer(DialogResult.Cancel);
+			delete.Wait(10000);
+			_app.Ui(() => // the user clicks the tool again
+			{
+				var cell = grid.GetCellDisplayRectangle(grid.CurrentCell.ColumnIndex, grid.CurrentCell.RowIndex, false);
+				var at = new MouseEventArgs(MouseButtons.Left, 1, cell.X + cell.Width / 2, cell.Y + cell.Height / 2, 0);
+				foreach (var name in new[] { "OnMouseDown", "OnMouseUp" }) typeof(Control).GetMethod(name, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(grid, new object[] { at });
+			});
+			delete = _app.Click(_app.Field<BarButtonItem>("bbDeleteTool"));
 			_app.Answer(DialogResult.OK);
 			delete.Wait(10000);
 			Select("Line B");
@@ -392,6 +404,7 @@ namespace ParaMon.Tests
 			_app.Answer(DialogResult.OK);
 			delete.Wait(10000);
 			Assert.Equal(0L, _app.Query("SELECT (SELECT COUNT(*) FROM table_tool WHERE name = 'Tool 1') + (SELECT COUNT(*) FROM table_group WHERE name = 'Line B')"));
+			Assert.Equal(rows - 2, _app.Ui(() => grid.RowCount));
 		}
 	}
 }
