@@ -320,8 +320,10 @@ namespace DevExpress.XtraEditors.Repository
 
         internal bool HasCustomDisplayText => CustomDisplayText != null;
 
-        /// <summary>Lets the owning editor show a change made to the settings.</summary>
-        protected void Changed() { if (OwnerEdit != null && OwnerEdit.IsHandleCreated) OwnerEdit.OnPropertiesChanged(); }
+        private readonly List<BaseEdit> editors = new List<BaseEdit>();
+
+        /// <summary>Lets the owning editor and the editors made from these settings (e.g. a bar item's) show a change made to them.</summary>
+        protected void Changed() { foreach (var editor in editors.Append(OwnerEdit).Distinct().Where(x => x != null && x.IsHandleCreated).ToList()) editor.OnPropertiesChanged(); }
 
         /// <summary>The text shown for a value, through DisplayFormat.</summary>
         public virtual string GetDisplayText(object value) => value == null || value == DBNull.Value ? NullText : DisplayFormat.GetDisplayText(value);
@@ -341,6 +343,8 @@ namespace DevExpress.XtraEditors.Repository
         {
             var editor = CreateEditorCore();
             editor.SetProperties(this);
+            editors.Add(editor);
+            editor.Disposed += (s, e) => editors.Remove(editor);
             return editor;
         }
 

@@ -718,9 +718,9 @@ namespace DevExpress.XtraEditors
         public ComboBoxEdit()
         {
             Combo.DropDown += (s, e) => { FillItems(); OnDropDown(); };
-            Combo.SelectionChangeCommitted += (s, e) => { SetFromUser(ValueOf(Combo.SelectedIndex)); OnSelectedIndexChanged(); };
+            Combo.SelectedIndexChanged += (s, e) => { if (!Combo.DroppedDown) Choose(); };
             Combo.TextChanged += (s, e) => { if (Combo.DropDownStyle == ComboBoxStyle.DropDown && Combo.Focused && Combo.SelectedIndex < 0) SetFromUser(Combo.Text); };
-            Combo.DropDownClosed += (s, e) => Closed?.Invoke(this, new ClosedEventArgs());
+            Combo.DropDownClosed += (s, e) => { Choose(); Closed?.Invoke(this, new ClosedEventArgs()); };
             Combo.DrawMode = DrawMode.OwnerDrawFixed;
             Combo.DrawItem += (s, e) => OnDrawItem(e);
             Host(Combo);
@@ -761,6 +761,22 @@ namespace DevExpress.XtraEditors
             if (e.Cancel) Combo.DroppedDown = false;
         }
 
+        // the entry chosen in the list (mouse, or keyboard: Mono raises no SelectionChangeCommitted for it) becomes the value
+        private void Choose()
+        {
+            var index = Combo.SelectedIndex;
+            if (index < 0 || index >= Items.Count || index == SelectedIndex) return;
+            SetFromUser(ValueOf(index));
+            OnSelectedIndexChanged();
+        }
+
+        // Return takes the entry before a grid's Return closes the cell editor
+        protected override bool ProcessDialogKey(Keys keyData)
+        {
+            if (keyData == Keys.Enter) Choose();
+            return base.ProcessDialogKey(keyData);
+        }
+
         protected void OnSelectedIndexChanged()
         {
             SelectedIndexChanged?.Invoke(this, EventArgs.Empty);
@@ -774,6 +790,9 @@ namespace DevExpress.XtraEditors
         }
 
         public object SelectedItem { get => SelectedIndex >= 0 ? Items[SelectedIndex] : null; set => SelectedIndex = IndexOf(value); }
+
+        /// <summary>The text becomes the value; a text that is no item leaves none selected.</summary>
+        public override string Text { get => base.Text; set { var index = SelectedIndex; EditValue = value; if (SelectedIndex != index) OnSelectedIndexChanged(); } }
 
         protected void FillItems()
         {

@@ -14,8 +14,10 @@ namespace DevExpress.XtraLayout
 
     public class BaseLayoutItem : Component, ISupportInitialize
     {
+        private string text;
         public string Name { get; set; }
-        public string Text { get; set; }
+        public string Text { get => text; set { text = value; Owner?.PerformLayout(); } }
+        internal LayoutControl Owner { get; set; }
         public Point Location { get; set; }
         public Size Size { get; set; }
         public Size MinSize { get; set; }
@@ -85,6 +87,7 @@ namespace DevExpress.XtraLayout
             foreach (var (item, at) in Placed(Root, Point.Empty).Where(p => p.item.Control != null))
             {
                 var bounds = new Rectangle(at, item.Size);
+                item.Owner = this;
                 if (item.TextVisible && !string.IsNullOrEmpty(item.Text))
                 {
                     if (!captions.TryGetValue(item, out var label)) { captions[item] = label = new Label { AutoSize = false, TextAlign = ContentAlignment.MiddleLeft }; Controls.Add(label); }

@@ -168,7 +168,7 @@ namespace ParaMon.Tests
 		public void JobManagerSavesANewJobOnTheControllerAndListsItAgain()
 		{
 			using var device = new ProXDevice();
-			Connect(device);
+			var hpro = Connect(device);
 			var file = Path.Combine(device.Ftp, "files", "job", "Cover.job");
 			try
 			{
@@ -184,12 +184,22 @@ namespace ParaMon.Tests
 				_app.Ui(() =>
 				{
 					Get<DevExpress.XtraEditors.SimpleButton>(page, "btStepFastening").PerformClick();
+					Get<DevExpress.XtraEditors.GridLookUpEdit>(page, "tbFastenSelectTool").EditValue = hpro.GetMemberTools()[0].ToolName;
+				});
+				// the fastening step gets a virtual preset (FormVirtual OK): the preset box shows "Virtual", the step keeps preset 17
+				Press(page, "btFastenVirtual");
+				var virtualPreset = _app.Dialog<global::ParaMon.Forms.FormVirtual>();
+				_app.Ui(() => virtualPreset.AcceptButton.PerformClick());
+				Until(() => _app.Ui(() => Get<DevExpress.XtraEditors.ComboBoxEdit>(page, "tbFastenPreset").Text) == "Virtual", "the virtual preset was not shown");
+				_app.Ui(() =>
+				{
 					Get<DevExpress.XtraEditors.SimpleButton>(page, "btStepDelay").PerformClick();
 					Get<DevExpress.XtraEditors.SimpleButton>(page, "btStepSave").PerformClick();
 				});
 				Until(() => File.Exists(file) && new FileInfo(file).Length == HCommPro.Info.JobInfo.HeaderSize + 2 * HCommPro.Info.StepInfo.Size, "the job was not saved on the controller");
 				var saved = new HCommPro.Info.JobInfo(file, File.ReadAllBytes(file));
 				Assert.Equal(("Cover", 1, 2, 1), (saved.Name, saved.Index, saved.TotalSteps, saved.TotalScrews));
+				Assert.Equal((17, true), (((HCommPro.Info.Fastening)saved.StepInfos[0]).Preset, ((HCommPro.Info.Fastening)saved.StepInfos[0]).VirtualPreset.Use));
 			}
 			finally
 			{
@@ -202,6 +212,7 @@ namespace ParaMon.Tests
 			{
 				var list = Get<DevExpress.XtraGrid.Views.Grid.GridView>(Open<PageJobManager>("bbJobManager"), "gvJobList");
 				Assert.Equal(new object[] { "Cover" }, _app.Ui(() => Enumerable.Range(0, list.RowCount).Select(i => list.GetRowCellValue(i, "Name")).ToArray()));
+				Assert.Equal(17, _app.Ui(() => ((HCommPro.Info.Fastening)((HCommPro.Info.JobInfo)list.GetRow(0)).StepInfos[0]).Preset));
 			}
 			finally
 			{
