@@ -361,8 +361,16 @@ namespace DevExpress.Utils.Extensions
 
 namespace DevExpress.Utils.Svg
 {
-    /// <summary>A vector image from the designer's resources; the stand-in draws nothing.</summary>
-    public class SvgImage { }
+    /// <summary>A vector image from the designer's resources; the stand-in draws nothing. A .resx entry of it holds only
+    /// the image's title, shown where an item has no text but its image.</summary>
+    [System.ComponentModel.TypeConverter(typeof(SvgImageConverter))]
+    public class SvgImage { public string Title { get; set; } }
+
+    public class SvgImageConverter : System.ComponentModel.TypeConverter
+    {
+        public override bool CanConvertFrom(System.ComponentModel.ITypeDescriptorContext context, System.Type sourceType) => sourceType == typeof(string);
+        public override object ConvertFrom(System.ComponentModel.ITypeDescriptorContext context, System.Globalization.CultureInfo culture, object value) => new SvgImage { Title = (string)value };
+    }
 }
 
 namespace DevExpress.Utils.Win

@@ -1093,7 +1093,7 @@ namespace DevExpress.XtraEditors
                 if (e.Button != MouseButtons.Right || Properties.ContextButtons.Count == 0) return;
                 var menu = new ContextMenuStrip();
                 foreach (var button in Properties.ContextButtons)
-                    menu.Items.Add(button.Caption ?? button.Name, null, (o, a) => ContextButtonClick?.Invoke(this, new ContextItemClickEventArgs(button)));
+                    menu.Items.Add(button.Caption ?? button.ImageOptionsCollection.ItemNormal.SvgImage?.Title ?? button.Name, null, (o, a) => ContextButtonClick?.Invoke(this, new ContextItemClickEventArgs(button)));
                 menu.Show(picture, e.Location);
             };
         }
