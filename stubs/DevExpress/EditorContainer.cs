@@ -131,7 +131,7 @@ namespace DevExpress.XtraEditors.Container
 
         protected override bool ProcessDialogKey(Keys keyData)
         {
-            if (ActiveEditor != null && (keyData == Keys.Enter || keyData == Keys.Escape)) return CloseEditor(keyData == Keys.Enter) || true;
+            if (ActiveEditor != null && (keyData == Keys.Enter || keyData == Keys.Escape)) { if (CloseEditor(keyData == Keys.Enter)) Focus(); return true; }
             if (ActiveEditor == null && (keyData == Keys.F2 || keyData == Keys.Enter) && CurrentCell != null)
             {
                 ShowEditor(CurrentCell.RowIndex, CurrentCell.ColumnIndex);

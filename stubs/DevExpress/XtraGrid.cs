@@ -124,13 +124,13 @@ namespace DevExpress.XtraGrid
             }
         }
 
-        private void OnListChanged(object sender, ListChangedEventArgs e)
+        private void OnListChanged(object sender, ListChangedEventArgs e) => RefreshDataSource();
+
+        public void RefreshDataSource()
         {
             if (IsHandleCreated && InvokeRequired) BeginInvoke(new Action(RefreshDataSource));
-            else RefreshDataSource();
+            else mainView?.RefreshData();
         }
-
-        public void RefreshDataSource() => mainView?.RefreshData();
         void IPaintSink.Paint(PaintEventArgs e) => OnPaint(e);
         public void BeginInit() { }
         public void EndInit() => mainView?.OnDataSourceChanged();
@@ -413,6 +413,7 @@ namespace DevExpress.XtraGrid.Views.Base
         private int focusedRowHandle = GridControl.InvalidRowHandle;
         private GridColumn focusedColumn;
         private bool layoutDirty = true;
+        private bool displayed;
 
         protected ColumnView()
         {
@@ -428,6 +429,7 @@ namespace DevExpress.XtraGrid.Views.Base
             grid.KeyDown += (s, e) => KeyDown?.Invoke(this, e);
             grid.Paint += (s, e) => (GridControl as IPaintSink)?.Paint(e);
             grid.ColumnHeaderMouseClick += (s, e) => SortBy(e.ColumnIndex);
+            grid.VisibleChanged += (s, e) => { if (!displayed && grid.Visible) RefreshData(); };
         }
 
         internal override Control Grid => grid;
@@ -526,12 +528,19 @@ namespace DevExpress.XtraGrid.Views.Base
                     : (sortOrder == ColumnSortOrder.Descending ? sorted.ThenByDescending(key, comparer) : sorted.ThenBy(key, comparer));
             }
             order = (sorted ?? indices).ToArray();
-            if (layoutDirty) BuildColumns();
-            grid.CloseEditor(false);
-            grid.RowCount = 0;
-            if (grid.ColumnCount > 0) grid.RowCount = order.Length;
+            if (layoutDirty || grid.RowCount != (grid.ColumnCount > 0 ? order.Length : 0))
+            {
+                // the rows or columns changed: lay them out again (otherwise the cells are only redrawn and an open editor stays)
+                if (layoutDirty) BuildColumns();
+                grid.CloseEditor(false);
+                selecting = true; // the grid's own current cell moves while the rows are laid out: the focused row stays
+                grid.RowCount = 0;
+                if (grid.ColumnCount > 0) grid.RowCount = order.Length;
+                selecting = false;
+            }
             var previous = focusedRowHandle;
-            focusedRowHandle = order.Length == 0 ? GridControl.InvalidRowHandle : Math.Max(0, Math.Min(previous < 0 ? 0 : previous, order.Length - 1));
+            displayed |= grid.Visible; // as DevExpress, focus first moves to a row (FocusedRowChanged) when the grid is first shown
+            focusedRowHandle = order.Length == 0 || !displayed && previous < 0 ? GridControl.InvalidRowHandle : Math.Max(0, Math.Min(previous < 0 ? 0 : previous, order.Length - 1));
             SelectGridRow(focusedRowHandle);
             if (previous != focusedRowHandle) FocusedRowChanged?.Invoke(this, new FocusedRowChangedEventArgs(previous, focusedRowHandle));
             grid.Invalidate();
@@ -586,7 +595,7 @@ namespace DevExpress.XtraGrid.Views.Base
         {
             if (listIndex < 0 || listIndex >= list.Count) return null;
             var row = list[listIndex];
-            if (column.UnboundType != UnboundColumnType.Bound)
+            if (IsUnbound(row, column))
             {
                 var e = new CustomColumnDataEventArgs(column, listIndex, row, null, true);
                 CustomUnboundColumnData?.Invoke(this, e);
@@ -594,6 +603,9 @@ namespace DevExpress.XtraGrid.Views.Base
             }
             return FieldValue(row, column.FieldName);
         }
+
+        /// <summary>As DevExpress, an unbound column whose FieldName is a field of the rows shows that field.</summary>
+        private static bool IsUnbound(object row, GridColumn column) => column.UnboundType != UnboundColumnType.Bound && (row == null || TypeDescriptor.GetProperties(row).Find(column.FieldName, true) == null);
 
         internal static object FieldValue(object row, string fieldName)
         {
@@ -623,7 +635,7 @@ namespace DevExpress.XtraGrid.Views.Base
         private void SetListValue(int listIndex, GridColumn column, object value)
         {
             if (listIndex < 0 || listIndex >= list.Count) return;
-            if (column.UnboundType != UnboundColumnType.Bound)
+            if (IsUnbound(list[listIndex], column))
                 CustomUnboundColumnData?.Invoke(this, new CustomColumnDataEventArgs(column, listIndex, list[listIndex], value, false));
             else if (list[listIndex] is DataRowView drv) drv[column.FieldName] = value ?? DBNull.Value;
             else SetFieldValue(list[listIndex], column.FieldName, value);

@@ -155,20 +155,28 @@ namespace DevExpress.XtraVerticalGrid
             }
         }
 
-        /// <summary>Lays the rows and records out again and redraws every cell.</summary>
+        /// <summary>
+        /// Redraws every cell with the current values; lays the rows and records out again only when they changed, so the
+        /// focused cell, the scroll position and an open editor stay. Called from another thread, it runs on the control's.
+        /// </summary>
         public void RefreshDataSource()
         {
             if (updates > 0) return;
-            grid.CloseEditor(false);
-            shown = Rows.Flatten().Where(r => r.Visible).ToList();
+            if (IsHandleCreated && InvokeRequired) { BeginInvoke(new Action(RefreshDataSource)); return; }
+            var rows = Rows.Flatten().Where(r => r.Visible).ToList();
             var records = Records.Count;
-            grid.ColumnCount = 0;
-            for (var i = 0; i < records; i++)
-                grid.Columns.Add(new DataGridViewTextBoxColumn { Name = "Record" + i, MinimumWidth = 20, FillWeight = 100, SortMode = DataGridViewColumnSortMode.NotSortable });
-            grid.AutoSizeColumnsMode = LayoutStyle == LayoutViewStyle.MultiRecordView && records > 1 ? DataGridViewAutoSizeColumnsMode.None : DataGridViewAutoSizeColumnsMode.Fill;
-            if (grid.AutoSizeColumnsMode == DataGridViewAutoSizeColumnsMode.None) foreach (DataGridViewColumn c in grid.Columns) c.Width = RecordWidth;
-            grid.RowCount = 0;
-            if (grid.ColumnCount > 0) grid.RowCount = shown.Count;
+            if (records != grid.ColumnCount || rows.Count != grid.RowCount || !rows.SequenceEqual(shown))
+            {
+                grid.CloseEditor(false);
+                shown = rows;
+                grid.ColumnCount = 0;
+                for (var i = 0; i < records; i++)
+                    grid.Columns.Add(new DataGridViewTextBoxColumn { Name = "Record" + i, MinimumWidth = 20, FillWeight = 100, SortMode = DataGridViewColumnSortMode.NotSortable });
+                grid.AutoSizeColumnsMode = LayoutStyle == LayoutViewStyle.MultiRecordView && records > 1 ? DataGridViewAutoSizeColumnsMode.None : DataGridViewAutoSizeColumnsMode.Fill;
+                if (grid.AutoSizeColumnsMode == DataGridViewAutoSizeColumnsMode.None) foreach (DataGridViewColumn c in grid.Columns) c.Width = RecordWidth;
+                grid.RowCount = 0;
+                if (grid.ColumnCount > 0) grid.RowCount = shown.Count;
+            }
             for (var i = 0; i < grid.RowCount; i++)
             {
                 var row = grid.Rows[i];
@@ -177,10 +185,10 @@ namespace DevExpress.XtraVerticalGrid
                 if (shown[i] is CategoryRow)
                 {
                     row.DefaultCellStyle.BackColor = SystemColors.ControlLight;
-                    row.HeaderCell.Style.Font = new Font(grid.Font, FontStyle.Bold);
+                    if (row.HeaderCell.Style.Font == null) row.HeaderCell.Style.Font = new Font(grid.Font, FontStyle.Bold);
                     row.ReadOnly = true;
                 }
-                else if (shown[i].Appearance.FontStyleDelta != FontStyle.Regular) row.HeaderCell.Style.Font = shown[i].Appearance.GetFont(grid.Font);
+                else if (shown[i].Appearance.FontStyleDelta != FontStyle.Regular && row.HeaderCell.Style.Font == null) row.HeaderCell.Style.Font = shown[i].Appearance.GetFont(grid.Font);
             }
             if (focusedRecord >= records) focusedRecord = Math.Max(0, records - 1);
             if (focusedRow == null || !shown.Contains(focusedRow)) focusedRow = shown.FirstOrDefault(r => !(r is CategoryRow));

@@ -55,27 +55,36 @@ namespace ParaMon.Tests
 			return done.Task;
 		}
 
-		// Types a value into a cell of a vertical grid and posts it; false when the page refuses it.
-		private Task<bool> EditLater(VGridControl grid, BaseRow row, int record, object value) => Later(() =>
+		// Types a value into a cell of a vertical grid and posts it; false when the page refuses it. `reading` runs while the editor is open.
+		private Task<bool> EditLater(VGridControl grid, BaseRow row, int record, object value, Action reading = null) => Later(() =>
 		{
 			grid.FocusedRecord = record;
 			grid.FocusedRow = row;
 			grid.ShowEditor();
+			reading?.Invoke();
 			grid.ActiveEditor.EditValue = value;
 			return grid.PostEditor();
 		});
 
-		private bool Edit(VGridControl grid, BaseRow row, int record, object value) => EditLater(grid, row, record, value).Result;
+		private bool Edit(VGridControl grid, BaseRow row, int record, object value, Action reading = null) => EditLater(grid, row, record, value, reading).Result;
 
 		// The same in a grid view's cell.
-		private bool Edit(GridView view, int row, GridColumn column, object value) => _app.Ui(() =>
+		private bool Edit(GridView view, int row, GridColumn column, object value, Action reading = null) => _app.Ui(() =>
 		{
 			view.FocusedRowHandle = row;
 			view.FocusedColumn = column;
 			view.ShowEditor();
+			reading?.Invoke();
 			view.ActiveEditor.EditValue = value;
 			return view.PostEditor();
 		});
+
+		// The page's registers re-read as FormMain does while it is open: the reply comes on the connection's thread.
+		private static Action Reading(object page, int addr, int[] values) => () =>
+		{
+			Task.Run(() => ((IModule)page).UpdateValue(addr, values.Length, values)).Wait();
+			Application.DoEvents();
+		};
 
 		private object Cell(VGridControl grid, int row, int record = 0) => _app.Ui(() => grid.GetCellValue(grid.Rows[row], record));
 
@@ -92,7 +101,8 @@ namespace ParaMon.Tests
 			Assert.False(Edit(grid, grid.Rows[2], 1, ""));
 			Assert.False(Edit(grid, grid.Rows[2], 1, "50.01"));
 			Assert.True(Edit(grid, grid.Rows[2], 1, "12.5"));
-			Assert.Equal(new[] { (109, 1250) }, _writes);
+			Assert.True(Edit(grid, grid.Rows[2], 2, "7.5", Reading(page, 101, Fill(64, 250))));
+			Assert.Equal(new[] { (109, 1250), (117, 750) }, _writes);
 		}
 
 		[Fact]
@@ -122,7 +132,7 @@ namespace ParaMon.Tests
 			Assert.Equal(3.0, Convert.ToDouble(Cell(grid, 1)));
 
 			Assert.False(Edit(grid, grid.Rows[1], 0, "10.01"));
-			Assert.True(Edit(grid, grid.Rows[1], 0, "3.5"));
+			Assert.True(Edit(grid, grid.Rows[1], 0, "3.5", Reading(page, 201, values)));
 			Assert.True(Edit(view, 2, AppFixture.Field<GridColumn>(page, "gcAdvMode"), 3));
 			Assert.Equal(new[] { (202, 350), (213, 3) }, _writes);
 		}
@@ -177,7 +187,7 @@ namespace ParaMon.Tests
 			Assert.Equal(3, _app.Ui(() => view.GetRowCellValue(0, value)));
 
 			Assert.False(Edit(view, 0, value, "16"));
-			Assert.True(Edit(view, 0, value, "5"));
+			Assert.True(Edit(view, 0, value, "5", Reading(page, 301, new[] { 1003, 3010 }.Concat(Fill(14, 0)).ToArray())));
 			Assert.Equal(new[] { (301, 1005) }, _writes);
 		}
 
@@ -237,7 +247,7 @@ namespace ParaMon.Tests
 
 			Assert.True(Edit(grid, grid.Rows["rowPassword"], 0, "1234"));
 			Assert.False(_app.Ui(() => start.Visible));
-			Assert.True(Edit(grid, grid.Rows["rowPassword"], 0, "0000"));
+			Assert.True(Edit(grid, grid.Rows["rowPassword"], 0, "0000", Reading(page, 4200, new[] { 7, -3 & 0xffff, 0x12, 0x34 })));
 			_app.Ui(() => start.PerformClick());
 			var save = Later(() => { AppFixture.Field<SimpleButton>(page, "btSave").PerformClick(); return true; });
 			_app.Answer(DialogResult.OK);

@@ -120,6 +120,7 @@ namespace ParaMon.Tests
 		public void SetManagerWritesTheShareBlockAndReadsItBack()
 		{
 			using var device = new ProXDevice();
+			File.WriteAllText(Path.Combine(device.Ftp, "files", "tool", "Tool 1", "barcode.bm"), "ABC123~0~0~0~3~\n");
 			Connect(device);
 			try
 			{
@@ -147,10 +148,16 @@ namespace ParaMon.Tests
 				Open<PageSetManager>("bbProShare");
 				Until(() => _app.Ui(() => user.Text == "operator" && proxy.Value == 502), "the block was not read back");
 
+				// the barcode list shows the first member tool's barcodes (its row is focused when the tool list first shows)
+				Until(() => _app.Ui(() => Get<DevExpress.XtraGrid.Views.Grid.GridView>(page, "gvToolList").RowCount == 2), "the member tools were not listed");
+				Open<PageSetManager>("bbProBarcode");
+				Until(() => _app.Ui(() => $"{Get<DevExpress.XtraGrid.Views.Grid.GridView>(page, "gvBarcodeList").GetRowCellValue(0, "Barcode")}" == "ABC123"), "the first tool's barcodes were not loaded");
+
 				// an output port set to "fastening OK" in the output list is written as that type
 				Open<PageSetManager>("bbProOutput");
 				_app.Ui(() =>
 				{
+					Assert.Equal("16", Get<DevExpress.XtraGrid.Views.Grid.GridView>(page, "gvOutput").GetRowCellDisplayText(15, "No"));
 					var editor = (global::ParaMon.Forms.ListItemLookUpEdit)Get<DevExpress.XtraGrid.Columns.GridColumn>(page, "colOutType").ColumnEdit;
 					var fastenOk = editor.Items.First(x => x.Description == HCommPro.Manager.SetManager.OutputSet.OutputTypes.FastenOk.GetDisplayFromEnum());
 					Get<DevExpress.XtraGrid.Views.Grid.GridView>(page, "gvOutput").SetRowCellValue(0, "Type", fastenOk.Value);
