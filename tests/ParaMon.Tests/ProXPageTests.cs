@@ -175,7 +175,7 @@ namespace ParaMon.Tests
 				DevExpress.XtraVerticalGrid.Rows.EditorRow Row(int number) => Get<DevExpress.XtraVerticalGrid.Rows.EditorRow>(page, "rowInput" + number);
 				Until(() => _app.Ui(() => $"{inputs.GetCellValue(Row(3), 0)}" == $"{(int)InputTypes.JobSelect3}" && $"{inputs.GetCellValue(Row(1), 0)}" != $"{(int)InputTypes.JobSelect3}"), "input 3 was not read from its bytes");
 				_app.Ui(() => inputs.SetCellValue(Row(5), 0, (int)InputTypes.JobSelect2));
-				Until(() => File.ReadAllBytes(io)[9] == (byte)InputTypes.JobSelect2 && File.ReadAllBytes(io)[5] == (byte)InputTypes.JobSelect3 && File.ReadAllBytes(io)[1] != (byte)InputTypes.JobSelect2, "input 5 was not written at its bytes");
+				Until(() => File.ReadAllBytes(io) is var block && block[9] == (byte)InputTypes.JobSelect2 && block[5] == (byte)InputTypes.JobSelect3 && block[1] != (byte)InputTypes.JobSelect2, "input 5 was not written at its bytes");
 			}
 			finally
 			{
@@ -195,7 +195,6 @@ namespace ParaMon.Tests
 			hpro.ReceivedReplyValues += after;
 			try
 			{
-				File.WriteAllBytes(Path.Combine(device.Ftp, "files", "set", "share.dat"), new byte[280]);
 				Open<PageSetManager>("bbProShare");
 				_app.Click(_app.Field<BarButtonItem>("bbConnect")).Wait(10000);
 				Until(() => StateManager.ConnectedNodeItem == null, "the group did not disconnect");
