@@ -381,6 +381,7 @@ namespace DevExpress.XtraEditors.Repository
 
         public override string GetDisplayText(object value)
         {
+            if (PasswordChar != '\0' && value is string text) return new string(PasswordChar, text.Length);
             if (value is decimal || value is double || value is float)
             {
                 if (DisplayFormat.FormatType == FormatType.None && Mask.UseMaskAsDisplayFormat && Mask.MaskType == MaskType.Numeric && !string.IsNullOrEmpty(Mask.EditMask))

@@ -599,7 +599,7 @@ namespace DevExpress.XtraEditors
 
         protected override void ShowValueCore()
         {
-            var text = Box.Focused && EditValue is string s ? s : DisplayText;
+            var text = (Box.Focused || Properties.PasswordChar != '\0') && EditValue is string s ? s : DisplayText; // the box masks a password itself
             if (Box.Text != text) Box.Text = text;
         }
 
@@ -714,13 +714,15 @@ namespace DevExpress.XtraEditors
     public class ComboBoxEdit : BaseEdit
     {
         protected readonly ComboBox Combo = new ComboBox { FlatStyle = FlatStyle.Flat };
+        private bool escaped;
 
         public ComboBoxEdit()
         {
             Combo.DropDown += (s, e) => { FillItems(); OnDropDown(); };
             Combo.SelectedIndexChanged += (s, e) => { if (!Combo.DroppedDown) Choose(); };
             Combo.TextChanged += (s, e) => { if (Combo.DropDownStyle == ComboBoxStyle.DropDown && Combo.Focused && Combo.SelectedIndex < 0) SetFromUser(Combo.Text); };
-            Combo.DropDownClosed += (s, e) => { Choose(); Closed?.Invoke(this, new ClosedEventArgs()); };
+            Combo.PreviewKeyDown += (s, e) => escaped = e.KeyCode == Keys.Escape && Combo.DroppedDown;
+            Combo.DropDownClosed += (s, e) => { if (escaped) ShowValue(); else Choose(); escaped = false; Closed?.Invoke(this, new ClosedEventArgs()); }; // Escape drops the highlighted entry
             Combo.DrawMode = DrawMode.OwnerDrawFixed;
             Combo.DrawItem += (s, e) => OnDrawItem(e);
             Host(Combo);

@@ -147,7 +147,7 @@ namespace DevExpress.XtraTreeList
         private List<TreeListColumn> columns = new List<TreeListColumn>();
         private TreeListNode focusedNode;
         private int updates;
-        private bool filling;
+        private bool filling, refreshing;
 
         public TreeList()
         {
@@ -224,10 +224,10 @@ namespace DevExpress.XtraTreeList
             }
         }
 
-        /// <summary>Builds the nodes again from the data source, keeping the focused record.</summary>
+        /// <summary>Builds the nodes again from the data source, keeping the focused record; the focused node is a new one (FocusedNodeChanged).</summary>
         public void RefreshDataSource()
         {
-            if (updates > 0) return;
+            if (updates > 0 || refreshing) return;
             var focusedRecord = focusedNode?.Record;
             Nodes.ClearNodes();
             var source = dataSource is IListSource ls ? ls.GetList() : dataSource;
@@ -251,7 +251,9 @@ namespace DevExpress.XtraTreeList
             var old = focusedNode;
             focusedNode = FindNode(n => n.Record == focusedRecord);
             Layout();
-            if (old != null && focusedNode?.Record != focusedRecord) FocusedNodeChanged?.Invoke(this, new FocusedNodeChangedEventArgs(old, focusedNode));
+            refreshing = true; // a handler's refresh makes no new nodes
+            try { if (old != null) FocusedNodeChanged?.Invoke(this, new FocusedNodeChangedEventArgs(old, focusedNode)); }
+            finally { refreshing = false; }
         }
 
         internal new void Layout()

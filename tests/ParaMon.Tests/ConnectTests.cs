@@ -122,10 +122,45 @@ namespace ParaMon.Tests
 			Assert.Same(tool, StateManager.ConnectedNodeItem);
 			Assert.Equal(new[] { "MDT-10", "1.00.0", "Disconnect" }, new[] { Caption("bbToolModel"), Caption("bbToolVersion"), Caption("bbConnect") });
 			Assert.Equal(ModelManager.ToolModelCodes.Mdt, tool.ToolModelType);
+			Until(() => ParamBackupEnabled()); // the explorer's refresh focuses the connected tool anew
 
 			Connect();
-			Until(() => tool.State == TreeManager.Item.StateTypes.None && StateManager.ConnectedNodeItem == null);
+			Until(() => tool.State == TreeManager.Item.StateTypes.None && StateManager.ConnectedNodeItem == null && !ParamBackupEnabled());
 			device.WaitFor("program disconnected");
+		}
+
+		private bool ParamBackupEnabled() => _app.Ui(() => _app.Field<BarButtonItem>("bbParamBackup").Enabled);
+
+		[Fact]
+		public void HistoryNamesAnAdvancedPlusValueByItsPresetsMode()
+		{
+			using var device = new DeviceProcess("--tool {0}:MDT+");
+			device.Send("w 201 3"); // preset 1: thread tapping
+			device.Send("w 207 2"); // preset 2: prevailing control
+			device.WaitFor("write 207 = 2");
+			var tool = Tool("Plus tool", device.Port);
+			Connect();
+			Until(() => Caption("bbToolSerial") == "2401150001");
+			var grid = _app.Ui(() =>
+			{
+				_app.Field<BarButtonItem>("bbAdvancedPlus").PerformClick();
+				var page = global::ParaMon.Manager.PageManager.Pages.Single(p => p is global::ParaMon.Modules.PageAdvancedPlus);
+				AppFixture.Field<DevExpress.XtraGrid.Views.Grid.GridView>(page, "gvAdvanced").FocusedRowHandle = 1;
+				return AppFixture.Field<DevExpress.XtraVerticalGrid.VGridControl>(page, "gcAdvancedValue");
+			});
+			Until(() => _app.Ui(() => grid.Rows[2].Properties.Caption) == "Prevailing torque max");
+			_app.Ui(() =>
+			{
+				grid.FocusedRow = grid.Rows[2];
+				grid.ShowEditor();
+				grid.ActiveEditor.EditValue = "3";
+				Assert.True(grid.PostEditor());
+			});
+			device.WaitFor("write 209 = 300");
+			Until(() => $"{_app.Query($"SELECT name FROM table_history WHERE tool_id = {tool.Id} AND address = 209")}" == "Prevailing torque max");
+			_app.Ui(() => _app.Field<DevExpress.XtraBars.Docking2010.DocumentManager>("docManager").View.Controller.CloseAll());
+			Connect();
+			Until(() => StateManager.ConnectedNodeItem == null);
 		}
 
 		[Fact]

@@ -594,7 +594,7 @@ public static class XmlManager
         var ld = XmlParams[code][XmlPageTypes.AdvancedPlusNotUse].Items[0].Address
             .Where(item => addr >= item)
             .Select(item => StateManager.ParamState.Items.Find(x => x.Address == item).Value)
-            .FirstOrDefault();
+            .LastOrDefault();
         ret = ld switch
         {
             1 => XmlParams[code][XmlPageTypes.AdvancedPlusClamp].Items.Where(item => item.Address.Contains(addr)).Aggregate(ret, (current, param) => param.Caption),
