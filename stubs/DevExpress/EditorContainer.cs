@@ -119,9 +119,34 @@ namespace DevExpress.XtraEditors.Container
         protected override void OnCurrentCellChanged(EventArgs e)
         {
             base.OnCurrentCellChanged(e);
-            if (!closing) CloseEditor(true);
             if (CurrentCell != null) source.FocusChanged(CurrentCell.RowIndex, CurrentCell.ColumnIndex);
         }
+
+        /// <summary>The focus stays in a cell whose editor holds a value that is not valid (as in DevExpress), until it is mended or Escape drops it.</summary>
+        protected override bool SetCurrentCellAddressCore(int columnIndex, int rowIndex, bool setAnchorCellAddress, bool validateCurrentCell, bool throughMouseClick)
+        {
+            if (CloseEditor(true)) return base.SetCurrentCellAddressCore(columnIndex, rowIndex, setAnchorCellAddress, validateCurrentCell, throughMouseClick);
+            ActiveEditor.Focus();
+            return false;
+        }
+
+        // Mono starts its own cell edit on a typed key or a click on the current cell, whatever EditMode says: the cell's editor opens instead
+        protected override void OnCellBeginEdit(DataGridViewCellCancelEventArgs e)
+        {
+            e.Cancel = true;
+            ShowEditor(e.RowIndex, e.ColumnIndex);
+        }
+
+        protected override void OnKeyPress(KeyPressEventArgs e)
+        {
+            base.OnKeyPress(e);
+            if (ActiveEditor == null || char.IsControl(e.KeyChar)) return;
+            foreach (Control inner in ActiveEditor.Controls) // the key that opened the editor goes into it (Mono gives its character to the grid)
+                if (inner is TextBoxBase box && !box.ReadOnly) { box.Text = e.KeyChar.ToString(); box.Select(1, 0); }
+                else if (inner is UpDownBase spin && !spin.ReadOnly) { spin.Text = e.KeyChar.ToString(); spin.Select(1, 0); }
+        }
+
+        protected override bool IsInputKey(Keys keyData) => keyData != Keys.F2 && keyData != Keys.Enter && base.IsInputKey(keyData); // Mono's takes them: ProcessDialogKey opens the editor
 
         protected override void OnCellMouseClick(DataGridViewCellMouseEventArgs e)
         {
@@ -144,7 +169,7 @@ namespace DevExpress.XtraEditors.Container
         public void ShowEditor(int row, int column)
         {
             if (ActiveEditor != null && editRow == row && editColumn == column) return;
-            CloseEditor(true);
+            if (!CloseEditor(true)) { ActiveEditor.Focus(); return; }
             if (row < 0 || column < 0 || row >= RowCount || column >= ColumnCount || !source.CanEdit(row, column) || !source.ShowingEditor(row, column)) return;
             var item = source.GetEditor(row, column) ?? new RepositoryItemTextEdit();
             if (item.ReadOnly) return;
@@ -174,8 +199,9 @@ namespace DevExpress.XtraEditors.Container
         public bool PostEditor()
         {
             var editor = ActiveEditor;
+            var value = editor?.EditValue; // read first: a spin edit takes its typed text then
             if (editor == null || !editor.IsModified) return true;
-            var e = source.Validate(editor.EditValue);
+            var e = source.Validate(value);
             if (!e.Valid)
             {
                 errorTip.Show(e.ErrorText ?? "Invalid value", editor, 0, editor.Height, 3000);
@@ -208,8 +234,9 @@ namespace DevExpress.XtraEditors.Container
 
         protected override void OnScroll(ScrollEventArgs e)
         {
-            CloseEditor(true);
+            var closed = CloseEditor(true);
             base.OnScroll(e);
+            if (!closed) ActiveEditor.Bounds = GetCellDisplayRectangle(editColumn, editRow, false); // an editor whose value is not valid stays over its cell
         }
 
         protected override void Dispose(bool disposing)

@@ -676,7 +676,8 @@ namespace DevExpress.XtraEditors
             ValueChanged?.Invoke(this, EventArgs.Empty);
         }
 
-        public override object EditValue { get => base.EditValue; set => base.EditValue = value is string s && decimal.TryParse(s, out var d) ? d : value; }
+        /// <summary>Reading the value takes the typed text first (the NumericUpDown takes it only when its Value is read).</summary>
+        public override object EditValue { get { _ = spin.Value; return base.EditValue; } set => base.EditValue = value is string s && decimal.TryParse(s, out var d) ? d : value; }
 
         protected internal override void OnPropertiesChanged()
         {
