@@ -148,6 +148,12 @@ namespace DevExpress.XtraEditors.Container
 
         protected override bool IsInputKey(Keys keyData) => keyData != Keys.F2 && keyData != Keys.Enter && base.IsInputKey(keyData); // Mono's takes them: ProcessDialogKey opens the editor
 
+        protected override void OnMouseDown(MouseEventArgs e)
+        {
+            if (CloseEditor(true)) base.OnMouseDown(e);
+            else ActiveEditor.Focus(); // a click elsewhere neither selects nor edits while the value is not valid
+        }
+
         protected override void OnCellMouseClick(DataGridViewCellMouseEventArgs e)
         {
             base.OnCellMouseClick(e);

@@ -158,7 +158,6 @@ namespace DevExpress.XtraTreeList
             grid.Click += (s, e) => OnClick(e);
             grid.MouseUp += (s, e) => { if (e.Button == MouseButtons.Right) ShowMenu(e.Location); OnMouseUp(e); };
             grid.MouseDown += (s, e) => OnMouseDown(e);
-            grid.CellBeginEdit += (s, e) => e.Cancel = true; // Mono opens its own cell editor on a click on the current cell (whatever EditMode says), and a cell left in that edit keeps the grid from dropping its rows
             Controls.Add(grid);
             find.TextChanged += (s, e) => Layout();
             Controls.Add(find);
