@@ -141,9 +141,9 @@ namespace DevExpress.XtraEditors.Container
         {
             base.OnKeyPress(e);
             if (ActiveEditor == null || char.IsControl(e.KeyChar)) return;
-            foreach (Control inner in ActiveEditor.Controls) // the key that opened the editor goes into it (Mono gives its character to the grid)
-                if (inner is TextBoxBase box && !box.ReadOnly) { box.Text = e.KeyChar.ToString(); box.Select(1, 0); }
-                else if (inner is UpDownBase spin && !spin.ReadOnly) { spin.Text = e.KeyChar.ToString(); spin.Select(1, 0); }
+            // the key that opened the editor goes into it (Mono gives its character to the grid)
+            if (ActiveEditor.Inner is TextBoxBase box && !box.ReadOnly) { box.Text = e.KeyChar.ToString(); box.Select(1, 0); }
+            else if (ActiveEditor.Inner is UpDownBase spin && !spin.ReadOnly) { spin.Text = e.KeyChar.ToString(); spin.Select(1, 0); }
         }
 
         protected override bool IsInputKey(Keys keyData) => keyData != Keys.F2 && keyData != Keys.Enter && base.IsInputKey(keyData); // Mono's takes them: ProcessDialogKey opens the editor

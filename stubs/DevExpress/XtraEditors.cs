@@ -433,7 +433,7 @@ namespace DevExpress.XtraEditors
         }
 
         /// <summary>The hosted WinForms control (docked to fill the editor), or null.</summary>
-        protected Control Inner { get; private set; }
+        protected internal Control Inner { get; private set; }
 
         protected void Host(Control control)
         {

@@ -10,7 +10,9 @@ using System.Windows.Forms;
 using DevExpress.XtraBars;
 using DevExpress.XtraTreeList;
 using ParaMon.Manager;
+using ParaMon.Modules;
 using ParaMon.Utils;
+using PageManager = ParaMon.Manager.PageManager;
 using Xunit;
 
 namespace ParaMon.Tests
@@ -144,7 +146,7 @@ namespace ParaMon.Tests
 			var grid = _app.Ui(() =>
 			{
 				_app.Field<BarButtonItem>("bbAdvancedPlus").PerformClick();
-				var page = global::ParaMon.Manager.PageManager.Pages.Single(p => p is global::ParaMon.Modules.PageAdvancedPlus);
+				var page = PageManager.Pages.Single(p => p is PageAdvancedPlus);
 				AppFixture.Field<DevExpress.XtraGrid.Views.Grid.GridView>(page, "gvAdvanced").FocusedRowHandle = 1;
 				return AppFixture.Field<DevExpress.XtraVerticalGrid.VGridControl>(page, "gcAdvancedValue");
 			});
