@@ -351,11 +351,17 @@ namespace DevExpress.XtraBars.Docking2010.Views.Tabbed
             if (document == null) return;
             if (tabs.SelectedTab != document.Tab) tabs.SelectedTab = document.Tab;
             else if (ActiveDocument != document) OnActivated(document);
+            FocusInto(document);
         }
+
+        /// <summary>DevExpress moves the focus into the document it activates.</summary>
+        private static void FocusInto(BaseDocument document) => document?.Control.SelectNextControl(null, true, true, true, false);
 
         internal override bool Close(BaseDocument document)
         {
             if (!OnClosing(document)) return false;
+            var focused = document.Control.ContainsFocus;
+            if (focused) tabs.Focus(); // off the control it disposes: Mono would leave the form without a focus
             document.Tab.Controls.Remove(document.Control);
             tabs.TabPages.Remove(document.Tab);
             document.Tab.Dispose();
@@ -365,6 +371,7 @@ namespace DevExpress.XtraBars.Docking2010.Views.Tabbed
             OnClosed(document);
             document.Control.Dispose();
             if (tabs.SelectedTab?.Tag is BaseDocument next && next != ActiveDocument) OnActivated(next);
+            if (focused) FocusInto(ActiveDocument);
             return true;
         }
     }

@@ -18,6 +18,8 @@ namespace DevExpress.XtraEditors.Container
         public object MenuManager { get; set; }
         public ToolTipController ToolTipController { get; set; }
 
+        public EditorContainer() { SetStyle(ControlStyles.Selectable, false); } // the focus goes to its grid
+
         protected override void OnControlAdded(ControlEventArgs e)
         {
             base.OnControlAdded(e);
@@ -150,6 +152,7 @@ namespace DevExpress.XtraEditors.Container
 
         protected override void OnMouseDown(MouseEventArgs e)
         {
+            if (ActiveEditor == null && !Focused) Focus(); // Mono's click selects it only while its form holds the focus
             if (CloseEditor(true)) base.OnMouseDown(e);
             else ActiveEditor.Focus(); // a click elsewhere neither selects nor edits while the value is not valid
         }
@@ -157,7 +160,9 @@ namespace DevExpress.XtraEditors.Container
         protected override void OnCellMouseClick(DataGridViewCellMouseEventArgs e)
         {
             base.OnCellMouseClick(e);
-            if (e.Button == MouseButtons.Left && e.RowIndex >= 0 && e.ColumnIndex >= 0) ShowEditor(e.RowIndex, e.ColumnIndex);
+            if (e.Button != MouseButtons.Left || e.RowIndex < 0 || e.ColumnIndex < 0) return;
+            ShowEditor(e.RowIndex, e.ColumnIndex);
+            if (ActiveEditor is CheckEdit check) check.Checked = !check.Checked; // a click ticks the box it opens; Space ticks it itself
         }
 
         protected override bool ProcessDialogKey(Keys keyData)
@@ -195,9 +200,9 @@ namespace DevExpress.XtraEditors.Container
                 if (e.KeyCode == Keys.Enter) { CloseEditor(true); e.Handled = true; }
                 else if (e.KeyCode == Keys.Escape) { CloseEditor(false); e.Handled = true; }
             };
-            if (editor is CheckEdit checkEdit) checkEdit.Checked = !checkEdit.Checked;
             if (editor is CheckEdit || editor is ComboBoxEdit || editor is RadioGroup || editor is ColorPickEdit || editor is DateEdit)
                 editor.EditValueChanged += (s, e) => PostEditor();
+            if (editor.Inner is UpDownBase spin) spin.Select(0, spin.Text.Length); // a typed number replaces the old one, as in a text cell
             if (editor is ComboBoxEdit && !(editor is CheckedComboBoxEdit)) BeginInvoke(new Action(() => { if (ActiveEditor == editor) editor.ShowPopup(); }));
         }
 

@@ -883,8 +883,10 @@ namespace DevExpress.XtraBars.Navigation
             {
                 if (selectedPage == value) return;
                 selectedPage = value;
+                var focused = ContainsFocus;
                 foreach (var page in Pages) page.Visible = page == value;
                 value?.BringToFront();
+                if (focused) value?.SelectNextControl(null, true, true, true, false); // the focus goes into the page shown (.NET moves it off a control it hides)
                 SelectedPageChanged?.Invoke(this, EventArgs.Empty);
             }
         }

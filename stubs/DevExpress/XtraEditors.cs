@@ -676,8 +676,19 @@ namespace DevExpress.XtraEditors
             ValueChanged?.Invoke(this, EventArgs.Empty);
         }
 
-        /// <summary>Reading the value takes the typed text first (the NumericUpDown takes it only when its Value is read).</summary>
-        public override object EditValue { get { _ = spin.Value; return base.EditValue; } set => base.EditValue = value is string s && decimal.TryParse(s, out var d) ? d : value; }
+        protected override void OnLeave(EventArgs e)
+        {
+            TakeText(); // as DevExpress, when the focus leaves
+            base.OnLeave(e);
+        }
+
+        /// <summary>Takes the typed text as the value: Mono's NumericUpDown parses it only when it saw the edit, which it misses after a text it set unchanged.</summary>
+        private void TakeText()
+        {
+            if (decimal.TryParse(spin.Text, out var typed) && typed != spin.Value) spin.Value = Math.Max(spin.Minimum, Math.Min(spin.Maximum, typed));
+        }
+
+        public override object EditValue { get { TakeText(); return base.EditValue; } set => base.EditValue = value is string s && decimal.TryParse(s, out var d) ? d : value; }
 
         protected internal override void OnPropertiesChanged()
         {
@@ -705,7 +716,7 @@ namespace DevExpress.XtraEditors
         protected override void ShowValueCore()
         {
             decimal v;
-            try { v = EditValue == null ? 0 : Convert.ToDecimal(EditValue); }
+            try { v = base.EditValue == null ? 0 : Convert.ToDecimal(base.EditValue); }
             catch (FormatException) { v = 0; }
             spin.Value = Math.Max(spin.Minimum, Math.Min(spin.Maximum, v));
         }

@@ -70,7 +70,7 @@ namespace DevExpress.XtraLayout
     {
         private readonly Dictionary<LayoutControlItem, Label> captions = new Dictionary<LayoutControlItem, Label>();
 
-        public LayoutControl() { Root = new LayoutControlGroup { Name = "Root" }; }
+        public LayoutControl() { Root = new LayoutControlGroup { Name = "Root" }; SetStyle(ControlStyles.Selectable, false); } // Tab goes to its items' controls
         public LayoutControlGroup Root { get; set; }
         public Rectangle CustomizationFormBounds { get; set; }
         public OptionsCustomizationForm OptionsCustomizationForm { get; } = new OptionsCustomizationForm();
