@@ -127,7 +127,12 @@ namespace DevExpress.XtraEditors.Container
         /// <summary>The focus stays in a cell whose editor holds a value that is not valid (as in DevExpress), until it is mended or Escape drops it.</summary>
         protected override bool SetCurrentCellAddressCore(int columnIndex, int rowIndex, bool setAnchorCellAddress, bool validateCurrentCell, bool throughMouseClick)
         {
-            if (CloseEditor(true)) return base.SetCurrentCellAddressCore(columnIndex, rowIndex, setAnchorCellAddress, validateCurrentCell, throughMouseClick);
+            var focused = ActiveEditor?.ContainsFocus == true;
+            if (CloseEditor(true))
+            {
+                if (focused) Focus(); // as after Return: Mono disposes the focused editor (Tab, an arrow) without moving the focus
+                return base.SetCurrentCellAddressCore(columnIndex, rowIndex, setAnchorCellAddress, validateCurrentCell, throughMouseClick);
+            }
             ActiveEditor.Focus();
             return false;
         }
@@ -168,6 +173,7 @@ namespace DevExpress.XtraEditors.Container
         protected override bool ProcessDialogKey(Keys keyData)
         {
             if (ActiveEditor != null && (keyData == Keys.Enter || keyData == Keys.Escape)) { if (CloseEditor(keyData == Keys.Enter)) Focus(); return true; }
+            if (ActiveEditor is CheckEdit && (keyData == Keys.Up || keyData == Keys.Down)) return ProcessDataGridViewKey(new KeyEventArgs(keyData)); // to the row above or below, as in DevExpress
             if (ActiveEditor == null && (keyData == Keys.F2 || keyData == Keys.Enter) && CurrentCell != null)
             {
                 ShowEditor(CurrentCell.RowIndex, CurrentCell.ColumnIndex);

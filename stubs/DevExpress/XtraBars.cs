@@ -870,7 +870,7 @@ namespace DevExpress.XtraBars.Navigation
     {
         private NavigationPageBase selectedPage;
 
-        public NavigationFrame() { Pages = new NavigationPageCollection(this); }
+        public NavigationFrame() { Pages = new NavigationPageCollection(this); SetStyle(ControlStyles.Selectable, false); } // the focus goes into its page
 
         public NavigationPageCollection Pages { get; }
         public TransitionAnimationProperties TransitionAnimationProperties { get; } = new TransitionAnimationProperties();

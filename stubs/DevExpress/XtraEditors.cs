@@ -655,10 +655,17 @@ namespace DevExpress.XtraEditors
     {
         private readonly NumericUpDown spin = new NumericUpDown { Minimum = decimal.MinValue, Maximum = decimal.MaxValue, BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle };
         private bool limiting; // new limits move the box's value: that is no edit of the user's
+        private bool stepping; // Mono's NumericUpDown raises ValueChanged before it shows the new value: its text is not the user's then
 
         public SpinEdit()
         {
-            spin.ValueChanged += (s, e) => { if (!limiting) SetFromUser(spin.Value); };
+            spin.ValueChanged += (s, e) =>
+            {
+                if (limiting) return;
+                stepping = true;
+                try { SetFromUser(spin.Value); }
+                finally { stepping = false; }
+            };
             Host(spin);
             Height = spin.PreferredHeight;
             base.EditValue = 0m;
@@ -685,7 +692,7 @@ namespace DevExpress.XtraEditors
         /// <summary>Takes the typed text as the value: Mono's NumericUpDown parses it only when it saw the edit, which it misses after a text it set unchanged.</summary>
         private void TakeText()
         {
-            if (decimal.TryParse(spin.Text, out var typed) && typed != spin.Value) spin.Value = Math.Max(spin.Minimum, Math.Min(spin.Maximum, typed));
+            if (!stepping && decimal.TryParse(spin.Text, out var typed) && typed != spin.Value) spin.Value = Math.Max(spin.Minimum, Math.Min(spin.Maximum, typed));
         }
 
         public override object EditValue { get { TakeText(); return base.EditValue; } set => base.EditValue = value is string s && decimal.TryParse(s, out var d) ? d : value; }
