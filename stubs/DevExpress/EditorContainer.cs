@@ -127,12 +127,7 @@ namespace DevExpress.XtraEditors.Container
         /// <summary>The focus stays in a cell whose editor holds a value that is not valid (as in DevExpress), until it is mended or Escape drops it.</summary>
         protected override bool SetCurrentCellAddressCore(int columnIndex, int rowIndex, bool setAnchorCellAddress, bool validateCurrentCell, bool throughMouseClick)
         {
-            var focused = ActiveEditor?.ContainsFocus == true;
-            if (CloseEditor(true))
-            {
-                if (focused) Focus(); // as after Return: Mono disposes the focused editor (Tab, an arrow) without moving the focus
-                return base.SetCurrentCellAddressCore(columnIndex, rowIndex, setAnchorCellAddress, validateCurrentCell, throughMouseClick);
-            }
+            if (CloseEditor(true)) return base.SetCurrentCellAddressCore(columnIndex, rowIndex, setAnchorCellAddress, validateCurrentCell, throughMouseClick);
             ActiveEditor.Focus();
             return false;
         }
@@ -172,7 +167,7 @@ namespace DevExpress.XtraEditors.Container
 
         protected override bool ProcessDialogKey(Keys keyData)
         {
-            if (ActiveEditor != null && (keyData == Keys.Enter || keyData == Keys.Escape)) { if (CloseEditor(keyData == Keys.Enter)) Focus(); return true; }
+            if (ActiveEditor != null && (keyData == Keys.Enter || keyData == Keys.Escape)) { CloseEditor(keyData == Keys.Enter); return true; }
             if (ActiveEditor is CheckEdit && (keyData == Keys.Up || keyData == Keys.Down)) return ProcessDataGridViewKey(new KeyEventArgs(keyData)); // to the row above or below, as in DevExpress
             if (ActiveEditor == null && (keyData == Keys.F2 || keyData == Keys.Enter) && CurrentCell != null)
             {
@@ -236,6 +231,7 @@ namespace DevExpress.XtraEditors.Container
             var editor = ActiveEditor;
             if (editor == null || closing) return true;
             if (post && !PostEditor()) return false;
+            var focused = editor.ContainsFocus;
             closing = true;
             try
             {
@@ -243,7 +239,7 @@ namespace DevExpress.XtraEditors.Container
                 ActiveItem = null;
                 Controls.Remove(editor);
                 editor.Dispose();
-                if (Focused == false && !IsDisposed && ContainsFocus == false && FindForm()?.ActiveControl == null) Focus();
+                if (focused) Focus(); // Mono disposes the focused editor (Return, Tab, an arrow) without moving the focus
             }
             finally { closing = false; }
             return true;
