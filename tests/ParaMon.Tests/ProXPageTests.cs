@@ -79,18 +79,21 @@ namespace ParaMon.Tests
 		{
 			var name = "Pro X " + device.Port;
 			_app.Query($"INSERT INTO table_group (name, group_mode, group_ip, group_port) VALUES ('{name}', 1, '127.0.0.1', {device.Port})");
-			_app.Ui(() =>
-			{
-				var tree = _app.Field<DevExpress.XtraTreeList.TreeList>("treeExplorer");
-				_app.Property<TreeManager>("Tree").UpdateTreeList();
-				tree.FocusedNode = tree.FindNode(n => $"{n.GetValue("Name")}" == name);
-			});
+			_app.Ui(() => _app.Property<TreeManager>("Tree").UpdateTreeList());
+			FocusGroup(device);
 			_app.Click(_app.Field<BarButtonItem>("bbConnect")).Wait(10000);
 			Until(() => StateManager.ConnectedNodeItem?.Progress >= 100, "the group did not connect");
 			// the Pro X pages' ribbon tabs are there to click
 			Until(() => _app.Ui(() => _app.Field<RibbonPageCategory>("rbpcDevice").Visible && _app.Field<RibbonPage>("rbpSetting").Visible && _app.Field<RibbonPage>("rbpManager").Visible), "the Pro X ribbon pages are hidden");
 			return _app.Property<HCommPro.HCommPro>("HPro");
 		}
+
+		// Focuses the device's group in the explorer, as a click on it does.
+		private void FocusGroup(ProXDevice device) => _app.Ui(() =>
+		{
+			var tree = _app.Field<DevExpress.XtraTreeList.TreeList>("treeExplorer");
+			tree.FocusedNode = tree.FindNode(n => $"{n.GetValue("Name")}" == "Pro X " + device.Port);
+		});
 
 		// Disconnects and takes the group and its tools out of the explorer again.
 		private void Disconnect()
@@ -143,7 +146,8 @@ namespace ParaMon.Tests
 				});
 				Press(page, "tbShareAction");
 				_app.Answer(System.Windows.Forms.DialogResult.OK);
-				Until(() => File.ReadAllBytes(file)[1] == 'o', "the block was not written");
+				// an upload rewrites the file: it is empty for a moment
+				Until(() => File.ReadAllBytes(file).ElementAtOrDefault(1) == 'o', "the block was not written");
 
 				_app.Ui(() => { user.Text = ""; proxy.Value = 0; });
 				Open<PageSetManager>("bbProShare");
@@ -164,7 +168,7 @@ namespace ParaMon.Tests
 					Get<DevExpress.XtraGrid.Views.Grid.GridView>(page, "gvOutput").SetRowCellValue(0, "Type", fastenOk.Value);
 				});
 				var io = Path.Combine(device.Ftp, "files", "set", "io.dat");
-				Until(() => File.Exists(io) && File.ReadAllBytes(io)[33] == (byte)HCommPro.Manager.SetManager.OutputSet.OutputTypes.FastenOk, "the output type was not written");
+				Until(() => File.Exists(io) && File.ReadAllBytes(io).ElementAtOrDefault(33) == (byte)HCommPro.Manager.SetManager.OutputSet.OutputTypes.FastenOk, "the output type was not written");
 
 				// each input row is its own input (a big-endian word each): input 3 is read from bytes 4-5 of the block, input 5 written at 8-9
 				var bytes = File.ReadAllBytes(io);
@@ -175,7 +179,7 @@ namespace ParaMon.Tests
 				DevExpress.XtraVerticalGrid.Rows.EditorRow Row(int number) => Get<DevExpress.XtraVerticalGrid.Rows.EditorRow>(page, "rowInput" + number);
 				Until(() => _app.Ui(() => $"{inputs.GetCellValue(Row(3), 0)}" == $"{(int)InputTypes.JobSelect3}" && $"{inputs.GetCellValue(Row(1), 0)}" != $"{(int)InputTypes.JobSelect3}"), "input 3 was not read from its bytes");
 				_app.Ui(() => inputs.SetCellValue(Row(5), 0, (int)InputTypes.JobSelect2));
-				Until(() => File.ReadAllBytes(io) is var block && block[9] == (byte)InputTypes.JobSelect2 && block[5] == (byte)InputTypes.JobSelect3 && block[1] != (byte)InputTypes.JobSelect2, "input 5 was not written at its bytes");
+				Until(() => File.ReadAllBytes(io) is var block && block.Length > 9 && block[9] == (byte)InputTypes.JobSelect2 && block[5] == (byte)InputTypes.JobSelect3 && block[1] != (byte)InputTypes.JobSelect2, "input 5 was not written at its bytes");
 			}
 			finally
 			{
@@ -198,6 +202,7 @@ namespace ParaMon.Tests
 				Open<PageSetManager>("bbProShare");
 				_app.Click(_app.Field<BarButtonItem>("bbConnect")).Wait(10000);
 				Until(() => StateManager.ConnectedNodeItem == null, "the group did not disconnect");
+				FocusGroup(device); // the group's tools, once found, take the explorer's focus (AddRemoteGroupTool)
 				_app.Click(_app.Field<BarButtonItem>("bbConnect")).Wait(10000);
 				Until(() => StateManager.ConnectedNodeItem?.Progress >= 100, "the group did not connect again");
 				Until(() => handed.Contains(HCommPro.Info.MessageIdTypes.SetSoundReply), "a reply of the new connection made FormMain's handler throw");
