@@ -213,7 +213,7 @@ namespace DevExpress.XtraEditors.Container
             var editor = ActiveEditor;
             var value = editor?.EditValue; // read first: a spin edit takes its typed text then
             if (editor == null || !editor.IsModified) return true;
-            var e = source.Validate(value);
+            var e = ActiveItem is RepositoryItemTextEdit text && !text.Mask.Takes(value) ? new BaseContainerValidateEditorEventArgs(value) { Valid = false } : source.Validate(value);
             if (!e.Valid)
             {
                 errorTip.Show(e.ErrorText ?? "Invalid value", editor, 0, editor.Height, 3000);
@@ -230,8 +230,8 @@ namespace DevExpress.XtraEditors.Container
         {
             var editor = ActiveEditor;
             if (editor == null || closing) return true;
+            var focused = editor.ContainsFocus; // before posting: a message box that the value raises takes the focus
             if (post && !PostEditor()) return false;
-            var focused = editor.ContainsFocus;
             closing = true;
             try
             {

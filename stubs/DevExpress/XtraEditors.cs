@@ -438,6 +438,7 @@ namespace DevExpress.XtraEditors
         protected void Host(Control control)
         {
             Inner = control;
+            SetStyle(ControlStyles.Selectable, false); // Tab and Shift+Tab go to the hosted control, as they go past it
             control.Dock = DockStyle.Fill;
             control.KeyDown += (s, e) => OnKeyDown(e);
             control.KeyUp += (s, e) => OnKeyUp(e);
@@ -1337,6 +1338,9 @@ namespace DevExpress.XtraEditors.Mask
         public bool BeepOnError { get; set; }
         public char PlaceHolder { get; set; } = '_';
         public System.Globalization.CultureInfo Culture { get; set; }
+
+        /// <summary>Whether a text can be entered: a RegEx mask takes only a text that its whole pattern matches.</summary>
+        internal bool Takes(object value) => MaskType != MaskType.RegEx || System.Text.RegularExpressions.Regex.IsMatch(Convert.ToString(value), "^(?:" + EditMask + ")$");
     }
 }
 
