@@ -779,6 +779,7 @@ namespace DevExpress.XtraBars.Ribbon
             var strip = new ToolStrip { GripStyle = ToolStripGripStyle.Hidden, Dock = DockStyle.Top, AutoSize = true, CanOverflow = false, RenderMode = ToolStripRenderMode.System };
             foreach (var link in group.ItemLinks) link.Item.Owner = this;
             group.ItemLinks.Fill(strip, true);
+            foreach (ToolStripItem view in strip.Items) view.Overflow = ToolStripItemOverflow.Never; // Mono's overflow drop-down keeps placing an item that a narrower layout left out (Log-in becomes Log-out)
             panel.Enabled = group.Enabled;
             panel.Visible = group.Visible;
             var caption = new Label { Text = group.Text, Dock = DockStyle.Bottom, TextAlign = ContentAlignment.MiddleCenter, Height = 16, ForeColor = SystemColors.GrayText };
