@@ -128,7 +128,7 @@ namespace HCommPro
                 return null;
             try
             {
-                return MemberTools;
+                return new System.Collections.Generic.List<ToolInfo>(MemberTools);
             }
             finally
             {
@@ -142,7 +142,7 @@ namespace HCommPro
                 return null;
             try
             {
-                return ScanTools;
+                return new System.Collections.Generic.List<ToolInfo>(ScanTools);
             }
             finally
             {
