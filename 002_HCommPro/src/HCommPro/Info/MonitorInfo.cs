@@ -77,6 +77,7 @@ namespace HCommPro.Info
             catch (Exception)
             {
                 Values.AddRange(new byte[128]);
+                throw;
             }
         }
         /// <summary>
