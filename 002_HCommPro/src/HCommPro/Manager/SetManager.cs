@@ -405,6 +405,10 @@ namespace HCommPro.Manager
                 {
                     Size = 220;
                 }
+                else
+                {
+                    Size = 178;
+                }
             }
         }
 
