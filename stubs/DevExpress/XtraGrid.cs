@@ -649,6 +649,7 @@ namespace DevExpress.XtraGrid.Views.Base
         public object GetFocusedRow() => GetRow(focusedRowHandle);
         public object GetRowCellValue(int rowHandle, GridColumn column) => column == null || !IsValidRowHandle(rowHandle) ? null : GetListValue(order[rowHandle], column);
         public object GetRowCellValue(int rowHandle, string fieldName) => GetRowCellValue(rowHandle, Columns[fieldName] ?? new GridColumn { FieldName = fieldName });
+        public object GetListSourceRowCellValue(int listSourceRowIndex, string fieldName) => listSourceRowIndex < 0 || listSourceRowIndex >= list.Count ? null : GetListValue(listSourceRowIndex, Columns[fieldName] ?? new GridColumn { FieldName = fieldName });
         public object GetFocusedRowCellValue(GridColumn column) => GetRowCellValue(focusedRowHandle, column);
         public object GetFocusedRowCellValue(string fieldName) => GetRowCellValue(focusedRowHandle, fieldName);
         public string GetRowCellDisplayText(int rowHandle, GridColumn column) => IsValidRowHandle(rowHandle) && column != null ? DisplayText(rowHandle, column, GetRowCellValue(rowHandle, column)) : "";

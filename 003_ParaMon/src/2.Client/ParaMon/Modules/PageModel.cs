@@ -153,7 +153,7 @@ namespace ParaMon.Modules
         {
             if (e.ListSourceRowIndex == int.MinValue) return;
 
-            var command = (ModelCommandTypes)gvModels.GetRowCellValue(e.ListSourceRowIndex, "Command");
+            var command = (ModelCommandTypes)gvModels.GetListSourceRowCellValue(e.ListSourceRowIndex, "Command");
 
             if (e.Column == colModelFirstValue)
             {
