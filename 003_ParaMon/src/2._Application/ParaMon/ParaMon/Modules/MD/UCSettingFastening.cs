@@ -270,73 +270,73 @@ namespace ParaMon.Modules.MD
                     e.RepositoryItem = repType;
                     break;
                 case 1:
-                    repTorque.MinValue = Convert.ToDecimal(FSettingList[1].Min);
-                    repTorque.MaxValue = Convert.ToDecimal(FSettingList[1].Max);
+                    repTorque.MinValue = Convert.ToDecimal(data.Min);
+                    repTorque.MaxValue = Convert.ToDecimal(data.Max);
                     e.RepositoryItem = repTorque;
                     break;
                 case 2:
-                    repTorqueLimit.MinValue = Convert.ToDecimal(FSettingList[2].Min);
-                    repTorqueLimit.MaxValue = Convert.ToDecimal(FSettingList[2].Max);
+                    repTorqueLimit.MinValue = Convert.ToDecimal(data.Min);
+                    repTorqueLimit.MaxValue = Convert.ToDecimal(data.Max);
                     e.RepositoryItem = repTorqueLimit;
                     break;
                 case 3:
-                    repAngle.MinValue = Convert.ToDecimal(FSettingList[3].Min);
-                    repAngle.MaxValue = Convert.ToDecimal(FSettingList[3].Max);
+                    repAngle.MinValue = Convert.ToDecimal(data.Min);
+                    repAngle.MaxValue = Convert.ToDecimal(data.Max);
                     e.RepositoryItem = repAngle;
                     break;
                 case 4:
-                    repMinAngle.MinValue = Convert.ToDecimal(FSettingList[4].Min);
-                    repMinAngle.MaxValue = Convert.ToDecimal(FSettingList[4].Max);
+                    repMinAngle.MinValue = Convert.ToDecimal(data.Min);
+                    repMinAngle.MaxValue = Convert.ToDecimal(data.Max);
                     e.RepositoryItem = repMinAngle;
                     break;
                 case 5:
-                    repMaxAngle.MinValue = Convert.ToDecimal(FSettingList[5].Min);
-                    repMaxAngle.MaxValue = Convert.ToDecimal(FSettingList[5].Max);
+                    repMaxAngle.MinValue = Convert.ToDecimal(data.Min);
+                    repMaxAngle.MaxValue = Convert.ToDecimal(data.Max);
                     e.RepositoryItem = repMaxAngle;
                     break;
                 case 6:
-                    repSnug.MinValue = Convert.ToDecimal(FSettingList[6].Min);
-                    repSnug.MaxValue = Convert.ToDecimal(FSettingList[6].Max);
+                    repSnug.MinValue = Convert.ToDecimal(data.Min);
+                    repSnug.MaxValue = Convert.ToDecimal(data.Max);
                     e.RepositoryItem = repSnug;
                     break;
                 case 7:
-                    repSpeed.MinValue = Convert.ToDecimal(FSettingList[7].Min);
-                    repSpeed.MaxValue = Convert.ToDecimal(FSettingList[7].Max);
+                    repSpeed.MinValue = Convert.ToDecimal(data.Min);
+                    repSpeed.MaxValue = Convert.ToDecimal(data.Max);
                     e.RepositoryItem = repSpeed;
                     break;
                 case 8:
-                    repFreeAngle.MinValue = Convert.ToDecimal(FSettingList[8].Min);
-                    repFreeAngle.MaxValue = Convert.ToDecimal(FSettingList[8].Max);
+                    repFreeAngle.MinValue = Convert.ToDecimal(data.Min);
+                    repFreeAngle.MaxValue = Convert.ToDecimal(data.Max);
                     e.RepositoryItem = repFreeAngle;
                     break;
                 case 9:
-                    repFreeSpeed.MinValue = Convert.ToDecimal(FSettingList[9].Min);
-                    repFreeSpeed.MaxValue = Convert.ToDecimal(FSettingList[9].Max);
+                    repFreeSpeed.MinValue = Convert.ToDecimal(data.Min);
+                    repFreeSpeed.MaxValue = Convert.ToDecimal(data.Max);
                     e.RepositoryItem = repFreeSpeed;
                     break;
                 case 10:
-                    repSoftStart.MinValue = Convert.ToDecimal(FSettingList[10].Min);
-                    repSoftStart.MaxValue = Convert.ToDecimal(FSettingList[10].Max);
+                    repSoftStart.MinValue = Convert.ToDecimal(data.Min);
+                    repSoftStart.MaxValue = Convert.ToDecimal(data.Max);
                     e.RepositoryItem = repSoftStart;
                     break;
                 case 11:
-                    repSeatingPoint.MinValue = Convert.ToDecimal(FSettingList[11].Min);
-                    repSeatingPoint.MaxValue = Convert.ToDecimal(FSettingList[11].Max);
+                    repSeatingPoint.MinValue = Convert.ToDecimal(data.Min);
+                    repSeatingPoint.MaxValue = Convert.ToDecimal(data.Max);
                     e.RepositoryItem = repSeatingPoint;
                     break;
                 case 12:
-                    repTrqRisingTime.MinValue = Convert.ToDecimal(FSettingList[12].Min);
-                    repTrqRisingTime.MaxValue = Convert.ToDecimal(FSettingList[12].Max);
+                    repTrqRisingTime.MinValue = Convert.ToDecimal(data.Min);
+                    repTrqRisingTime.MaxValue = Convert.ToDecimal(data.Max);
                     e.RepositoryItem = repTrqRisingTime;
                     break;
                 case 13:
-                    repTrqHoldingTime.MinValue = Convert.ToDecimal(FSettingList[13].Min);
-                    repTrqHoldingTime.MaxValue = Convert.ToDecimal(FSettingList[13].Max);
+                    repTrqHoldingTime.MinValue = Convert.ToDecimal(data.Min);
+                    repTrqHoldingTime.MaxValue = Convert.ToDecimal(data.Max);
                     e.RepositoryItem = repTrqHoldingTime;
                     break;
                 case 14:
-                    repTorqueComp.MinValue = Convert.ToDecimal(FSettingList[14].Min);
-                    repTorqueComp.MaxValue = Convert.ToDecimal(FSettingList[14].Max);
+                    repTorqueComp.MinValue = Convert.ToDecimal(data.Min);
+                    repTorqueComp.MaxValue = Convert.ToDecimal(data.Max);
                     e.RepositoryItem = repTorqueComp;
                     break;
             }
