@@ -82,10 +82,11 @@ namespace ParaMon.Modules
                 return;
             }
             if(count < RealTimeItem.Count - 32) return;
-            var item = new RealTimeItem(values) { Index = RealTimeItems.Count };
-            RealTimeItems.Add(item);
+            var item = new RealTimeItem(values);
             gcRealTime.BeginInvoke(new EventHandler((c, e) =>
             {
+                item.Index = RealTimeItems.Count;
+                RealTimeItems.Add(item);
                 gcRealTime.RefreshDataSource();
             }));
         }
