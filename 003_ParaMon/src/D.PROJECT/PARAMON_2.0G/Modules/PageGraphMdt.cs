@@ -133,11 +133,13 @@ namespace ParaMon.Modules
                             Collector[i + 1].AddRange(values.Skip(3 + i * length).Take(length));
                         }
 
+                        var snapshot = Collector.ToDictionary(x => x.Key, x => x.Value.ToList());
+
                         chart.BeginInvoke(new EventHandler((c, e) =>
                         {
                             for (var i = 0; i < channelCount; i++)
                             {
-                                var data = Collector[i + 1];
+                                var data = snapshot[i + 1];
                                 var channel = (GraphChannelTypes)values[1 + i];
 
                                 chart.Series[i].Visible = data.Count > 0;
@@ -177,13 +179,13 @@ namespace ParaMon.Modules
                         }
                         GraphItems.Add(new GraphItem(GraphItems.Count, Collector[1].Count, tmp));
 
+                        foreach (var value in Collector)
+                        {
+                            value.Value.Clear();
+                        }
+
                         gcGraph.BeginInvoke(new EventHandler((c, e) =>
                         {
-                            foreach (var value in Collector)
-                            {
-                                value.Value.Clear();
-                            }
-
                             gcGraph.RefreshDataSource();
                             gvGraph.MoveLast();
                         }));
