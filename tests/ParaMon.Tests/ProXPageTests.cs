@@ -390,9 +390,13 @@ namespace ParaMon.Tests
 				var members = Get<DevExpress.XtraGrid.Views.Grid.GridView>(page, "gvMemberTools");
 				var register = Get<DevExpress.XtraEditors.SimpleButton>(page, "btRegister");
 				Until(() => _app.Ui(() => scan.RowCount == 2 && members.RowCount == 2), "the page did not list the tools");
-				_app.Ui(() => { scan.FocusedRowHandle = 0; register.PerformClick(); });
+				// the scan list sorted by model, last first (two clicks on its header): the first row is the BMT, which is registered
+				var header = typeof(System.Windows.Forms.DataGridView).GetMethod("OnColumnHeaderMouseClick", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic);
+				var scanGrid = AppFixture.All<System.Windows.Forms.DataGridView>(Get<DevExpress.XtraGrid.GridControl>(page, "gcScanTools")).First();
+				var click = new System.Windows.Forms.DataGridViewCellMouseEventArgs(2, -1, 0, 0, new System.Windows.Forms.MouseEventArgs(System.Windows.Forms.MouseButtons.Left, 1, 0, 0, 0));
+				_app.Ui(() => { header.Invoke(scanGrid, new object[] { click }); header.Invoke(scanGrid, new object[] { click }); scan.FocusedRowHandle = 0; register.PerformClick(); });
 				Until(() => _app.Ui(() => scan.RowCount == 1 && members.RowCount == 3), "the tool was not registered");
-				Assert.Equal(HCommPro.Info.ToolInfo.ModelTypes.Bm, hpro.GetMemberTools()[2].Type);
+				Assert.Equal(HCommPro.Info.ToolInfo.ModelTypes.Bmt, hpro.GetMemberTools()[2].Type);
 
 				// another program registers the last scanned tool while this page still lists it: the controller refuses
 				Until(() => _app.Ui(() => register.Text == global::ParaMon.Localization.Caption.CaptionProX.ToolRegister), "the button stayed waiting");

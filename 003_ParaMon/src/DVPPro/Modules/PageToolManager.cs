@@ -82,7 +82,8 @@ namespace ParaMon.Modules
                 this.gcMemberTools.RefreshDataSource();
             }
 
-            if (this.ScanTools.Count != scan.Count)
+            if (this.ScanTools.Count != scan.Count ||
+                Enumerable.Range(0, scan.Count).Any(i => !this.ScanTools[i].Compare(scan[i])))
             {
                 this.ScanTools.Clear();
                 this.ScanTools.AddRange(scan);
@@ -106,10 +107,11 @@ namespace ParaMon.Modules
 
             if (sender == this.btRegister && this.btRegister.Text != CaptionProX.ToolWait)
             {
-                if (this.gvScanTools.FocusedRowHandle < 0 || this.gvScanTools.FocusedRowHandle >= this.ScanTools.Count)
+                var scanIndex = this.gvScanTools.GetDataSourceRowIndex(this.gvScanTools.FocusedRowHandle);
+                if (scanIndex < 0 || scanIndex >= this.ScanTools.Count)
                     return;
 
-                if (!this.HComm.RegisterTool(this.gvScanTools.FocusedRowHandle))
+                if (!this.HComm.RegisterTool(scanIndex))
                     return;
 
                 this.btRegister.Text = CaptionProX.ToolWait;
