@@ -119,6 +119,7 @@ namespace ParaMon.Forms
 
                 await Client.Connect(Token);
 
+                Timer.SynchronizingObject = this;
                 Timer.Elapsed += TimerOnElapsed;
                 Timer.Start();
             }
@@ -289,7 +290,7 @@ namespace ParaMon.Forms
 
                                 if (wVersion == null)
                                 {
-                                    wVersion = new VersionItem();
+                                    wVersion = new VersionItem() { Version = wValue };
                                     Versions.Add(wVersion);
                                 }
 
@@ -311,6 +312,7 @@ namespace ParaMon.Forms
                                         break;
                                 }
                             }
+                            Versions.RemoveAll(x => x.Path == null);
                         }
                         break;
                 }
@@ -341,10 +343,17 @@ namespace ParaMon.Forms
                                 return;
 
                             var wLocal = Path.Combine(wDlg.SelectedPath, $"{System.Windows.Forms.Application.ProductName} Installer", $"{item.Version}".Insert(1, ".").Insert(4, "."));
-                            foreach (var file in item.Path)
+                            try
                             {
-                                var wPath = Path.Combine(wLocal, Path.GetFileName(file.Replace('\\', '/'))); // the server paths use Windows separators
-                                await Client.DownloadFile(wPath, file, FtpLocalExists.Resume, FtpVerify.OnlyVerify, wPG, Token);
+                                foreach (var file in item.Path)
+                                {
+                                    var wPath = Path.Combine(wLocal, Path.GetFileName(file.Replace('\\', '/'))); // the server paths use Windows separators
+                                    await Client.DownloadFile(wPath, file, FtpLocalExists.Resume, FtpVerify.OnlyVerify, wPG, Token);
+                                }
+                            }
+                            catch (Exception e)
+                            {
+                                return;
                             }
 
                             System.Diagnostics.Process.Start(Environment.OSVersion.Platform == PlatformID.Unix ? "xdg-open" : Path.Combine(wLocal, "setup.exe"), Environment.OSVersion.Platform == PlatformID.Unix ? $"\"{Path.Combine(wLocal, "setup.exe")}\"" : string.Empty); // Mono starts no Windows installer: the desktop's opener gets it
@@ -364,7 +373,14 @@ namespace ParaMon.Forms
                             if (wDlg.ShowDialog() != System.Windows.Forms.DialogResult.OK)
                                 return;
 
-                            await Client.DownloadFile(wDlg.FileName, item.Path[0], FtpLocalExists.Resume, FtpVerify.OnlyVerify, wPG, Token);
+                            try
+                            {
+                                await Client.DownloadFile(wDlg.FileName, item.Path[0], FtpLocalExists.Resume, FtpVerify.OnlyVerify, wPG, Token);
+                            }
+                            catch (Exception e)
+                            {
+                                //ignored
+                            }
                         }
                     }
                     break;
