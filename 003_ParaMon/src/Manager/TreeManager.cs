@@ -970,6 +970,10 @@ namespace ParaMon.Manager
                         return;
                     }
                     tool.Name = item.ToolName;
+                    tool.ToolTarget = item.Ip;
+                    tool.ToolOption = item.Port;
+                    tool.ToolFirmwareVersion = firmwareVersion;
+                    tool.ToolXmlVersion = xmlVersion;
                     Tree.RefreshDataSource();
                 }
                 catch (Exception ex)
