@@ -409,6 +409,10 @@ namespace ParaMon.Modules.AD
 
         protected override void Dispose(bool disposing)
         {
+            if (disposing && (_TimerQueue != null))
+            {
+                _TimerQueue.Dispose();
+            }
             if (disposing && (components != null))
             {
                 components.Dispose();
