@@ -37,7 +37,7 @@ namespace ParaMon.Modules.AD
                 {
                     for (int i = 0; i < values.Length; i++)
                     {
-                        if (values[i] < gridComboInput.Items.Count)
+                        if (values[i] >= 0 && values[i] < gridComboInput.Items.Count)
                         {
                             vGridControl1.SetCellValue(vGridControl1.Rows[0].ChildRows[i + 8], 0, gridComboInput.Items[values[i]]);
                         }
