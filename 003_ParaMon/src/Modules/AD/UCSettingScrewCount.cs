@@ -55,8 +55,8 @@ namespace ParaMon.Modules.AD {
             "Début (impulsion) + fin (impulsion)" },
              { "Autom.",
              "Start (kontin. EIN)",
-             "Start (Impuls) + Beend. (Impuls)",
-             "Zähl. kompl. (500ms)" }
+             "Start (Impuls) + Zeitlimit (optional:A243)",
+             "Start (Impuls) + Beend. (Impuls)" }
         };
 
         private string[,] SensorType = {
@@ -79,7 +79,7 @@ namespace ParaMon.Modules.AD {
         public UCSettingScrewCount() {
             switch (AppConfiguration.GetAppConfig("Language")) {
                 case "한국어":
-                    LangOffset = 3;
+                    LangOffset = 0;
                     break;
 
                 case "French":
