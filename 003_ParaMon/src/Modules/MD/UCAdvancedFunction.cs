@@ -72,7 +72,7 @@ namespace ParaMon.Modules.MD
             switch (language)
             {
                 case "한국어":
-                    LangOffset = 3;
+                    LangOffset = 0;
                     break;
 
                 case "French":
