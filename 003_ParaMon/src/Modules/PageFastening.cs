@@ -53,14 +53,14 @@ namespace ParaMon.Modules
             var count = 0; // number of consecutive addresses
 
             var address = addresses[0]; // start address
-            for (var i = 0; i < addresses.Count - 1; i++)
+            for (var i = 0; i < addresses.Count; i++)
             {
                 count++;
 
                 // last item
-                if (i + 2 == addresses.Count)
+                if (i + 1 == addresses.Count)
                 {
-                    count++;
+                    // nothing follows; close the current group
                 }
                 else if (addresses[i+1] - addresses[i] == 1)
                 {
@@ -71,7 +71,7 @@ namespace ParaMon.Modules
                 addressGroupStart.Add(address);
                 addressGroupCount.Add(count);
 
-                address = addresses[i + 1];
+                address = i + 1 < addresses.Count ? addresses[i + 1] : address;
                 count = 0;
             }
 
