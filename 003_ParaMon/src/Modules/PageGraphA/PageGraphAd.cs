@@ -258,7 +258,7 @@ namespace ParaMon.Modules
 
 								if(item.Channel2 != GraphChannelTypes.None)
 								{
-									foreach (double data in item.GraphData[1])
+									foreach (double data in item.GraphData[item.GraphData.Count - 1])
 									{
 										record.Append(data.ToString(Info)).Append(',');
 									}
@@ -602,7 +602,7 @@ namespace ParaMon.Modules
 
 					if (item.Channel2 != GraphChannelTypes.None)
 					{
-						foreach (double data in item.GraphData[1])
+						foreach (double data in item.GraphData[item.GraphData.Count - 1])
 						{
 							record.Append(data.ToString(Info)).Append(',');
 						}
