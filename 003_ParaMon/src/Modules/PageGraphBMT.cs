@@ -46,14 +46,17 @@ public partial class PageGraphBmt : XtraUserControl, IModule, IMonitor {
 
     public void UpdateValue(int addr, int count, int[]? values) {
         if (values == null || values.Length != count) return;
+        if (InvokeRequired) {
+            var copy = (int[])values.Clone();
+            BeginInvoke((MethodInvoker)delegate { UpdateValue(addr, count, copy); });
+            return;
+        }
         if (cbAutoSave.Checked) SaveItems.Add(new GraphItem(GraphItems.Count, values));
         GraphItems.Add(new GraphItem(GraphItems.Count, values));
-        if (gcGraph.InvokeRequired) gcGraph.BeginInvoke((MethodInvoker)delegate {
-            gcGraph.RefreshDataSource();
-            gvGraph.MoveLast();
-        });
-        if (chart.InvokeRequired)
-            chart.BeginInvoke((MethodInvoker)delegate { UpdateChart(GraphItems.Last()); });
+        if (!IsHandleCreated) return;
+        gcGraph.RefreshDataSource();
+        gvGraph.MoveLast();
+        UpdateChart(GraphItems.Last());
     }
 
     public void UpdateParentForm(FormMain form) {
@@ -265,6 +268,7 @@ public partial class PageGraphBmt : XtraUserControl, IModule, IMonitor {
             }
             catch (Exception exception) {
                 LogManager.WriteLog(exception.Message);
+                gcGraph.RefreshDataSource();
                 UtilManager.Dialog.ShowMessageBox(new[] { DialogResult.OK },
                     Message.Error, Message.OpenFail, SystemIcons.Error, DialogManager.CloseTime);
             }
@@ -473,8 +477,10 @@ public partial class PageGraphBmt : XtraUserControl, IModule, IMonitor {
         for (var idx = 0; idx < chart.Series.Count; idx++)
             chart.Series[idx].Points.Clear();
 
+        chart.Series[0].Visible = item.Channel1 > 0;
         for (var idx = 0; idx < channelCount; ++idx) {
-            var channelType = (GraphChannelTypes)item.Values[idx];
+            var slot = item.Channel1 == GraphChannelTypes.None ? idx + 1 : idx;
+            var channelType = (GraphChannelTypes)item.Values[slot];
             var shift = item.Length == 200
                 ? channelType != GraphChannelTypes.TorqueAngle
                     ? item.FastenTime - 200 * interval
@@ -488,10 +494,10 @@ public partial class PageGraphBmt : XtraUserControl, IModule, IMonitor {
                 points[dataIdx] = new SeriesPoint(argument, data[dataIdx]);
             }
 
-            chart.Series[idx].Points.AddRange(points);
-            chart.Series[idx].Name = channelType.GetDisplayFromEnum() ?? "";
-            chart.Series[idx].LegendText = channelType.GetDisplayFromEnum() ?? "";
-            chart.Series[idx].Visible = channelType > 0;
+            chart.Series[slot].Points.AddRange(points);
+            chart.Series[slot].Name = channelType.GetDisplayFromEnum() ?? "";
+            chart.Series[slot].LegendText = channelType.GetDisplayFromEnum() ?? "";
+            chart.Series[slot].Visible = channelType > 0;
         }
     }
 
