@@ -187,7 +187,7 @@ namespace ParaMon.Modules
 
         private void gcNetwork_CustomUnboundData(object sender, CustomDataEventArgs e)
         {
-            XmlElement item = Network.Items.Find(x => x.Address[0] == Convert.ToInt32($"{e.Row.Tag}"));
+            XmlElement item = Network.Items.Find(x => x.Address.Count > 0 && x.Address[0] == Convert.ToInt32($"{e.Row.Tag}"));
             MultipleItem itemValues = Utils.UtilManager.FindItemFromTag(NetworkItems[0].Items, e.Row.Tag);
 
             if (item == null || itemValues == null)
@@ -253,7 +253,7 @@ namespace ParaMon.Modules
 
         private void gcNetwork_CustomRecordCellEdit(object sender, GetCustomRowCellEditEventArgs e)
         {
-            XmlElement item = Network.Items.Find(x => x.Address[0] == Convert.ToInt32($"{e.Row.Tag}"));
+            XmlElement item = Network.Items.Find(x => x.Address.Count > 0 && x.Address[0] == Convert.ToInt32($"{e.Row.Tag}"));
             MultipleItem dItem = Utils.UtilManager.FindItemFromTag(NetworkItems[0].Items, e.Row.Tag);
 
             if (item == null || dItem == null)
