@@ -105,9 +105,9 @@ namespace ParaMon.Modules
                this.ScrewCountItems[0].Items[i].DecimalPlace = Convert.ToInt32(decimalPlace);
             }
 
-            this.ScrewCountItems[0].Items[i].Address = this.ScrewCount.Items[i].Address[0];
+            this.ScrewCountItems[0].Items[i].Address = this.ScrewCount.Items[i].Address.FirstOrDefault();
 
-            this.gcScrewCount.Rows[i + 1].Tag = $"{this.ScrewCount.Items[i].Address[0]}";
+            this.gcScrewCount.Rows[i + 1].Tag = $"{this.ScrewCount.Items[i].Address.FirstOrDefault()}";
          }
 
          this.gcScrewCount.DataSource = this.ScrewCountItems;
@@ -167,7 +167,7 @@ namespace ParaMon.Modules
 
       private void gcScrewCount_CustomUnboundData(object sender, CustomDataEventArgs e)
       {
-         XmlElement item = this.ScrewCount.Items.Find(x => x.Address[0] == Convert.ToInt32($"{e.Row.Tag}"));
+         XmlElement item = this.ScrewCount.Items.Find(x => x.Address.FirstOrDefault() == Convert.ToInt32($"{e.Row.Tag}"));
          Item value = ((Item)UtilManager.FindItemFromTag(this.ScrewCountItems[0].Items, e.Row.Tag));
          if (item == null || value == null)
          {
@@ -218,7 +218,7 @@ namespace ParaMon.Modules
 
       private void gcScrewCount_CustomRecordCellEdit(object sender, GetCustomRowCellEditEventArgs e)
       {
-            XmlElement item = this.ScrewCount.Items.Find(x => x.Address[0] == Convert.ToInt32($"{e.Row.Tag}"));
+            XmlElement item = this.ScrewCount.Items.Find(x => x.Address.FirstOrDefault() == Convert.ToInt32($"{e.Row.Tag}"));
             Item value = ((Item)UtilManager.FindItemFromTag(this.ScrewCountItems[0].Items, e.Row.Tag));
             if (item == null || value == null)
             {
