@@ -37,7 +37,7 @@ namespace ParaMon.Modules.AD
                         break;
 
                     case "한국어":
-                        LangOffset = 3;
+                        LangOffset = 0;
                         break;
 
                     default:
