@@ -53,7 +53,7 @@ namespace ParaMon.Modules.AD
                     switch (e.Row.Index)
                     {
                         case 0:     // version
-                            ChangeNotification(this, new FormEventArgs(6, 900, 0, Convert.ToInt32(e.Value) * 10));
+                            ChangeNotification(this, new FormEventArgs(6, 900, 0, Convert.ToInt32(Convert.ToDouble(e.Value) * 10)));
                             break;
                         case 1:     // model
                             ChangeNotification(this, new FormEventArgs(6, 904, 0, Convert.ToInt32(e.Value.ToString().Split(':')[0])));
