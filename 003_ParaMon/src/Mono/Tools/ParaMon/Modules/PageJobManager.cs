@@ -76,6 +76,8 @@ namespace ParaMon.Modules
 				catch (Exception ex)
 				{
 					LogManager.WriteLog(ex.Message);
+					UtilManager.Dialog.ShowMessageBox(new DialogResult[] { DialogResult.OK }, LocalMessage.Error, ex.Message, SystemIcons.Error);
+					return;
 				}
 			}
 			else if (UtilManager.Dialog.ShowMessageBox(new DialogResult[] { DialogResult.OK, DialogResult.Cancel }, LocalMessage.Warning, LocalMessage.StepCancelEdit, SystemIcons.Warning) != DialogResult.OK)
@@ -365,7 +367,8 @@ namespace ParaMon.Modules
 							Directory.CreateDirectory(src);//创建以Job名称为名的文件夹
 							src = Path.Combine(src, ofd.SafeFileName);//文件路径加上文件名
 
-							File.Copy(ofd.FileName, src, true);
+							if (!string.Equals(Path.GetFullPath(ofd.FileName), Path.GetFullPath(src), StringComparison.OrdinalIgnoreCase))
+								File.Copy(ofd.FileName, src, true);
 
 							fastening.Image = true;
 							fastening.ImageName = Path.Combine(UtilManager.GetDescFromEnum(FileManager.SystemPath.Image), Manager.Job.EditJobInfo.Name, ofd.SafeFileName).Replace(@"\", @"/");
@@ -418,7 +421,8 @@ namespace ParaMon.Modules
 							Directory.CreateDirectory(src);//创建以Job名称为名的文件夹
 							src = Path.Combine(src, ofd.SafeFileName);//文件路径加上文件名
 
-							File.Copy(ofd.FileName, src, true);
+							if (!string.Equals(Path.GetFullPath(ofd.FileName), Path.GetFullPath(src), StringComparison.OrdinalIgnoreCase))
+								File.Copy(ofd.FileName, src, true);
 
 							message.ImageName = Path.Combine(UtilManager.GetDescFromEnum(FileManager.SystemPath.Image), Manager.Job.EditJobInfo.Name, ofd.SafeFileName).Replace(@"\", @"/");
 
