@@ -37,7 +37,7 @@ namespace ParaMon.Modules.MD
             switch (AppConfiguration.GetAppConfig("Language"))
             {
                 case "한국어":
-                    LangOffset = 3;
+                    LangOffset = 0;
                     break;
                 case "French":
                     LangOffset = 1;
@@ -70,7 +70,7 @@ namespace ParaMon.Modules.MD
         {
             { "Auto",  "Start (Continous On)", "Start (Pulse) + TimeLimit(optional:A243)", "Start (Pulse) + Finish (Pulse)", },
             { "Auto", "Début (marche maintenant)", "Début (impulsion) + limite temps (optionnel:A243)", "Début (impulsion) + fin (impulsion)", },
-            { "Autom.", "Start (kontin. EIN)", "Start (Impuls) + Beend. (Impuls)", "Zähl. kompl. (500ms)", }
+            { "Autom.", "Start (kontin. EIN)", "Start (Impuls) + Zeitlimit (optional:A243)", "Start (Impuls) + Beend. (Impuls)", }
         };
         string[,] SensorType =
         {
