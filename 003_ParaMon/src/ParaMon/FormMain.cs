@@ -196,7 +196,9 @@ public partial class FormMain : DevExpress.XtraBars.Ribbon.RibbonForm
                     if (File.Exists(file))
                     {
                         var backup = Path.Combine(dir, Application.ProductName, $"{Application.ProductName}_{DateTime.Now:yyyyMMdd}.db");
-                        File.Copy(file, backup, true);
+                        if (!string.Equals(Path.GetFullPath(backup), Path.GetFullPath(dialog.FileName),
+                                Environment.OSVersion.Platform == PlatformID.Unix ? StringComparison.Ordinal : StringComparison.OrdinalIgnoreCase))
+                            File.Copy(file, backup, true);
                     }
 
                     // 해당 DB로 복사
