@@ -293,7 +293,6 @@ namespace ParaMon
                 bbRestore.Enabled = false;
                 bbSave.Enabled = true;
                 bbOpen.Enabled = true;
-                bbOpen.Enabled = false;
                 bbLanguage.Enabled = true;
                 bbXmlMenuMode.Enabled = true;
                 bbXmlUpdate.Enabled = true;
@@ -403,7 +402,7 @@ namespace ParaMon
                 case Command.MonitorResponseWrite:
                     if (WorkState == WorkTypes.Restore)
                     {
-                        if (Params.First().Address == addr)
+                        if (Params.Count > 0 && Params.First().Address == addr)
                         {
                             RestoreTry = 0;
                             Params.Remove(Params.First());
