@@ -69,6 +69,9 @@ namespace ParaMon
 
                             if (module == null)
                                 return;
+
+                            if (docManager.GetDocument(page) != null)
+                                goto ActivatePage;
                         }
                         break;
 
@@ -147,6 +150,7 @@ namespace ParaMon
                     }
                 }
             }
+            ActivatePage:
             tabbedView.ActivateDocument(page);
 
             if ((int)module.Type >= (int)AvailablePage.PageTypes.Calendar)
