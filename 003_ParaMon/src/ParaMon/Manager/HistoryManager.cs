@@ -261,10 +261,9 @@ namespace ParaMon.Manager
             {
                 try
                 {
-                    while (Items.Count > 0)
+                    var added = new List<Item>();
+                    foreach (var item in Items.ToArray())
                     {
-                        var item = Items.Dequeue();
-
                         Command.CommandText = "INSERT INTO table_history (tool_id, time, address, before, after, name, user) VALUES (@id, @time, @addr, @before, @after, @name, @user);SELECT id FROM table_history ORDER BY ROWID DESC LIMIT 1";
                         Command.Parameters.Clear();
                         Command.Parameters.AddWithValue("@id", item.ToolId);
@@ -278,7 +277,7 @@ namespace ParaMon.Manager
                         var id = Convert.ToInt32(Command.ExecuteScalar());
                         if (id < 1) throw new Exception(Message.FailedAddHistory);
 
-                        History.Add(new Item
+                        added.Add(new Item
                         {
                             Id = id,
                             Time = item.Time,
@@ -293,6 +292,9 @@ namespace ParaMon.Manager
                     }
 
                     tran.Commit();
+
+                    History.AddRange(added);
+                    for (int i = 0; i < added.Count; i++) Items.Dequeue();
 
                     Grid.Invoke(new EventHandler(delegate
                     {
