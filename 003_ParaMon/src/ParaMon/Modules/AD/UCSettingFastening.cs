@@ -35,7 +35,7 @@ namespace ParaMon.Modules.AD
             {
                 switch (szCultureName)
                 {
-                    case "한국어": LangOffset = 3; break;
+                    case "한국어": LangOffset = 0; break;
                     case "French": LangOffset = 1; break;
                     case "English": LangOffset = 0; break;
                     case "Deutsch": LangOffset = 2; break;
@@ -318,47 +318,47 @@ namespace ParaMon.Modules.AD
             switch ((Convert.ToInt32(record.ParamNo.Substring(1)) - 1) % 15)
             {
                 case 0: e.RepositoryItem = repType; break;
-                case 1: repTorque.MinValue = Convert.ToDecimal(FSettingList[1].Min);
-                        repTorque.MaxValue = Convert.ToDecimal(FSettingList[1].Max);
+                case 1: repTorque.MinValue = Convert.ToDecimal(record.Min);
+                        repTorque.MaxValue = Convert.ToDecimal(record.Max);
                         e.RepositoryItem = repTorque; break;
-                case 2: repTorqueLimit.MinValue = Convert.ToDecimal(FSettingList[2].Min);
-                        repTorqueLimit.MaxValue = Convert.ToDecimal(FSettingList[2].Max);
+                case 2: repTorqueLimit.MinValue = Convert.ToDecimal(record.Min);
+                        repTorqueLimit.MaxValue = Convert.ToDecimal(record.Max);
                         e.RepositoryItem = repTorqueLimit; break;
-                case 3: repAngle.MinValue = Convert.ToDecimal(FSettingList[3].Min);
-                        repAngle.MaxValue = Convert.ToDecimal(FSettingList[3].Max);
+                case 3: repAngle.MinValue = Convert.ToDecimal(record.Min);
+                        repAngle.MaxValue = Convert.ToDecimal(record.Max);
                         e.RepositoryItem = repAngle; break;
-                case 4: repMinAngle.MinValue = Convert.ToDecimal(FSettingList[4].Min);
-                        repMinAngle.MaxValue = Convert.ToDecimal(FSettingList[4].Max);
+                case 4: repMinAngle.MinValue = Convert.ToDecimal(record.Min);
+                        repMinAngle.MaxValue = Convert.ToDecimal(record.Max);
                         e.RepositoryItem = repMinAngle; break;
-                case 5: repMaxAngle.MinValue = Convert.ToDecimal(FSettingList[5].Min);
-                        repMaxAngle.MaxValue = Convert.ToDecimal(FSettingList[5].Max);
+                case 5: repMaxAngle.MinValue = Convert.ToDecimal(record.Min);
+                        repMaxAngle.MaxValue = Convert.ToDecimal(record.Max);
                         e.RepositoryItem = repMaxAngle; break;
-                case 6: repSnug.MinValue = Convert.ToDecimal(FSettingList[6].Min);
-                        repSnug.MaxValue = Convert.ToDecimal(FSettingList[6].Max);
+                case 6: repSnug.MinValue = Convert.ToDecimal(record.Min);
+                        repSnug.MaxValue = Convert.ToDecimal(record.Max);
                         e.RepositoryItem = repSnug; break;
-                case 7: repSpeed.MinValue = Convert.ToDecimal(FSettingList[7].Min);
-                        repSpeed.MaxValue = Convert.ToDecimal(FSettingList[7].Max);
+                case 7: repSpeed.MinValue = Convert.ToDecimal(record.Min);
+                        repSpeed.MaxValue = Convert.ToDecimal(record.Max);
                         e.RepositoryItem = repSpeed; break;
-                case 8: repFreeAngle.MinValue = Convert.ToDecimal(FSettingList[8].Min);
-                        repFreeAngle.MaxValue = Convert.ToDecimal(FSettingList[8].Max);
+                case 8: repFreeAngle.MinValue = Convert.ToDecimal(record.Min);
+                        repFreeAngle.MaxValue = Convert.ToDecimal(record.Max);
                         e.RepositoryItem = repFreeAngle; break;
-                case 9: repFreeSpeed.MinValue = Convert.ToDecimal(FSettingList[9].Min);
-                        repFreeSpeed.MaxValue = Convert.ToDecimal(FSettingList[9].Max);
+                case 9: repFreeSpeed.MinValue = Convert.ToDecimal(record.Min);
+                        repFreeSpeed.MaxValue = Convert.ToDecimal(record.Max);
                         e.RepositoryItem = repFreeSpeed; break;
-                case 10: repSoftStart.MinValue = Convert.ToDecimal(FSettingList[10].Min);
-                        repSoftStart.MaxValue = Convert.ToDecimal(FSettingList[10].Max);
+                case 10: repSoftStart.MinValue = Convert.ToDecimal(record.Min);
+                        repSoftStart.MaxValue = Convert.ToDecimal(record.Max);
                         e.RepositoryItem = repSoftStart; break;
-                case 11: repSeatingPoint.MinValue = Convert.ToDecimal(FSettingList[11].Min);
-                        repSeatingPoint.MaxValue = Convert.ToDecimal(FSettingList[11].Max);
+                case 11: repSeatingPoint.MinValue = Convert.ToDecimal(record.Min);
+                        repSeatingPoint.MaxValue = Convert.ToDecimal(record.Max);
                         e.RepositoryItem = repSeatingPoint; break;
-                case 12: repTrqRisingTime.MinValue = Convert.ToDecimal(FSettingList[12].Min);
-                        repTrqRisingTime.MaxValue = Convert.ToDecimal(FSettingList[12].Max);
+                case 12: repTrqRisingTime.MinValue = Convert.ToDecimal(record.Min);
+                        repTrqRisingTime.MaxValue = Convert.ToDecimal(record.Max);
                         e.RepositoryItem = repTrqRisingTime; break;
-                case 13: repTrqHoldingTime.MinValue = Convert.ToDecimal(FSettingList[13].Min);
-                        repTrqHoldingTime.MaxValue = Convert.ToDecimal(FSettingList[13].Max);
+                case 13: repTrqHoldingTime.MinValue = Convert.ToDecimal(record.Min);
+                        repTrqHoldingTime.MaxValue = Convert.ToDecimal(record.Max);
                         e.RepositoryItem = repTrqHoldingTime; break;
-                case 14: repTorqueComp.MinValue = Convert.ToDecimal(FSettingList[14].Min);
-                        repTorqueComp.MaxValue = Convert.ToDecimal(FSettingList[14].Max);
+                case 14: repTorqueComp.MinValue = Convert.ToDecimal(record.Min);
+                        repTorqueComp.MaxValue = Convert.ToDecimal(record.Max);
                         e.RepositoryItem = repTorqueComp; break;
             }
             gridView2.EndUpdate();
