@@ -116,7 +116,7 @@ namespace ParaMon.Modules.MD
                     switch (e.Row.Index)
                     {
                         case 0://版本号
-                            args = new FormEventArgs((int)FormEventArgs.AxisCommand.MdDriverSet, (int)FormEventArgs.MdDriverSet.SetVersion, 0, Convert.ToInt32(e.Value) * 10);
+                            args = new FormEventArgs((int)FormEventArgs.AxisCommand.MdDriverSet, (int)FormEventArgs.MdDriverSet.SetVersion, 0, Convert.ToInt32(Convert.ToDouble(e.Value) * 10));
                             ChangeNotification(this, args); //发送版本号
                             break;
                         case 1://驱动器型号
