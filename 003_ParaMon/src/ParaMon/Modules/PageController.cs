@@ -58,7 +58,7 @@ public class PageController : XtraUserControl, IModule, IMonitor
         #region set address array
 
         var startOffset = 1;
-        var firstAddr = temp[0];
+        var firstAddr = temp.Count > 0 ? temp[0] : 0;
         var offsetEndArray = new List<int>();
         var offsetCountArray = new List<int>();
 
@@ -127,8 +127,8 @@ public class PageController : XtraUserControl, IModule, IMonitor
             if (Controller.Items[i].SubItems.TryGetValue("decimal", out var str))
                 ConItems[0].Items[i].DecimalPlace = Convert.ToInt32(str);
 
-            ConItems[0].Items[i].Address = Controller.Items[i].Address[0];
-            gcController.Rows[i + 1].Tag = $"{Controller.Items[i].Address[0]}";
+            ConItems[0].Items[i].Address = Controller.Items[i].Address.FirstOrDefault();
+            gcController.Rows[i + 1].Tag = $"{Controller.Items[i].Address.FirstOrDefault()}";
         }
 
         gcController.DataSource = ConItems;
