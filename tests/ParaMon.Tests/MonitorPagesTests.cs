@@ -310,6 +310,8 @@ namespace ParaMon.Tests
 			Assert.Equal(8, _app.Ui(() => view.RowCount));
 			Assert.Equal(201, Cell(view, 0, "Code"));
 			Assert.Equal("Overcurrent", Cell(view, 1, "Description"));
+			Receive(Command.ReadMen, 341, 0, 101, 0, 0, 0, 0, 0, 0); // the newest error cleared: its name goes too
+			Assert.Null(Cell(view, 0, "CodeName"));
 
 			var click = Click(page, "btErrors");
 			var errors = _app.Dialog<Forms.FormErrors>();

@@ -51,6 +51,11 @@ namespace ParaMon.Modules
                         item.CodeName = errString.Name;
                         item.Description = errString.Description;
                     }
+                    else
+                    {
+                        item.CodeName = null;
+                        item.Description = null;
+                    }
                 }
             }
 
