@@ -503,13 +503,22 @@ namespace ParaMon.Modules
 
         public ChangedValueDelegate ChangedValue { get; set; }
 
+        private void RunOnUi(Action action)
+        {
+            if (InvokeRequired) Invoke(action);
+            else action();
+        }
+
         public void UpdateItem(MonitorInfo info, List<TreeManager.Item> members = null)
         {
             var newItem = new MonitorInfo(info.GetValues());
 
             // add item
-            this.GraphItems.Add(newItem);
-            this.SaveItems.Add(newItem);
+            RunOnUi(() =>
+            {
+                this.GraphItems.Add(newItem);
+                this.SaveItems.Add(newItem);
+            });
 
             // filter by selected tool
             if (members != null)
@@ -530,8 +539,11 @@ namespace ParaMon.Modules
                 // clear when disconnected
                 if (SelectedToolId == 0)
                 {
-                    this.GraphItems.Clear();
-                    this.SaveItems.Clear();
+                    RunOnUi(() =>
+                    {
+                        this.GraphItems.Clear();
+                        this.SaveItems.Clear();
+                    });
                 }
 
                 // skip add graph
