@@ -367,7 +367,7 @@ namespace ParaMon.Modules
 
                                 if (item.Channel2 != GraphChannelTypes.None)
                                 {
-                                    var graphData = item.GraphData[1];
+                                    var graphData = item.GraphData[item.GraphData.Count - 1];
                                     foreach (var value in graphData)
                                     {
                                         summary.Append(value.ToString(Info)).Append(',');
@@ -442,6 +442,7 @@ namespace ParaMon.Modules
 
                         chart.BeginInvoke(new EventHandler((c, eventArgs) =>
                         {
+                            ClearChart();
                             if (GraphItems.Count == 0)
                             {
                                 return;
@@ -679,7 +680,7 @@ namespace ParaMon.Modules
 
                     if (item.Channel2 != GraphChannelTypes.None)
                     {
-                        var graphData = item.GraphData[1];
+                        var graphData = item.GraphData[item.GraphData.Count - 1];
                         foreach (var value in graphData)
                         {
                             summary.Append(value.ToString(Info)).Append(',');
