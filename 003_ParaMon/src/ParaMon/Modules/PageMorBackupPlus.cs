@@ -74,13 +74,12 @@ public partial class PageMorBackupPlus : XtraUserControl, IModule, IMonitor
         }
         else if (count >= RealTimeItem.Count - RealTimeItem.BarcodeLen)
         {
-            this.RealTimeItems.Add(new RealTimeItem(values)
-            {
-                Index = this.RealTimeItems.Count
-            });
+            var item = new RealTimeItem(values);
             
             this.gcRealTime.BeginInvoke(new EventHandler(delegate
             {
+                item.Index = this.RealTimeItems.Count;
+                this.RealTimeItems.Add(item);
                 this.gcRealTime.RefreshDataSource();
             }));
         }
