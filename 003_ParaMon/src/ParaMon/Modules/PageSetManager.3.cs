@@ -61,6 +61,11 @@ namespace ParaMon.Modules
                 dlg.Filter = "Sound files | *.wav";
                 if (dlg.ShowDialog() == DialogResult.OK)
                 {
+                    if (dlg.SafeFileName.Length > 128)
+                    {
+                        UtilManager.Dialog.ShowMessageBox(new DialogResult[1] { DialogResult.OK }, Message.Warning, "File name is too long (max 128 characters)", SystemIcons.Warning, DialogManager.CloseTime);
+                        return;
+                    }
                     edit.Text = dlg.SafeFileName;
 
                     List<byte> adds = new List<byte>() { };
