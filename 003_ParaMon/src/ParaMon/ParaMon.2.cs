@@ -94,8 +94,11 @@ namespace ParaMon
 					ParamOffMode = false;
 					ParamTemprary.Clear();
 					ParamTemprary = null;
-					btSettingOpen.LargeGlyph = igConnectionLarge.Images[2];
-					btSettingSave.Visibility = DevExpress.XtraBars.BarItemVisibility.Never;
+					this.Invoke((EventHandler)((s, x) =>
+					{
+						btSettingOpen.LargeGlyph = igConnectionLarge.Images[2];
+						btSettingSave.Visibility = DevExpress.XtraBars.BarItemVisibility.Never;
+					}));
 				}
 			}
 
