@@ -432,7 +432,7 @@ public static class XmlManager
 
     public static bool LoadModels(XmlElement.XmlLanguageTypes lang = XmlElement.XmlLanguageTypes.English)
         => Enum.GetValues(typeof(ModelManager.ToolModelCodes)).Cast<ModelManager.ToolModelCodes>()
-            .Select(code => XmlTable[code][XmlTable[code].Keys.Max()].Path)
+            .Select(code => XmlTable[code].Count == 0 ? null : XmlTable[code][XmlTable[code].Keys.Max()].Path)
             .All(path => File.Exists(path) && LoadXml(path, out _, lang));
 
     public static void LoadXmlTable()
