@@ -469,20 +469,27 @@ namespace ParaMon.Modules
             if (LastedItem.Index == item.Index)
                 return;
 
-            if (cbAutoSave.Checked)
-                SaveItems.Add(new RealTimeItem(item.GetValues()) { Index = RealTimeItems.Count });
-                
-            RealTimeItems.Add(new RealTimeItem(item.GetValues()));
+            void AddItem()
+            {
+                if (cbAutoSave.Checked)
+                    SaveItems.Add(new RealTimeItem(item.GetValues()) { Index = RealTimeItems.Count });
+                    
+                RealTimeItems.Add(new RealTimeItem(item.GetValues()));
+            }
+
             LastedItem = new RealTimeItem(item.GetValues());
                 
             if (gcRealTime.InvokeRequired)
             {
                 gcRealTime.BeginInvoke(new EventHandler((_, _) =>
                 {
+                    AddItem();
                     gcRealTime.RefreshDataSource();
                     gvRealTime.MoveLast();
                 }));
             }
+            else
+                AddItem();
 
             if (!navPageProcess.InvokeRequired) return;
 
