@@ -84,7 +84,7 @@ namespace ParaMon.Modules.AD
             switch (language)
             {
                 case "한국어":
-                    LangOffset = 3;
+                    LangOffset = 0;
                     break;
                 case "French":
                     LangOffset = 1;
