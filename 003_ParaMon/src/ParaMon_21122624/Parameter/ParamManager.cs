@@ -122,7 +122,8 @@ namespace ParaMon.Manager
                             SystemIcons.Asterisk) != DialogResult.OK)
                         return;
 
-                    var parameter = StateManager.WorkState.Parameter;
+                    var parameter = new Item();
+                    parameter.SetParamValues(StateManager.WorkState.Parameter);
                     parameter.Time = DateTime.Now;
                     AddParameter(parameter);
                     break;
@@ -482,7 +483,7 @@ namespace ParaMon.Manager
                 Version = item.Version;
                 Serial = item.Serial;
                 Xml = item.Xml;
-                Items.AddRange(item.Items);
+                Items.AddRange(item.Items.Select(x => new ValueItem(x.Address, x.Value)));
             }
 
             public class ValueItem
