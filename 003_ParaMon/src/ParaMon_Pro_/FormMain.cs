@@ -138,6 +138,12 @@ namespace ParaMon
 				{
 					StateManager.ConnectedNodeItem = null;
 
+					if (item.Type == TreeManager.Item.Types.Group && this.HPro.IsConnected)
+					{
+						this.HPro.File.UpdateStatus = null;
+						await this.HPro.Disconnect();
+					}
+
 					this.Tree.ChangeStateItem(item, TreeManager.Item.StateTypes.Error, false);
 					this.bbToolSelect.Visibility = BarItemVisibility.Never;
 
@@ -285,11 +291,8 @@ namespace ParaMon
 					this.bbStatus.Caption = Message.RestoreCompleteProX;
 					this.HPro.RequestMessage(MessageIdTypes.Reset, true);
 
-					await Task.Run(() =>
-					{
-						Thread.Sleep(DialogManager.CloseTime);
-						this.bbStatus.Caption = string.Empty;
-					});
+					await Task.Delay(DialogManager.CloseTime);
+					this.bbStatus.Caption = string.Empty;
 				}
 			}
 			else if (e.Item == this.bbProXTime)
@@ -373,7 +376,11 @@ namespace ParaMon
 					}
 					catch (Exception)
 					{
-						// ignored
+						UtilManager.Dialog.ShowMessageBox(
+							new[] { DialogResult.OK },
+							Caption.Error,
+							"Failed to update the firmware",
+							SystemIcons.Error);
 					}
 				}
 			}
@@ -515,6 +522,13 @@ namespace ParaMon
 			catch (Exception ex)
 			{
 				LogManager.WriteLog(ex.Message);
+				SplashScreenManager.CloseForm(false);
+				UtilManager.Dialog.ShowMessageBox(
+					new[] { DialogResult.OK },
+					Caption.Error,
+					ex.Message,
+					SystemIcons.Error);
+				this.Close();
 			}
 		}
 		
