@@ -261,11 +261,6 @@ namespace ParaMon.Modules
                 {
                     FasteningItems[0].Items[i].Address = Fastening.Items[i].Address[Preset - 1];
                 }
-
-                for (var i = 0; i < Address.Length; i++)
-                {
-                    Address[i] = (ushort)(FasteningItems[0].Items[0].Address + i * 1000);
-                }
             }
         }
 
