@@ -107,6 +107,13 @@ namespace ParaMon.Modules
 		/// <param name="values">수정 데이터</param>
 		public void UpdateValue(int addr, int count, int[] values)
 		{
+			if (this.InvokeRequired)
+			{
+				var copy = (int[])values.Clone();
+				this.BeginInvoke(new Action(() => this.UpdateValue(addr, count, copy)));
+				return;
+			}
+
 			if (this.cbAutoSave.Checked)
 			{
 				this.SaveItems.Add(new GraphItem(this.GraphItems.Count, values));
@@ -156,7 +163,8 @@ namespace ParaMon.Modules
 
 			for (var i = 0; i < channelCount; i++)
 			{
-				var ch = (GraphChannelTypes)item.Values[i];
+				var slot = item.Channel1 > 0 ? i : 1;
+				var ch = (GraphChannelTypes)item.Values[slot];
 				var start = item.Length == 200 ? (ch != GraphChannelTypes.TorqueAngle ? item.FastenTime - (200 * digit) : item.Angle1 + item.Angle2 - (200 * digit)) : 0;
 				var points = new SeriesPoint[item.Length];
 				for (var j = 0; j < item.Length; j++)
@@ -165,10 +173,10 @@ namespace ParaMon.Modules
 					var argument = $"{(item.Length * digit) - (((item.Length) - j) * digit) + start}{unit}";
 					points[j] = new SeriesPoint(argument, data[j]);
 				}
-				this.chart.Series[i].Points.AddRange(points);
-				this.chart.Series[i].Name = ch.GetDisplayFromEnum() ?? "";
-				this.chart.Series[i].LegendText = ch.GetDisplayFromEnum() ?? "";
-				this.chart.Series[i].Visible = ch > 0;
+				this.chart.Series[slot].Points.AddRange(points);
+				this.chart.Series[slot].Name = ch.GetDisplayFromEnum() ?? "";
+				this.chart.Series[slot].LegendText = ch.GetDisplayFromEnum() ?? "";
+				this.chart.Series[slot].Visible = ch > 0;
 			}
 			this.chart.Series[0].Name = item.Channel1.GetDisplayFromEnum() ?? "";
 			this.chart.Series[1].Name = item.Channel2.GetDisplayFromEnum() ?? "";
@@ -413,7 +421,10 @@ namespace ParaMon.Modules
 
 				        this.chart.BeginInvoke(new EventHandler((c, e) =>
 				        {
-				            this.UpdateChart(this.GraphItems.Last());
+				            if (this.GraphItems.Count > 0)
+				            {
+				                this.UpdateChart(this.GraphItems.Last());
+				            }
 				        }));
 				    }
 				    catch (Exception ex)
