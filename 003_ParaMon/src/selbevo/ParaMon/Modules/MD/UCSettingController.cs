@@ -199,7 +199,7 @@ namespace ParaMon.Modules.MD
                 switch (tag)
                 {
                     case "한국어":          //Korean
-                        LangOffset = 3;
+                        LangOffset = 0;
                         break;
                     case "French":          //French
                         LangOffset = 1;
@@ -327,6 +327,8 @@ namespace ParaMon.Modules.MD
                         gridEditors[loop + con1.Length / 3].Min = DisplayBuf[(con1.Length / 3 + 1) * 2 + con2.Length / 3 + loop];
                     }
 
+                    gridEditors[con1.Length / 3 + 1].Min = (double)DisplayBuf[(con1.Length / 3 + 1) * 2 + con2.Length / 3 + 1] / 10.0;
+
                     for (int loop = 0; loop < con1.Length / 3; loop++)
                     {
                         gridEditors[loop].Max = DisplayBuf[(con1.Length / 3 + 1 + con2.Length / 3) * 2 + loop + (loop > 10 ? 1 : 0)];
@@ -413,19 +415,22 @@ namespace ParaMon.Modules.MD
                 gridEditors[32].Value = (State)(values[33] == 0 ? 0 : 1);  //305
                 gridEditors[33].Value = (RS232)(values[34] == 0 ? 0 : 1);  //306
 
-                for (int loop = 0; loop < con1.Length / 3; loop++)
+                if (values.Length >= (con1.Length / 3 + 1 + con2.Length / 3) * 2)
                 {
-                    gridEditors[loop].Min = values[35 + loop + (loop > 10 ? 1 : 0)];
-                }
+                    for (int loop = 0; loop < con1.Length / 3; loop++)
+                    {
+                        gridEditors[loop].Min = values[35 + loop + (loop > 10 ? 1 : 0)];
+                    }
 
-                gridEditors[0].Min = (double)values[35] / 10.0;
-                gridEditors[1].Min = (double)values[36] / 10.0;
-                gridEditors[2].Min = (double)values[37] / 10.0;
-                gridEditors[7].Min = (double)values[42] / 10.0;
+                    gridEditors[0].Min = (double)values[35] / 10.0;
+                    gridEditors[1].Min = (double)values[36] / 10.0;
+                    gridEditors[2].Min = (double)values[37] / 10.0;
+                    gridEditors[7].Min = (double)values[42] / 10.0;
 
-                for (int loop = 0; loop < con2.Length / 3; loop++)
-                {
-                    gridEditors[loop + con1.Length / 3].Min = values[(con1.Length / 3 + 1) * 2 + con2.Length / 3 + loop];
+                    for (int loop = 0; loop < con2.Length / 3; loop++)
+                    {
+                        gridEditors[loop + con1.Length / 3].Min = values[(con1.Length / 3 + 1) * 2 + con2.Length / 3 + loop];
+                    }
                 }
 
                 gcConSet.RefreshDataSource();
