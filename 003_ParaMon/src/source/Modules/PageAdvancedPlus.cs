@@ -148,8 +148,11 @@ namespace ParaMon.Modules
                 }
             }
 
-            gcAdvanced.RefreshDataSource();
-            gcAdvancedValue.RefreshDataSource();
+            BeginInvoke(new EventHandler((c, e) =>
+            {
+                gcAdvanced.RefreshDataSource();
+                gcAdvancedValue.RefreshDataSource();
+            }));
         }
 
         public void UpdateParentForm(FormMain form)
