@@ -77,7 +77,7 @@ namespace ParaMon.Modules.AD
                     }));
                     return;
                 }
-                plus = e.Row.Index == 4 ? 10 : 0;
+                plus = e.Row.Index == 4 ? 6 : 0;
                 value = Convert.ToInt32(e.Value);
                 if (ChangeNotification != null)
                 {
