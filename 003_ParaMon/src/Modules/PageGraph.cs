@@ -344,7 +344,7 @@ namespace ParaMon.Modules
 
 						if (item.Channel2 != EnumManager.GraphChannelTypes.None)
 						{
-							foreach (var data in item.GraphData[1])
+							foreach (var data in item.GraphData[item.GraphData.Count - 1])
 							{
 								text.Append(data.ToString(Info)).Append(',');
 							}
@@ -543,7 +543,7 @@ namespace ParaMon.Modules
 
 				if (item.Channel2 != EnumManager.GraphChannelTypes.None)
 				{
-					foreach (var data in item.GraphData[1])
+					foreach (var data in item.GraphData[item.GraphData.Count - 1])
 					{
 						text.Append(data.ToString(Info)).Append(',');
 					}
@@ -618,9 +618,11 @@ namespace ParaMon.Modules
 				chart.Series[i].Points.Clear();
 			}
 
+			chart.Series[0].Visible = item.Channel1 > 0;
 			for (var channel = 0; channel < channelCount; channel++)
 			{
-				var type = (EnumManager.GraphChannelTypes)item.Values[channel];
+				var slot = item.Channel1 == EnumManager.GraphChannelTypes.None ? channel + 1 : channel;
+				var type = (EnumManager.GraphChannelTypes)item.Values[slot];
 				var offset = item.Length == 200
 					? type != EnumManager.GraphChannelTypes.TorqueAngle
 						? item.FastenTime - 200 * interval
@@ -635,11 +637,11 @@ namespace ParaMon.Modules
 					points[index] = new SeriesPoint(argument, new[] { data[index] });
 				}
 
-				chart.Series[channel].Points.Clear();
-				chart.Series[channel].Points.AddRange(points);
-				chart.Series[channel].Name = type.GetDisplayFromEnum() ?? "";
-				chart.Series[channel].LegendText = type.GetDisplayFromEnum() ?? "";
-				chart.Series[channel].Visible = type > 0;
+				chart.Series[slot].Points.Clear();
+				chart.Series[slot].Points.AddRange(points);
+				chart.Series[slot].Name = type.GetDisplayFromEnum() ?? "";
+				chart.Series[slot].LegendText = type.GetDisplayFromEnum() ?? "";
+				chart.Series[slot].Visible = type > 0;
 			}
 		}
 

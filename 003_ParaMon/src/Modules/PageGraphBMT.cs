@@ -202,7 +202,7 @@ public partial class PageGraphBmt : XtraUserControl, IModule, IMonitor {
                             foreach (var value in item.GraphData[0])
                                 sb.Append(value.ToString(Info)).Append(',');
                         if (item.Channel2 != GraphChannelTypes.None)
-                            foreach (var value in item.GraphData[1])
+                            foreach (var value in item.GraphData[item.GraphData.Count - 1])
                                 sb.Append(value.ToString(Info)).Append(',');
                         sb.Remove(sb.Length - 1, 1);
                         sb.AppendLine();
@@ -441,7 +441,7 @@ public partial class PageGraphBmt : XtraUserControl, IModule, IMonitor {
                 foreach (var value in item.GraphData[0])
                     sb.Append(value.ToString(Info)).Append(',');
             if (item.Channel2 != GraphChannelTypes.None)
-                foreach (var value in item.GraphData[1])
+                foreach (var value in item.GraphData[item.GraphData.Count - 1])
                     sb.Append(value.ToString(Info)).Append(',');
             sb.Remove(sb.Length - 1, 1);
             oStream.WriteLine($"{sb}");

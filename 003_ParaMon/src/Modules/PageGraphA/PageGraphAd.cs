@@ -411,9 +411,11 @@ namespace ParaMon.Modules
 				chart.Series[i].Points.Clear();
 			}
 				
+			chart.Series[0].Visible = item.Channel1 > GraphChannelTypes.None;
 			for (int i = 0; i < totalCount; i++)
 			{
-				GraphChannelTypes ch = (GraphChannelTypes)item.Values[i];
+				int slot = item.Channel1 == GraphChannelTypes.None ? i + 1 : i;
+				GraphChannelTypes ch = (GraphChannelTypes)item.Values[slot];
 				int margin = item.Length == 200 ? ch != GraphChannelTypes.TorqueAngle ? item.FastenTime - 200 * sampling : item.Angle1 + item.Angle2 - 200 * sampling : 0;
 				SeriesPoint[] points = new SeriesPoint[item.Length];
 				for (int j = 0; j < item.Length; j++)
@@ -423,10 +425,10 @@ namespace ParaMon.Modules
 					points[j] = new SeriesPoint(arg, new double[] { gd[j] });
 				}
 
-				chart.Series[i].Points.AddRange(points);
-				chart.Series[i].Name = $"{ch.GetDisplayFromEnum()}";
-				chart.Series[i].LegendText = $"{ch.GetDisplayFromEnum()}";
-				chart.Series[i].Visible = ch > GraphChannelTypes.None;
+				chart.Series[slot].Points.AddRange(points);
+				chart.Series[slot].Name = $"{ch.GetDisplayFromEnum()}";
+				chart.Series[slot].LegendText = $"{ch.GetDisplayFromEnum()}";
+				chart.Series[slot].Visible = ch > GraphChannelTypes.None;
 			}
 		}
 

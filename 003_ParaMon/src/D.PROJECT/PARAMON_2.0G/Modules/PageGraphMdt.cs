@@ -365,7 +365,7 @@ namespace ParaMon.Modules
                         }
                         if (item.Channel2 != GraphChannelTypes.None)
                         {
-                            foreach (var value in item.GraphData[1])
+                            foreach (var value in item.GraphData[item.GraphData.Count - 1])
                             {
                                 data.Append(value.ToString(Info)).Append(',');
                             }
@@ -689,7 +689,7 @@ namespace ParaMon.Modules
                 }
                 if (item.Channel2 != GraphChannelTypes.None)
                 {
-                    foreach (var value in item.GraphData[1])
+                    foreach (var value in item.GraphData[item.GraphData.Count - 1])
                     {
                         data.Append(value.ToString(Info)).Append(',');
                     }

@@ -348,7 +348,7 @@ namespace ParaMon.Modules
 
 								if (item.Channel2 != 0)
 								{
-									foreach (var value in item.GraphData[1])
+									foreach (var value in item.GraphData[item.GraphData.Count - 1])
 									{
 										builder.Append(value.ToString(this.Info)).Append(',');
 									}
@@ -638,7 +638,7 @@ namespace ParaMon.Modules
 
 					if (item.Channel2 != 0)
 					{
-						foreach (var value in item.GraphData[1])
+						foreach (var value in item.GraphData[item.GraphData.Count - 1])
 						{
 							builder.Append(value.ToString(this.Info)).Append(',');
 						}
