@@ -181,8 +181,8 @@ namespace ParaMon
                     Thread.CurrentThread.CurrentUICulture = new System.Globalization.CultureInfo("de");
                     break;
                 case XmlLanguageTypes.Chinese:
-                    Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("cn");
-                    Thread.CurrentThread.CurrentUICulture = new System.Globalization.CultureInfo("cn");
+                    Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("zh-CN");
+                    Thread.CurrentThread.CurrentUICulture = new System.Globalization.CultureInfo("zh-CN");
                     break;
                 case XmlLanguageTypes.Portuguese:
                     Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("pt");
