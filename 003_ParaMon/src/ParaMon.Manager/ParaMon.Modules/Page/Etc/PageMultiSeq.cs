@@ -183,7 +183,7 @@ namespace ParaMon.Modules
                 return;
             }
 
-            var command = (MsCommandTypes)this.gvMS.GetRowCellValue(e.ListSourceRowIndex, "Command");
+            var command = (MsCommandTypes)this.gvMS.GetListSourceRowCellValue(e.ListSourceRowIndex, "Command");
             switch (command)
             {
                 case MsCommandTypes.Fastening:
