@@ -229,19 +229,27 @@ namespace ParaMon.Modules
             }
             if (LastedItem.Index != item.Index)
             {
-                if (cbAutoSave.Checked)
+                void AddItem()
                 {
-                    SaveItems.Add(new RealTimeItem(item.GetValues()) { Index = RealTimeItems.Count });
+                    if (cbAutoSave.Checked)
+                    {
+                        SaveItems.Add(new RealTimeItem(item.GetValues()) { Index = RealTimeItems.Count });
+                    }
+                    RealTimeItems.Add(new RealTimeItem(item.GetValues()));
                 }
-                RealTimeItems.Add(new RealTimeItem(item.GetValues()));
                 LastedItem = new RealTimeItem(item.GetValues());
                 if (gcRealTime.InvokeRequired)
                 {
                     gcRealTime.BeginInvoke(new EventHandler((c, e) =>
                     {
+                        AddItem();
                         gcRealTime.RefreshDataSource();
                         gvRealTime.MoveLast();
                     }));
+                }
+                else
+                {
+                    AddItem();
                 }
                 if (navPageProcess.InvokeRequired)
                 {
