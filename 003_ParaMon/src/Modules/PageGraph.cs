@@ -64,6 +64,13 @@ namespace ParaMon.Modules
 				return;
 			}
 
+			if (InvokeRequired)
+			{
+				var copy = (int[])values.Clone();
+				BeginInvoke(new EventHandler((c, _) => UpdateValue(addr, count, copy)));
+				return;
+			}
+
 			if (cbAutoSave.Checked)
 			{
 				SaveItems.Add(new GraphItem(GraphItems.Count, values));
@@ -71,22 +78,14 @@ namespace ParaMon.Modules
 
 			GraphItems.Add(new GraphItem(GraphItems.Count, values));
 
-			if (gcGraph.InvokeRequired)
+			if (!IsHandleCreated)
 			{
-				gcGraph.BeginInvoke(new EventHandler((c, _) =>
-				{
-					gcGraph.RefreshDataSource();
-					gvGraph.MoveLast();
-				}));
+				return;
 			}
 
-			if (chart.InvokeRequired)
-			{
-				chart.BeginInvoke(new EventHandler((c, _) =>
-				{
-					UpdateChart(GraphItems.Last());
-				}));
-			}
+			gcGraph.RefreshDataSource();
+			gvGraph.MoveLast();
+			UpdateChart(GraphItems.Last());
 		}
 
 		public void UpdateParentForm(FormMain form)

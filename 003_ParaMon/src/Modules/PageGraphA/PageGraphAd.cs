@@ -73,6 +73,13 @@ namespace ParaMon.Modules
 				return;
 			}
 
+			if (InvokeRequired)
+			{
+				int[] copy = (int[])values.Clone();
+				BeginInvoke((EventHandler)delegate { UpdateValue(addr, count, copy); });
+				return;
+			}
+
 			int currIndex = (values[0] >> 0) & 0xff;
 			int totalCount = (values[0] >> 8) & 0xff;
 
@@ -99,22 +106,14 @@ namespace ParaMon.Modules
 
 			GraphItems.Add(new GraphItem(GraphItems.Count, list));
 
-			if (gcGraph.InvokeRequired)
+			if (!IsHandleCreated)
 			{
-				gcGraph.BeginInvoke((EventHandler)delegate
-				{
-					gcGraph.RefreshDataSource();
-					gvGraph.MoveLast();
-				});
+				return;
 			}
 
-			if (chart.InvokeRequired)
-			{
-				chart.BeginInvoke((EventHandler)delegate
-				{
-					UpdateChart(GraphItems.Last());
-				});
-			}
+			gcGraph.RefreshDataSource();
+			gvGraph.MoveLast();
+			UpdateChart(GraphItems.Last());
 		}
 
 		public void UpdateParentForm(FormMain form)
