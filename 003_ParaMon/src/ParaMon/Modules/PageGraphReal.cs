@@ -85,11 +85,13 @@ namespace ParaMon.Modules
                         GraphData[i + 1].AddRange(values.Skip(3 + (i * length)).Take(length));
                     }
 
+                    var snapshot = GraphData.ToDictionary(x => x.Key, x => x.Value.ToList());
+
                     chart.BeginInvoke(new EventHandler((c, e) =>
                     {
                         for (var i = 0; i < channelCount; i++)
                         {
-                            var graphValues = GraphData[i + 1];
+                            var graphValues = snapshot[i + 1];
                             var ch = (GraphChannelTypes)values[1 + i];
                             chart.Series[i].Visible = graphValues.Count > 0;
                             chart.Series[i].LegendText = $@"{ch}";
@@ -125,13 +127,13 @@ namespace ParaMon.Modules
                     }
                     GraphItems.Add(new GraphItem(GraphItems.Count, GraphData[1].Count, saveValues));
 
+                    foreach (var item in GraphData)
+                    {
+                        item.Value.Clear();
+                    }
+
                     gcGraph.BeginInvoke(new EventHandler((c, e) =>
                     {
-                        foreach (var item in GraphData)
-                        {
-                            item.Value.Clear();
-                        }
-
                         gcGraph.RefreshDataSource();
                         gvGraph.MoveLast();
                     }));
