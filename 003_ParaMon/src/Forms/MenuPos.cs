@@ -229,7 +229,8 @@ namespace ParaMon.Forms
 
                         imgPath = Path.Combine(imgPath, dlg.SafeFileName);
 
-                        File.Copy(dlg.FileName, imgPath, true);
+                        if (!string.Equals(Path.GetFullPath(dlg.FileName), Path.GetFullPath(imgPath), StringComparison.OrdinalIgnoreCase))
+                            File.Copy(dlg.FileName, imgPath, true);
 
                         Step.Image = true;
                         Step.ImageName = Path.Combine(FileManager.SystemPath.Image.GetDescription(), JobName, dlg.SafeFileName).Replace("\\", "/");
