@@ -233,9 +233,20 @@ namespace ParaMon
 				this.tabbedView.Controller.CloseAll();
 				this.bbMonitor.Visibility = BarItemVisibility.Never;
 
-				await this.HPro.File.DownloadAllFilesAsync(JobManager.RootFolder, "./files", true, true, StateManager.ConnectedNodeItem.Id);
-
-				this.bbStatus.Caption = string.Empty;
+				try
+				{
+					await this.HPro.File.DownloadAllFilesAsync(JobManager.RootFolder, "./files", true, true, StateManager.ConnectedNodeItem.Id);
+				}
+				catch (Exception ex)
+				{
+					LogManager.WriteLog(ex.Message);
+					UtilManager.Dialog.ShowMessageBox(new[] { DialogResult.OK }, Caption.Error, ex.Message, SystemIcons.Error);
+					return;
+				}
+				finally
+				{
+					this.bbStatus.Caption = string.Empty;
+				}
 
 				using (var dlg = new XtraSaveFileDialog())
 				{
