@@ -706,7 +706,7 @@ namespace ParaMon.Modules
 
 				if (Channel2 != EnumManager.GraphChannelTypes.None)
 				{
-					GraphData.Add(new List<double>(values.Skip(Count + 2).Skip(Length).Take(Length).Select(x => double.Parse(x, info))));
+					GraphData.Add(new List<double>(values.Skip(Count + 2).Skip(Channel1 != EnumManager.GraphChannelTypes.None ? Length : 0).Take(Length).Select(x => double.Parse(x, info))));
 				}
 			}
 

@@ -551,7 +551,7 @@ public partial class PageGraphBmt : XtraUserControl, IModule, IMonitor {
             if (Channel1 != GraphChannelTypes.None)
                 GraphData.Add(new List<double>(values.Skip(Count + 2).Take(Length).Select(x => double.Parse(x, info))));
             if (Channel2 != GraphChannelTypes.None)
-                GraphData.Add(new List<double>(values.Skip(Count + 2).Skip(Length).Take(Length)
+                GraphData.Add(new List<double>(values.Skip(Count + 2).Skip(Channel1 != GraphChannelTypes.None ? Length : 0).Take(Length)
                     .Select(x => double.Parse(x, info))));
         }
 

@@ -764,7 +764,7 @@ namespace ParaMon.Modules
 
                 if (Channel2 != GraphChannelTypes.None)
                 {
-                    GraphData.Add(new List<double>(values.Skip(Count + 3).Skip(Length).Take(Length).Select(x => double.Parse(x, info))));
+                    GraphData.Add(new List<double>(values.Skip(Count + 3).Skip(Channel1 != GraphChannelTypes.None ? Length : 0).Take(Length).Select(x => double.Parse(x, info))));
                 }
             }
 

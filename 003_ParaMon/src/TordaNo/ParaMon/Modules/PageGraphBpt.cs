@@ -717,7 +717,7 @@ namespace ParaMon.Modules
 
 				if (this.Channel2 != 0)
 				{
-					this.GraphData.Add(values.Skip(Count + 2).Skip(this.Length).Take(this.Length).Select(x=>double.Parse(x, info)).ToList());
+					this.GraphData.Add(values.Skip(Count + 2).Skip(this.Channel1 != 0 ? this.Length : 0).Take(this.Length).Select(x=>double.Parse(x, info)).ToList());
 				}
 			}
 
