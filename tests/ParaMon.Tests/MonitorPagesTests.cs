@@ -87,6 +87,7 @@ namespace ParaMon.Tests
 		private void SaveClearOpen(object page, string save, string clear, string open, GridView view)
 		{
 			var file = Path.Combine(_dir, $"{page.GetType().Name}.csv");
+			File.Delete(file);
 			var rows = _app.Ui(() => view.RowCount);
 			var click = Click(page, save);
 			_app.ChooseFile(file);
@@ -209,6 +210,15 @@ namespace ParaMon.Tests
 
 			Press(page, "btGraph");
 			SaveClearOpen(page, "btGraphSave", "btGraphClear", "btGraphOpen", view);
+
+			// a curve of channel 2 alone (channel 1 none): drawn on channel 2's series, saved and opened again
+			Press(page, "btGraph");
+			var second = new[] { 0, 1 }.Concat(frame.Skip(2).Take(13)).Concat(new int[Curve.Length]).Concat(Curve);
+			Receive(Command.GraphAd, 0, new[] { 1 << 8 | 1 }.Concat(second).ToArray());
+			Assert.Equal(new[] { 0.5, 3, 6, 9.95 }, Points(page, 1));
+			Press(page, "btGraph");
+			SaveClearOpen(page, "btGraphSave", "btGraphClear", "btGraphOpen", view);
+			Assert.Equal(new[] { 0.5, 3, 6, 9.95 }, Points(page, 1));
 		}
 
 		[Fact]
