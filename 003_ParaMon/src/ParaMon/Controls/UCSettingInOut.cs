@@ -1,11 +1,11 @@
 using ParaMon.Interface;
 using System;
 using System.Windows.Forms;
-using Devpires = DevExpress.XtraEditors;
+using DevExpress.XtraEditors;
 
 namespace ParaMon.Modules.MD
 {
-    public partial class UCSettingInOut : Devpires.XtraUserControl
+    public partial class UCSettingInOut : XtraUserControl
     {
 
         public event EventDataNotification ChangeNotification;
@@ -44,7 +44,7 @@ namespace ParaMon.Modules.MD
             if (ChangeNotification != null)
             {
                 int d = 226 + e.Row.Index + e.Row.ParentRow.Index * 8;
-                var value = (vGridControl1.ActiveEditor as Devpires.ComboBoxEdit).Properties.Items.IndexOf(e.Value);
+                var value = (vGridControl1.ActiveEditor as ComboBoxEdit).Properties.Items.IndexOf(e.Value);
                 FormEventArgs ags = new FormEventArgs(EventEnum.SET, d, 0, value);
                 this.ChangeNotification(this, ags);
             }
