@@ -4,7 +4,7 @@
 # read-only, to the account the program logs in with. The folder (default root/ beside this file) holds
 #   <ProductName>/<version>/         software: <ProductName>Setup.msi and setup.exe (placeholders), README.txt
 #   Firmware/<CompanyName>/<MODEL>/  firmware: <MODEL>_<version>_<yyyyMMdd>.bin (placeholder) and .txt
-#   XMLModels/<MODEL>/               XML parameter maps newer than those shipped in 003_ParaMon/XMLModels
+#   XMLModels/<MODEL>/               XML parameter maps newer than those shipped in ParaMon/XMLModels
 # Usage: /usr/bin/python3 serve.py [folder]    (Ctrl-C or kill stops it)
 import os
 import sys

@@ -15,7 +15,7 @@ namespace ParaMon.Tests
 	[CollectionDefinition("serial", DisableParallelization = true)]
 	public class SerialCollection { }
 
-	// 001_Data's Modbus-RTU client against a socat pty pair; the test plays the device.
+	// The Data project's Modbus-RTU client against a socat pty pair; the test plays the device.
 	[Collection("serial")]
 	public class ComManagerTests : IDisposable
 	{

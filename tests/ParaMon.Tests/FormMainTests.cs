@@ -19,7 +19,7 @@ using Xunit;
 namespace ParaMon.Tests
 {
 	// The program as Program.Main starts it: FormMain on its own UI thread, over a data folder
-	// made by 003_ParaMon/setup.sh in a temporary home. Dialogs are answered as a user would.
+	// made by ParaMon/setup.sh in a temporary home. Dialogs are answered as a user would.
 	public sealed class AppFixture : IDisposable
 	{
 		public readonly string Home, Data, Db;
@@ -33,7 +33,7 @@ namespace ParaMon.Tests
 			Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", Path.Combine(Home, ".config"));
 			Environment.SetEnvironmentVariable("XDG_DATA_HOME", Path.Combine(Home, ".local", "share"));
 			Data = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData), Application.ProductName);
-			var setup = Path.GetFullPath(Path.Combine(Path.GetDirectoryName(typeof(AppFixture).Assembly.Location), "../../../../../003_ParaMon/setup.sh"));
+			var setup = Path.GetFullPath(Path.Combine(Path.GetDirectoryName(typeof(AppFixture).Assembly.Location), "../../../../../ParaMon/setup.sh"));
 			Process.Start(new ProcessStartInfo("sh", $"\"{setup}\" \"{Data}\"") { UseShellExecute = false }).WaitForExit();
 			Db = Path.Combine(Data, $"{Application.ProductName}.db"); // the test host's product name
 			if (!File.Exists(Db)) File.Copy(Path.Combine(Data, "ParaMon.db"), Db);

@@ -410,7 +410,7 @@ namespace ParaMon.Tests
 			var port = ((IPEndPoint)listener.LocalEndpoint).Port;
 			listener.Stop();
 			var root = Path.GetFullPath(Path.Combine(Path.GetDirectoryName(typeof(AppFixture).Assembly.Location), "../../../../.."));
-			var device = Process.Start(new ProcessStartInfo("mono", $"\"{root}/stubs/Device/bin/Debug/net48/Device.exe\" --tool 127.0.0.1:{port}:BM --xml \"{root}/003_ParaMon/XMLModels\"")
+			var device = Process.Start(new ProcessStartInfo("mono", $"\"{root}/stubs/Device/bin/Debug/net48/Device.exe\" --tool 127.0.0.1:{port}:BM --xml \"{root}/ParaMon/XMLModels\"")
 				{ UseShellExecute = false, RedirectStandardInput = true, RedirectStandardOutput = true });
 			var output = new List<string>();
 			device.OutputDataReceived += (s, e) => { lock (output) output.Add(e.Data); };
