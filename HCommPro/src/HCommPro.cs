@@ -128,7 +128,7 @@ namespace HCommPro
                 return null;
             try
             {
-                return new System.Collections.Generic.List<ToolInfo>(MemberTools);
+                return MemberTools.ToList();
             }
             finally
             {
@@ -142,7 +142,7 @@ namespace HCommPro
                 return null;
             try
             {
-                return new System.Collections.Generic.List<ToolInfo>(ScanTools);
+                return ScanTools.ToList();
             }
             finally
             {

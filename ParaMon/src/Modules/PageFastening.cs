@@ -57,12 +57,8 @@ namespace ParaMon.Modules
             {
                 count++;
 
-                // last item
-                if (i + 1 == addresses.Count)
-                {
-                    // nothing follows; close the current group
-                }
-                else if (addresses[i+1] - addresses[i] == 1)
+                // the next address follows: the group goes on (the last item closes it)
+                if (i + 1 < addresses.Count && addresses[i+1] - addresses[i] == 1)
                 {
                     continue;
                 }

@@ -125,16 +125,9 @@ namespace ParaMon.Modules
 				return;
 			}
 
-			gcGraph.BeginInvoke(new EventHandler((c, e) =>
-			{
-				gcGraph.RefreshDataSource();
-				this.gvGraph.MoveLast();
-			}));
-
-			chart.BeginInvoke(new EventHandler((c, e) =>
-			{
-				this.UpdateChart(this.GraphItems.Last());
-			}));
+			gcGraph.RefreshDataSource();
+			this.gvGraph.MoveLast();
+			this.UpdateChart(this.GraphItems.Last());
 		}
 
 		public void UpdateParentForm(FormParaMon form)
