@@ -129,5 +129,17 @@ namespace ParaMon.Tests
 			WaitReceived(1);
 			Assert.Equal(new byte[] { 2, 0, 9 }, Assert.Single(_received).data);
 		}
+
+		[Fact]
+		public void ErrorReplyIsDroppedAtOnceAndTheRetriedRequestAnswered()
+		{
+			_com.GetParam(1, 0x40, 1);
+			ReadRequest(8);
+			Reply(1, 0x83, 2); // exception reply: id, function | 0x80, code, CRC (5 bytes)
+			ReadRequest(8); // the request is sent again after its timeout
+			Reply(1, 3, 2, 0, 5);
+			WaitReceived(1);
+			Assert.Equal(new byte[] { 2, 0, 5 }, Assert.Single(_received).data);
+		}
 	}
 }

@@ -78,38 +78,44 @@ namespace ADSyncGraph
 
 		public void GetInfo(byte id)
 		{
-			if (_sendBuf.Find(item => item.Packet[1] == (byte)Command.Info) != null)
+			lock (_sendBuf)
 			{
-				return;
+				if (_sendBuf.Find(item => item.Packet[1] == (byte)Command.Info) != null)
+				{
+					return;
+				}
+				List<byte> list = new List<byte>
+				{
+					id,
+					(byte)Command.Info
+				};
+				byte[] crc = GetCrc(list.ToArray());
+				list.AddRange(crc);
+				_sendBuf.Add(new PacketStruct(id, (int)Command.Info, list, 1));
 			}
-			List<byte> list = new List<byte>
-			{
-				id,
-				(byte)Command.Info
-			};
-			byte[] crc = GetCrc(list.ToArray());
-			list.AddRange(crc);
-			_sendBuf.Add(new PacketStruct(id, (int)Command.Info, list, 1));
 		}
 
 		public void GetParam(byte id, int addr, int count)
 		{
-			if (_sendBuf.Find(item => item.Id == (int)id && item.Address == addr && item.Count == count) != null)
+			lock (_sendBuf)
 			{
-				return;
+				if (_sendBuf.Find(item => item.Id == (int)id && item.Address == addr && item.Count == count) != null)
+				{
+					return;
+				}
+				List<byte> list = new List<byte>
+				{
+					id,
+					(byte)Command.GetParam,
+					(byte)((addr >> 8) & 0xFF),
+					(byte)(addr & 0xFF),
+					(byte)((count >> 8) & 0xFF),
+					(byte)(count & 0xFF)
+				};
+				byte[] crc = GetCrc(list.ToArray());
+				list.AddRange(crc);
+				_sendBuf.Add(new PacketStruct(id, addr, list, count));
 			}
-			List<byte> list = new List<byte>
-			{
-				id,
-				(byte)Command.GetParam,
-				(byte)((addr >> 8) & 0xFF),
-				(byte)(addr & 0xFF),
-				(byte)((count >> 8) & 0xFF),
-				(byte)(count & 0xFF)
-			};
-			byte[] crc = GetCrc(list.ToArray());
-			list.AddRange(crc);
-			_sendBuf.Add(new PacketStruct(id, addr, list, count));
 		}
 
 		public void SetParam(byte id, int addr, int value)
@@ -125,82 +131,97 @@ namespace ADSyncGraph
 			};
 			byte[] crc = GetCrc(list.ToArray());
 			list.AddRange(crc);
-			if (_sendBuf.Count > 0)
+			lock (_sendBuf)
 			{
-				_sendBuf.Insert(1, new PacketStruct(id, addr, list));
-			}
-			else
-			{
-				_sendBuf.Add(new PacketStruct(id, addr, list));
+				if (_sendBuf.Count > 0)
+				{
+					_sendBuf.Insert(1, new PacketStruct(id, addr, list));
+				}
+				else
+				{
+					_sendBuf.Add(new PacketStruct(id, addr, list));
+				}
 			}
 		}
 
 		public void GetRealTime(byte id, int addr = 4002, int count = 1)
 		{
-			if (_sendBuf.Find((PacketStruct x) => x.Id == (int)id && x.Address == addr) != null)
+			lock (_sendBuf)
 			{
-				return;
+				if (_sendBuf.Find((PacketStruct x) => x.Id == (int)id && x.Address == addr) != null)
+				{
+					return;
+				}
+				if ((_sendBuf.Count > 0)
+				&& (_sendBuf[0].Packet[1] == (byte)Command.SetParam)
+				&& ((_sendBuf[0].Packet[2] << 8 | _sendBuf[0].Packet[3]) == 4002))
+				{
+					return;
+				}
+				List<byte> list = new List<byte>
+				{
+					id,
+					(byte)Command.SetParam,
+					(byte)((addr >> 8) & 0xFF),
+					(byte)(addr & 0xFF),
+					(byte)((count >> 8) & 0xFF),
+					(byte)(count & 0xFF)
+				};
+				byte[] crc = GetCrc(list.ToArray());
+				list.AddRange(crc);
+				_sendBuf.Add(new PacketStruct(id, addr, list));
 			}
-			if ((_sendBuf.Count > 0)
-			&& (_sendBuf[0].Packet[1] == (byte)Command.SetParam)
-			&& ((_sendBuf[0].Packet[2] << 8 | _sendBuf[0].Packet[3]) == 4002))
-			{
-				return;
-			}
-			List<byte> list = new List<byte>
-			{
-				id,
-				(byte)Command.SetParam,
-				(byte)((addr >> 8) & 0xFF),
-				(byte)(addr & 0xFF),
-				(byte)((count >> 8) & 0xFF),
-				(byte)(count & 0xFF)
-			};
-			byte[] crc = GetCrc(list.ToArray());
-			list.AddRange(crc);
-			_sendBuf.Add(new PacketStruct(id, addr, list));
 		}
 
 		public void GetGraphMor(byte id, int addr = 4100, int count = 1)
 		{
-			if (_sendBuf.FindAll(((PacketStruct x) => x.Id == (int)id && x.Address == addr)).Count > 2)
+			lock (_sendBuf)
 			{
-				return;
+				if (_sendBuf.FindAll(((PacketStruct x) => x.Id == (int)id && x.Address == addr)).Count > 2)
+				{
+					return;
+				}
+				List<byte> list = new List<byte>
+				{
+					id,
+					(byte)Command.MeasureAngle,
+					0,
+				};
+				byte[] crc = GetCrc(list.ToArray());
+				list.AddRange(crc);
+				_sendBuf.Add(new PacketStruct(id, 4100, new List<byte>(list)));
 			}
-			List<byte> list = new List<byte>
-			{
-				id,
-				(byte)Command.MeasureAngle,
-				0,
-			};
-			byte[] crc = GetCrc(list.ToArray());
-			list.AddRange(crc);
-			_sendBuf.Add(new PacketStruct(id, 4100, new List<byte>(list)));
 		}
 
 		public void GetState(byte id, int addr, int count)
 		{
-			if (_sendBuf.Find(item => item.Id == (int)id && item.Address == addr) != null)
+			lock (_sendBuf)
 			{
-				return;
+				if (_sendBuf.Find(item => item.Id == (int)id && item.Address == addr) != null)
+				{
+					return;
+				}
+				List<byte> list = new List<byte>
+				{
+					id,
+					(byte)Command.GetState,
+					(byte)((addr >> 8) & 0xFF),
+					(byte)(addr & 0xFF),
+					(byte)((count >> 8) & 0xFF),
+					(byte)(count & 0xFF)
+				};
+				byte[] crc = GetCrc(list.ToArray());
+				list.AddRange(crc);
+				_sendBuf.Add(new PacketStruct(id, addr, list));
 			}
-			List<byte> list = new List<byte>
-			{
-				id,
-				(byte)Command.GetState,
-				(byte)((addr >> 8) & 0xFF),
-				(byte)(addr & 0xFF),
-				(byte)((count >> 8) & 0xFF),
-				(byte)(count & 0xFF)
-			};
-			byte[] crc = GetCrc(list.ToArray());
-			list.AddRange(crc);
-			_sendBuf.Add(new PacketStruct(id, addr, list));
 		}
 
 		public void ClearMessage()
 		{
-			_sendBuf.Clear();
+			lock (_sendBuf)
+			{
+				_sendBuf.Clear();
+			}
 		}
 
 		public byte[] GetCrc(byte[] packet)
@@ -230,47 +251,56 @@ namespace ADSyncGraph
 			string s = SerialPort.ReadExisting();
 			if (s.Length > 0)
 			{
-				_recvBuf.AddRange(SerialPort.Encoding.GetBytes(s));
+				lock (_recvBuf)
+				{
+					_recvBuf.AddRange(SerialPort.Encoding.GetBytes(s));
+				}
 			}
 		}
 
 		private void MsgCallback(object sender)
 		{
-			if (_sendBuf.Count > 0)
+			lock (_sendBuf)
 			{
-				if (_sendBuf[0].IsActive)
+				if (_sendBuf.Count > 0)
 				{
-					if ((DateTime.Now - _sendBuf[0].Time).Milliseconds > 100)
+					if (_sendBuf[0].IsActive)
 					{
-						_sendBuf[0].Time = DateTime.Now;
-						_sendBuf[0].Retry--;
-						_sendBuf[0].IsActive = false;
-						if (_sendBuf[0].Retry == 0)
+						if ((DateTime.Now - _sendBuf[0].Time).Milliseconds > 100)
 						{
-							Console.WriteLine(string.Format("Sending message timeout: [ Command: {0} ]", (Command)_sendBuf[0].Packet[1]));
+							_sendBuf[0].Time = DateTime.Now;
+							_sendBuf[0].Retry--;
+							_sendBuf[0].IsActive = false;
+							if (_sendBuf[0].Retry == 0)
+							{
+								Console.WriteLine(string.Format("Sending message timeout: [ Command: {0} ]", (Command)_sendBuf[0].Packet[1]));
+								_sendBuf.Clear();
+							}
+						}
+					}
+					else
+					{
+						try
+						{
+							SerialPort.Write(_sendBuf[0].Packet.ToArray(), 0, _sendBuf[0].Packet.Count);
+							_sendBuf[0].Time = DateTime.Now;
+							_sendBuf[0].IsActive = true;
+						}
+						catch
+						{
 							_sendBuf.Clear();
 						}
 					}
 				}
-				else
-				{
-					try
-					{
-						SerialPort.Write(_sendBuf[0].Packet.ToArray(), 0, _sendBuf[0].Packet.Count);
-						_sendBuf[0].Time = DateTime.Now;
-						_sendBuf[0].IsActive = true;
-					}
-					catch
-					{
-						_sendBuf.Clear();
-					}
-				}
 			}
-			if (_recvBuf != null && _recvBuf.Count > 0)
+			lock (_recvBuf)
 			{
-				_analBuf.AddRange(_recvBuf);
-				_recvBuf.Clear();
-				WorkTimeout = 500;
+				if (_recvBuf != null && _recvBuf.Count > 0)
+				{
+					_analBuf.AddRange(_recvBuf);
+					_recvBuf.Clear();
+					WorkTimeout = 500;
+				}
 			}
 			int num = 0;
 			int num2 = 0;
@@ -288,13 +318,13 @@ namespace ADSyncGraph
 				}
 				if (_analBuf.Count > 4)
 				{
-					num = ((num2 == (int)Command.SetParam) ? 8 : (_analBuf[2] + 5));
+					num = (((num2 & 0x80) == 128) ? 5 : (num2 == (int)Command.SetParam) ? 8 : (_analBuf[2] + 5));
 				}
 				if (num == 0 || (num > 0 && _analBuf.Count < num))
 				{
 					break;
 				}
-				if ((num2 & 0xF0) == 128)
+				if ((num2 & 0x80) == 128)
 				{
 					Console.WriteLine(string.Format("Recv message command error [ {0} : {1} ]", num2, _analBuf[2]));
 					_analBuf.Clear();
@@ -307,11 +337,19 @@ namespace ADSyncGraph
 					Console.WriteLine("Recv message CRC error");
 					break;
 				}
-				MsgReceived?.Invoke(_analBuf[0], (Command)num2, _sendBuf.Count > 0 ? _sendBuf[0].Address : 0, _analBuf.Skip(2).Take(num - 4).ToArray());
-				_analBuf.Clear();
-				if (_sendBuf.Count > 0)
+				int addr;
+				lock (_sendBuf)
 				{
-					_sendBuf.RemoveAt(0);
+					addr = _sendBuf.Count > 0 ? _sendBuf[0].Address : 0;
+				}
+				MsgReceived?.Invoke(_analBuf[0], (Command)num2, addr, _analBuf.Skip(2).Take(num - 4).ToArray());
+				_analBuf.Clear();
+				lock (_sendBuf)
+				{
+					if (_sendBuf.Count > 0)
+					{
+						_sendBuf.RemoveAt(0);
+					}
 				}
 			}
 		}
