@@ -185,14 +185,14 @@ namespace ParaMon.Tests
 		public void LogInManagesUsersAndLogsOut()
 		{
 			var login = _app.Field<BarButtonItem>("bbLogin");
-			void LogIn(string password, bool ok)
+			void LogIn(string password, bool ok, string user = "admin")
 			{
 				var click = _app.Click(login);
 				var form = _app.Dialog<FormLogin>();
 				_app.Ui(() =>
 				{
 					var boxes = AppFixture.All<TextBox>(form).ToList();
-					boxes[0].Text = "admin";
+					boxes[0].Text = user;
 					boxes[1].Text = password;
 					AppFixture.All<Button>(form).First(b => b.Text == "Log-in").PerformClick();
 					if (!ok) form.Close(); // a wrong password keeps the form open
@@ -209,13 +209,27 @@ namespace ParaMon.Tests
 			var users = _app.Click(_app.Field<BarButtonItem>("bbUser"));
 			var form = _app.Dialog<FormUsers>();
 			_app.Ui(() => AppFixture.Field<SimpleButton>(form, "btNew").PerformClick());
+			// the new user gets a name and a password: the password is stored hashed, not as typed
+			_app.Ui(() =>
+			{
+				AppFixture.Field<TextEdit>(form, "tbName").Text = "op";
+				AppFixture.Field<TextEdit>(form, "tbPass").Text = "pw1";
+				AppFixture.Field<TextEdit>(form, "tbPassValid").Text = "pw1";
+				AppFixture.Field<SimpleButton>(form, "btSave").PerformClick();
+			});
 			_app.Ui(() => form.Close());
 			users.Wait(10000);
 			Assert.Equal(2L, _app.Query("SELECT COUNT(*) FROM table_user"));
+			Assert.StartsWith("pbkdf2:", (string)_app.Query("SELECT password FROM table_user WHERE name = 'op'"));
 
 			_app.Click(login).Wait(10000);
 			Assert.False(OptionManager.Login);
 			Assert.Equal("Log-in", login.Caption);
+
+			LogIn("pw2", false, "op");
+			LogIn("pw1", true, "op");
+			Assert.True(OptionManager.Login && !OptionManager.Super);
+			_app.Click(login).Wait(10000);
 		}
 
 		[Fact]

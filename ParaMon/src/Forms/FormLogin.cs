@@ -1,13 +1,14 @@
 using System;
 using System.Data.SQLite;
 using System.Drawing;
+using System.Security.Cryptography;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 
 namespace ParaMon.Forms
 {
     /// <summary>
-    /// 로그인 창: table_user 의 이름/암호를 확인한다.
+    /// 로그인 창: table_user 의 이름/암호(해시)를 확인한다.
     /// </summary>
     public class FormLogin : XtraForm
     {
@@ -63,16 +64,53 @@ namespace ParaMon.Forms
         /// </summary>
         private bool CheckUser(string name, string password)
         {
-            Command.CommandText = "SELECT super FROM table_user WHERE name = @name AND password = @pass";
+            Command.CommandText = "SELECT password, super FROM table_user WHERE name = @name";
             Command.Parameters.Clear();
             Command.Parameters.AddWithValue("@name", name.Trim());
-            Command.Parameters.AddWithValue("@pass", password);
-            var super = Command.ExecuteScalar();
-            if (super == null || super == DBNull.Value) return false;
+            using (var reader = Command.ExecuteReader())
+            {
+                while (reader.Read())
+                {
+                    if (!CheckPassword(password, $"{reader["password"]}")) continue;
 
-            IsSuper = Convert.ToInt32(super) > 0;
-            User = name.Trim();
-            return true;
+                    IsSuper = Convert.ToInt32(reader["super"]) > 0;
+                    User = name.Trim();
+                    return true;
+                }
+            }
+            return false;
+        }
+
+        private const int HashIterations = 100000;
+
+        /// <summary>
+        /// table_user 에 저장할 암호: "pbkdf2:반복:salt:hash" (PBKDF2-SHA256, Base64).
+        /// </summary>
+        public static string HashPassword(string password)
+        {
+            var salt = new byte[16];
+            using (var random = RandomNumberGenerator.Create()) random.GetBytes(salt);
+            return $"pbkdf2:{HashIterations}:{Convert.ToBase64String(salt)}:{Convert.ToBase64String(DeriveKey(password, salt, HashIterations))}";
+        }
+
+        /// <summary>
+        /// 입력한 암호를 저장된 암호와 비교한다. 해시가 아닌 값(이전 버전이 저장한 평문)은 그대로 비교한다.
+        /// </summary>
+        private static bool CheckPassword(string password, string stored)
+        {
+            var parts = stored.Split(':');
+            if (parts.Length != 4 || parts[0] != "pbkdf2") return password == stored;
+
+            var hash = Convert.FromBase64String(parts[3]);
+            var key = DeriveKey(password, Convert.FromBase64String(parts[2]), int.Parse(parts[1]));
+            var diff = hash.Length ^ key.Length;
+            for (var i = 0; i < Math.Min(hash.Length, key.Length); i++) diff |= hash[i] ^ key[i];
+            return diff == 0;
+        }
+
+        private static byte[] DeriveKey(string password, byte[] salt, int iterations)
+        {
+            using (var kdf = new Rfc2898DeriveBytes(password, salt, iterations, HashAlgorithmName.SHA256)) return kdf.GetBytes(32);
         }
 
         private void btLogin_Click(object sender, EventArgs e)

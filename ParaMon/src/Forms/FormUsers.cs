@@ -63,7 +63,7 @@ namespace ParaMon.Forms
 
             IsSelecting = true;
             tbName.Text = user.Name;
-            tbPass.Text = user.Password;
+            tbPass.Text = string.Empty;
             tbPassValid.Text = string.Empty;
             tbSuper.Checked = user.IsSuper;
             tbSuper.Enabled = user.Id != 1;
@@ -166,7 +166,8 @@ namespace ParaMon.Forms
                                     WHERE id = @id";
 
                         Command.Parameters.AddWithValue("@name", tbName.Text.Trim());
-                        Command.Parameters.AddWithValue("@pass", tbPass.Text);
+                        string pass = tbPass.Text.Length > 0 ? FormLogin.HashPassword(tbPass.Text) : Users[index].Password;
+                        Command.Parameters.AddWithValue("@pass", pass);
                         Command.Parameters.AddWithValue("@super", tbSuper.Checked ? 1 : 0);
                         Command.Parameters.AddWithValue("@id", Users[index].Id);
 
@@ -175,7 +176,7 @@ namespace ParaMon.Forms
                             tran.Commit();
 
                             Users[index].Name = tbName.Text.Trim();
-                            Users[index].Password = tbPass.Text;
+                            Users[index].Password = pass;
                             Users[index].IsSuper = tbSuper.Checked;
 
                             IsEditing = false;
