@@ -963,7 +963,12 @@ namespace DevExpress.XtraEditors
 
         public CheckEdit()
         {
-            box.CheckStateChanged += (s, e) => SetFromUser(Properties.ValueOf(box.CheckState));
+            box.CheckStateChanged += (s, e) =>
+            {
+                // a check of a radio group (RadioGroupIndex) stays checked when it is clicked again
+                if (Properties.RadioGroupIndex >= 0 && Checked && box.CheckState == CheckState.Unchecked) { box.CheckState = CheckState.Checked; return; }
+                SetFromUser(Properties.ValueOf(box.CheckState));
+            };
             Host(box);
             base.EditValue = false;
         }
@@ -978,6 +983,10 @@ namespace DevExpress.XtraEditors
 
         protected override void OnEditValueChanged()
         {
+            // checking one check of a radio group clears the others of its container
+            if (Checked && Properties.RadioGroupIndex >= 0 && Parent != null)
+                foreach (var other in Parent.Controls.OfType<CheckEdit>())
+                    if (other != this && other.Properties.RadioGroupIndex == Properties.RadioGroupIndex) other.Checked = false;
             base.OnEditValueChanged();
             CheckedChanged?.Invoke(this, EventArgs.Empty);
             CheckStateChanged?.Invoke(this, EventArgs.Empty);

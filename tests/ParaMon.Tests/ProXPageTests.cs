@@ -249,12 +249,16 @@ namespace ParaMon.Tests
 				_app.Ui(() =>
 				{
 					Get<DevExpress.XtraEditors.SimpleButton>(page, "btStepDelay").PerformClick();
+					// the delay step waits for a barcode: the typed barcode is kept in the step
+					Get<DevExpress.XtraEditors.CheckEdit>(page, "tbDelayBarcode").Checked = true;
+					Get<DevExpress.XtraEditors.TextEdit>(page, "tbDelayBarcodeValue").Text = "LOT-7";
 					Get<DevExpress.XtraEditors.SimpleButton>(page, "btStepSave").PerformClick();
 				});
 				Until(() => File.Exists(file) && new FileInfo(file).Length == HCommPro.Info.JobInfo.HeaderSize + 2 * HCommPro.Info.StepInfo.Size, "the job was not saved on the controller");
 				var saved = new HCommPro.Info.JobInfo(file, File.ReadAllBytes(file));
 				Assert.Equal(("Cover", 1, 2, 1), (saved.Name, saved.Index, saved.TotalSteps, saved.TotalScrews));
 				Assert.Equal((17, true), (((HCommPro.Info.Fastening)saved.StepInfos[0]).Preset, ((HCommPro.Info.Fastening)saved.StepInfos[0]).VirtualPreset.Use));
+				Assert.Equal((HCommPro.Info.Delay.DelayTypes.Barcode, "LOT-7"), (((HCommPro.Info.Delay)saved.StepInfos[1]).DelayType, ((HCommPro.Info.Delay)saved.StepInfos[1]).Barcode));
 			}
 			finally
 			{

@@ -245,9 +245,9 @@ namespace ParaMon.Modules
                 var temp = (TextEdit)sender;
                 step[Convert.ToInt32(temp.Tag)] = temp.Text.Trim();
             }
-            else if (sender == tbDelayBarcode)
+            else if (sender == tbDelayBarcodeValue)
             {
-                step.Barcode = tbDelayBarcode.Text.Trim();
+                step.Barcode = tbDelayBarcodeValue.Text.Trim();
             }
             else if (sender == tbDelayBarcodeTypeValue)
             {
