@@ -1,6 +1,7 @@
 using System;
 using System.Data.SQLite;
 using System.Drawing;
+using System.Linq;
 using System.Security.Cryptography;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
@@ -101,11 +102,7 @@ namespace ParaMon.Forms
             var parts = stored.Split(':');
             if (parts.Length != 4 || parts[0] != "pbkdf2") return password == stored;
 
-            var hash = Convert.FromBase64String(parts[3]);
-            var key = DeriveKey(password, Convert.FromBase64String(parts[2]), int.Parse(parts[1]));
-            var diff = hash.Length ^ key.Length;
-            for (var i = 0; i < Math.Min(hash.Length, key.Length); i++) diff |= hash[i] ^ key[i];
-            return diff == 0;
+            return DeriveKey(password, Convert.FromBase64String(parts[2]), int.Parse(parts[1])).SequenceEqual(Convert.FromBase64String(parts[3]));
         }
 
         private static byte[] DeriveKey(string password, byte[] salt, int iterations)
